@@ -1,0 +1,712 @@
+using System;
+using System.Diagnostics;
+using System.Collections;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Microsoft.FSharp.Core;
+
+
+namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
+{
+    public static partial class Parser
+    {
+        public abstract partial class token : IEquatable<token>, IStructuralEquatable, IComparable<token>, IComparable, IStructuralComparable
+        {
+            public partial class LogicalOrToken : token
+            {
+                /// <summary>
+                /// This attribute keeps the fields and properties of the base token type from being
+                /// trimmed, because code reached by reflection may read them when a case is built.
+                /// </summary>
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal LogicalOrToken(SourcePosition.PositionSpan item)
+                    : base(77)
+                {
+                    // The span is stored once and never reassigned, so the recorded source
+                    // location of a token cannot change after the lexer creates it.
+                    this.item = item;
+                }
+
+                /// <summary>
+                /// The first argument is the case tag and must match the base constructor call. The
+                /// second is the field's position within the case, which is zero because each token
+                /// here carries a single value.
+                /// </summary>
+                [CompilationMapping(SourceConstructFlags.Field, 77, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Serializable lets tokens go through binary or reflection-based serialization along
+            /// with the rest of a parsed result. The field types must therefore stay serializable
+            /// too.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.LParenCase))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class LeftParenToken : token
+            {
+                /// <summary>
+                /// The raw field is hidden from the debugger so that only the Item property and the
+                /// proxy view appear, which avoids showing the same span twice.
+                /// </summary>
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                /// <summary>
+                /// Trimming protection for the base type, as on the other cases. Removing it can
+                /// break reflection-based equality, comparison or printing after publishing with
+                /// trimming.
+                /// </summary>
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal LeftParenToken(SourcePosition.PositionSpan item)
+                    : base(78)
+                {
+                    this.item = item;
+                }
+
+                /// <summary>
+                /// Case tag 78, field index 0. Keep this in step with the base constructor.
+                /// </summary>
+                [CompilationMapping(SourceConstructFlags.Field, 78, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The debugger type proxy, display string and SpecialName mark follow the same pattern
+            /// on every case. Change them for all cases together so the debugger view stays
+            /// uniform.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.LShiftCase))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class LeftShiftToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal LeftShiftToken(SourcePosition.PositionSpan item)
+                    : base(79)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 79, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// A left square bracket token carries only its span. Which bracket was read is known
+            /// from the case itself.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.LSquareBracketCase))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class LeftSquareBracketToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal LeftSquareBracketToken(SourcePosition.PositionSpan item)
+                    : base(80)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 80, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The debugger proxy named here is the one this case uses in the debugger. Keep this
+            /// pairing if the proxy types are renamed.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.LsrToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class RightShiftToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal RightShiftToken(SourcePosition.PositionSpan item)
+                    : base(81)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 81, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Less-than and double less-than are separate cases, so the lexer must choose the
+            /// longer match before building one of them.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.LtToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class LessThanToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                /// <summary>
+                /// Same trimming protection as the other cases.
+                /// </summary>
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal LessThanToken(SourcePosition.PositionSpan item)
+                    : base(82)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 82, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.LtLtToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class DoubleLessThanToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                /// <summary>
+                /// Tag 83 follows less-than at 82.
+                /// </summary>
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal DoubleLessThanToken(SourcePosition.PositionSpan item)
+                    : base(83)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 83, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// Keyword tokens such as this one store only where the keyword appeared. The keyword
+            /// text itself is not kept.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.IfToken2))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class IfToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal IfToken(SourcePosition.PositionSpan item)
+                    : base(84)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 84, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The upper-case class names here and below are used exactly as they are declared, and
+            /// the tags continue in the same sequence: 85, 86, and so on.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.InitialToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class INITIAL : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal INITIAL(SourcePosition.PositionSpan item)
+                    : base(85)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 85, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.InlineToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class INLINE : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal INLINE(SourcePosition.PositionSpan item)
+                    : base(86)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 86, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// The sized integer keyword cases (16, 32, 64 and 8) take consecutive tags 87 to 90 in
+            /// declaration order. Their tags do not follow bit width, so comparison order between
+            /// them differs from size order.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.Int16Token2))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class Int16Token : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal Int16Token(SourcePosition.PositionSpan item)
+                    : base(87)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 87, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.Int32Token2))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class Int32Token : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal Int32Token(SourcePosition.PositionSpan item)
+                    : base(88)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 88, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.Int64Token2))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class Int64Token : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal Int64Token(SourcePosition.PositionSpan item)
+                    : base(89)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 89, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.Int8Token2))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class Int8Token : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal Int8Token(SourcePosition.PositionSpan item)
+                    : base(90)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 90, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// INTEGER at tag 91 and INTEGER_LIT at tag 92 are different cases. Code that matches
+            /// tokens must not treat them as the same thing.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.IntegerToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class INTEGER : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal INTEGER(SourcePosition.PositionSpan item)
+                    : base(91)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 91, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This case stores only a span, so any value read from the text has to be recovered
+            /// from the source using that span.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.IntegerLitToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class INTEGER_LIT : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal INTEGER_LIT(SourcePosition.PositionSpan item)
+                    : base(92)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 92, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// This is the only case shown whose payload includes the matched text together with
+            /// its position. Equality and comparison on identifiers therefore depend on that
+            /// combined value.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.IdToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class IdentifierToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.StringWithSourcePosition item;
+
+                /// <summary>
+                /// Tag 93. The payload type differs from its neighbours, but the tag sequence
+                /// continues unchanged.
+                /// </summary>
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal IdentifierToken(SourcePosition.StringWithSourcePosition item)
+                    : base(93)
+                {
+                    this.item = item;
+                }
+
+                /// <summary>
+                /// Case tag 93, field index 0. The exposed type is the string-with-position
+                /// payload, not a bare span.
+                /// </summary>
+                [CompilationMapping(SourceConstructFlags.Field, 93, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.StringWithSourcePosition Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+
+            /// <summary>
+            /// The greater-or-equal case uses tag 94, before greater-than at 96. The declaration
+            /// order here is not alphabetical, so comparisons follow these tags and not the names.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.GeqToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class GreaterThanOrEqualToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal GreaterThanOrEqualToken(SourcePosition.PositionSpan item)
+                    : base(94)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 94, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// GROUP at tag 95 sits between the two greater-than cases in tag order.
+            /// </summary>
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.GroupToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class GROUP : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal GROUP(SourcePosition.PositionSpan item)
+                    : base(95)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 95, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.GtToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class GreaterThanToken : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                /// <summary>
+                /// Tag 96. The lexer must try longer operators, greater-or-equal and double
+                /// greater-than, before this one.
+                /// </summary>
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal GreaterThanToken(SourcePosition.PositionSpan item)
+                    : base(96)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 96, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            [Serializable]
+            [DebuggerTypeProxy(typeof(token.GtGtToken))]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public partial class DoubleGreaterThanToken : token
+            {
+                /// <summary>
+                /// Hidden from the debugger like the other stored spans.
+                /// </summary>
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                /// <summary>
+                /// Tag 97 is the last tag in this part of the sequence. Any new case added after it
+                /// must take the next number.
+                /// </summary>
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal DoubleGreaterThanToken(SourcePosition.PositionSpan item)
+                    : base(97)
+                {
+                    // The span is the only state this case carries.
+                    this.item = item;
+                }
+            }
+        }
+    }
+}
