@@ -47,11 +47,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 // The debugger text is built from a stored format string through F# printf, so it
                 // follows F# structural formatting, not ToString overrides.
-                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Connection, string>>(new PrintfFormat<FSharpFunc<Connection, string>, Unit, string, string, string>(FormatStrings.GetString(24076))).Invoke(this);
+                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Connection, string>>(new PrintfFormat<FSharpFunc<Connection, string>, Unit, string, string, string>(FormatStrings.Get(24076))).Invoke(this);
             }
             public override string ToString()
             {
-                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Connection, string>>(new PrintfFormat<FSharpFunc<Connection, string>, Unit, string, string, Connection>(FormatStrings.GetString(24154))).Invoke(this);
+                return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Connection, string>>(new PrintfFormat<FSharpFunc<Connection, string>, Unit, string, string, Connection>(FormatStrings.Get(24154))).Invoke(this);
             }
 
             [CompilationMapping(SourceConstructFlags.UnionCase, 1)]

@@ -481,7 +481,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override string ToString()
       {
-        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<BnfSyntax.ConstDecl, string>>(new PrintfFormat<FSharpFunc<BnfSyntax.ConstDecl, string>, Unit, string, string, BnfSyntax.ConstDecl>(FormatStrings.GetString(22577))).Invoke(this);
+        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<BnfSyntax.ConstDecl, string>>(new PrintfFormat<FSharpFunc<BnfSyntax.ConstDecl, string>, Unit, string, string, BnfSyntax.ConstDecl>(FormatStrings.Get(22577))).Invoke(this);
       }
 
       /// <summary>

@@ -39,7 +39,7 @@ public static partial class Parser {
 		[SpecialName]
 		[DebuggerNonUserCode]
 		internal object __DebugDisplay() {
-			return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<token, string>>(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, string>(FormatStrings.GetString(23004))).Invoke(this);
+			return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<token, string>>(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, string>(FormatStrings.Get(23004))).Invoke(this);
 		}
 
 		/// <summary>
@@ -47,7 +47,7 @@ public static partial class Parser {
 		/// output changes if that entry changes.
 		/// </summary>
 		public override string ToString() {
-			return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<token, string>>(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, token>(FormatStrings.GetString(22993))).Invoke(this);
+			return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<token, string>>(new PrintfFormat<FSharpFunc<token, string>, Unit, string, string, token>(FormatStrings.Get(22993))).Invoke(this);
 		}
 
 		/// <summary>

@@ -4,9 +4,12 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Text.RegularExpressions;
 using Microsoft.FSharp.Core;
+using PositionSpan = MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan;
 
 namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
+    public static class Raw
+    {
     /// <summary>
     /// Raw token with information about its position in the source.
     /// </summary>
@@ -177,8 +180,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
     }
 
-    public static class Raw
-    {
         public static MarkupToken rawOfToken(string markup, PositionSpan sp)
         {
             string str = sp.source();

@@ -13,6 +13,11 @@ public static partial class SourcePosition
         /// </summary>
         public PositionSpan @this;
 
+        internal InfoLinesThunk(PositionSpan @this)
+        {
+            this.@this = @this;
+        }
+
         public override string Invoke(Unit unitVar)
         {
             return @this.infoLines();
