@@ -93,7 +93,8 @@ namespace FSharp.Text.Lexing
 
         public int Length => _chars.Length;
 
-        public bool IsPastEndOfStream => EndPos.pos_cnum >= _chars.Length;
+        /// <summary>Set by the lexer once it has read to the end of the text.</summary>
+        public bool IsPastEndOfStream { get; set; }
 
         /// <summary>The character at <paramref name="offset"/>, or default past the end.</summary>
         public T CharAt(int offset)
