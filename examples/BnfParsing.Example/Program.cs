@@ -1,0 +1,121 @@
+// Reads a file with the Reader call that the second argument names and prints the tree it read,
+// or the error's message.
+//
+//   dotnet run --project examples/BnfParsing.Example -- examples/samples/expr.txt expr
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using MELMEDEX.SONE.Core.Toolkit.Logging;
+using MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing;
+using Microsoft.FSharp.Core;
+
+internal static class Program
+{
+    private static int Main(string[] args)
+    {
+        if (args.Length != 2)
+        {
+            Console.Error.WriteLine("usage: <file> <expr|declaration|equation|scope-section|op-expr|operator-block|user-operator|body|interface|test>");
+            return 2;
+        }
+        string file = args[0];
+        string text = File.ReadAllText(file);
+        ILogger logger = new ConsoleLogger();
+        try
+        {
+            object tree = args[1] switch
+            {
+                "expr" => Reader.parse_expr(file, text, logger),
+                "declaration" => Reader.parse_declaration(file, text, logger),
+                "equation" => Reader.parse_equation(file, text, logger),
+                "scope-section" => Reader.parse_scope_section(file, text, logger),
+                "op-expr" => Reader.parse_op_expr(file, text, logger),
+                "operator-block" => Reader.parse_operator_block(file, text, logger),
+                "user-operator" => Reader.parse_user_operator(file, text, logger),
+                "body" => Reader.parse_body(file, text, logger).Item1,
+                "interface" => Reader.parse_interface(file, text, logger).Item1,
+                "test" => Reader.parse_test(file, text, logger).Item1,
+                _ => throw new ArgumentException("unknown call: " + args[1]),
+            };
+            StringBuilder output = new StringBuilder();
+            Print(tree, 0, output);
+            Console.WriteLine(output.ToString());
+            return 0;
+        }
+        catch (Exception error)
+        {
+            Console.WriteLine("{0}: {1}", error.GetType().Name, error is Reader.ParseError parseError ? parseError.Data0 : error.Message);
+            return 1;
+        }
+    }
+
+    /// <summary>
+    /// Prints a tree one node a line: a union case or record by its name, then its fields indented;
+    /// lists, options, names with their spans and plain values as they are.
+    /// </summary>
+    private static void Print(object value, int depth, StringBuilder output)
+    {
+        string indent = new string(' ', 2 * depth);
+        switch (value)
+        {
+            case null:
+                output.Append(indent).AppendLine("None");
+                return;
+            case string or bool or int:
+                output.Append(indent).AppendLine(value is string s ? "\"" + s + "\"" : value.ToString());
+                return;
+            case SourcePosition.PositionSpan span:
+                output.Append(indent).AppendLine(string.Format("@{0}:{1}", span.LineStart, span.SourceCol));
+                return;
+            case SourcePosition.StringWithSourcePosition name:
+                output.Append(indent).AppendLine(string.Format("\"{0}\" @{1}:{2}", name.TextValue, name.Position.LineStart, name.Position.SourceCol));
+                return;
+            case IEnumerable items when value.GetType().Name.StartsWith("FSharpList"):
+                output.Append(indent).AppendLine("[");
+                foreach (object item in items)
+                {
+                    Print(item, depth + 1, output);
+                }
+                output.Append(indent).AppendLine("]");
+                return;
+        }
+        Type type = value.GetType();
+        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(FSharpOption<>))
+        {
+            output.Append(indent).AppendLine("Some");
+            Print(type.GetProperty("Value").GetValue(value), depth + 1, output);
+            return;
+        }
+        PropertyInfo[] fields = type.GetProperties()
+            .Where(p => p.GetCustomAttribute<CompilationMappingAttribute>() is { SourceConstructFlags: SourceConstructFlags.Field })
+            .OrderBy(p => p.GetCustomAttribute<CompilationMappingAttribute>().SequenceNumber)
+            .ToArray();
+        output.Append(indent).AppendLine(type.Name);
+        foreach (PropertyInfo field in fields)
+        {
+            Print(field.GetValue(value), depth + 1, output);
+        }
+    }
+
+    /// <summary>The logger this program hands to the library: every message to standard error.</summary>
+    private sealed class ConsoleLogger : ILogger
+    {
+        public void Debug(string format, params object[] args) => Write("debug", format, args);
+
+        public void Info(string format, params object[] args) => Write("info", format, args);
+
+        public void Warning(string format, params object[] args) => Write("warning", format, args);
+
+        public void Error(string format, params object[] args) => Write("error", format, args);
+
+        public void Exception(string format, params object[] args) => Write("exception", format, args);
+
+        private static void Write(string level, string format, object[] args)
+        {
+            Console.Error.WriteLine("[{0}] {1} {2}", level, format, string.Join(" ", args));
+        }
+    }
+}
