@@ -114,6 +114,7 @@ namespace FSharp.Text.Parsing
             TagOfToken = tagOfToken;
             DataOfToken = dataOfToken;
             ErrorHandler = errorHandler;
+            _automaton = new Lazy<Automaton>(() => new Automaton(this));
         }
 
         public IReadOnlyDictionary<string, int> Terminals { get; }
