@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Microsoft.FSharp.Core;
 using PositionSpan = MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan;
@@ -187,6 +188,22 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 Regex.Match(str, string.Format(@"{0}:{{?([^{{}}]*)}}?", markup)).Groups[1].Value,
                 sp);
             return r;
+        }
+
+        /// <summary>
+        /// Span of the raw text inside the braces, found by the same pattern as rawOfToken. Its lines
+        /// are counted in sourceVar from the first line of the token's span.
+        /// </summary>
+        public static PositionSpan getRawStringSourcePosition(MarkupToken token)
+        {
+            PositionSpan sp = token.SourcePos;
+            Group raw = Regex.Match(sp.source(), string.Format(@"{0}:{{?([^{{}}]*)}}?", token.MarkupText)).Groups[1];
+            string str = SourcePosition.sourceVar;
+            int start = sp.SourceStart + raw.Index;
+            int first = sp.CommentStart == -1 ? sp.SourceStart : sp.CommentStart;
+            int lineStart = sp.LineStart + str.Substring(first, start - first).Count(c => c == '\n');
+            int lineEnd = lineStart + raw.Value.Count(c => c == '\n');
+            return PositionSpan.initial.sourcePosition(start, start + raw.Length, lineStart, lineEnd, start - str.LastIndexOf('\n', start - 1) - 1);
         }
     }
 }
