@@ -20,8 +20,6 @@ public static partial class Reader
         SourcePosition.sourceVar = source;
         SourcePosition.fileNameVar = fileName;
         Lexer.reset();
-        SourcePosition.PositionStore.Clear();
-        SyntaxState.PragmasByPosition.Clear();
         ParserTools._parseErrorContext.contents = "";
         LexBuffer<char> lexbuf = LexBuffer<char>.FromString(source);
         lexbuf.StartPos = Position.FirstLine(fileName);
