@@ -347,7 +347,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
                 }
             }
             [Microsoft.FSharp.Core.CompilationMappingAttribute(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 1)]
-            public static BnfSyntax.TransposeSpec NewTSRaw(Raw.RawType item) {
+            public static BnfSyntax.TransposeSpec NewTSRaw(Raw.MarkupToken item) {
                 return new BnfSyntax.TransposeSpec.TSRaw(item);
             }
             [System.Diagnostics.DebuggerNonUserCodeAttribute]

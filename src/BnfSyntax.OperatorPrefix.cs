@@ -92,7 +92,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 if (this.Tag != that.Tag)
                     return this.Tag - that.Tag;
                 int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
-                int c;
                 switch (this.Tag)
                 {
                     case 0: { OPathId x = (OPathId)this, y = (OPathId)that; return C(x.item, y.item); }
