@@ -189,7 +189,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override string ToString() {
         // Prints the value in F#'s structured %+A layout, which is meant for reading, not for
         // parsing back.
-        return PrintfModule.PrintFormatToString<FSharpFunc<ScopeDefinition, string>>(new Microsoft.FSharp.Core.PrintfFormat<Microsoft.FSharp.Core.FSharpFunc<BnfSyntax.ScopeDefinition,string>,Unit,string,string,ScopeDefinition>(""
+        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<ScopeDefinition, string>>(new Microsoft.FSharp.Core.PrintfFormat<Microsoft.FSharp.Core.FSharpFunc<BnfSyntax.ScopeDefinition,string>,Unit,string,string,ScopeDefinition>(""
 +""
 +""
 +""
@@ -223,7 +223,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       internal object __DebugDisplay() {
         // Feeds the debugger display. Building the string runs F# structured printing over the
         // whole subtree, which can be slow for large scopes.
-        return PrintfModule.PrintFormatToString<FSharpFunc<ScopeDefinition, string>>(new Microsoft.FSharp.Core.PrintfFormat<Microsoft.FSharp.Core.FSharpFunc<BnfSyntax.ScopeDefinition,string>,Unit,string,string,string>(""
+        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<ScopeDefinition, string>>(new Microsoft.FSharp.Core.PrintfFormat<Microsoft.FSharp.Core.FSharpFunc<BnfSyntax.ScopeDefinition,string>,Unit,string,string,string>(""
 +""
 +""
 +""

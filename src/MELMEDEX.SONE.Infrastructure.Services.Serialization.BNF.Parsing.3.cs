@@ -11,7 +11,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
     using System.Runtime.InteropServices;
 
-    [CompilationMapping(SourceConstructFlags.Module)]
     public static partial class BnfSyntax
     {
         public abstract partial class Fork : IEquatable<Fork>, IStructuralEquatable, IComparable<Fork>, IComparable, IStructuralComparable
