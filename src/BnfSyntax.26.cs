@@ -685,7 +685,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       }
 
       /// <summary>
-      /// F# function object that maps an Identifier to its Text2.TextValue string, for use wherever
+      /// F# function object that maps an Identifier to its Name.TextValue string, for use wherever
       /// an FSharpFunc is expected, such as List.map.
       /// </summary>
       [Serializable]
@@ -698,7 +698,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
          public override string Invoke(Identifier identifier)
          {
-            return (string)identifier.Text2.TextValue;
+            return (string)identifier.Name.TextValue;
          }
 
          /// <summary>

@@ -563,11 +563,11 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             var o_ = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.UserOperator>(parseState.GetInput(1));
-            // A user operator whose cao equals SDEmpty becomes a signature declaration; any other
+            // A user operator whose Scope equals SDEmpty becomes a signature declaration; any other
             // scope becomes an operator declaration. The test uses F# structural equality, so a
             // scope value built separately that compares equal to SDEmpty still counts as a
             // signature.
-            return (o_.cao.Equals(BnfSyntax.ScopeDefinition.SDEmpty, LanguagePrimitives.GenericEqualityComparer) ? BnfSyntax.Declaration.NewDSignature(o_) : BnfSyntax.Declaration.NewDOperator(o_));
+            return (o_.Scope.Equals(BnfSyntax.ScopeDefinition.SDEmpty, LanguagePrimitives.GenericEqualityComparer) ? BnfSyntax.Declaration.NewDSignature(o_) : BnfSyntax.Declaration.NewDOperator(o_));
         }
         
         internal static readonly Parser.OperatorOrSignatureReducer SharedOperatorOrSignature = new OperatorOrSignatureReducer();

@@ -678,7 +678,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 // Without a leading marker the flag is false and the span is only the identifier's
                 // own start span.
-                return new Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>(false, _test, _test.pos.from);
+                return new Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>(false, _test, _test.Name.Position);
 
             }
 
@@ -711,7 +711,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // With a leading marker the flag is true and the span runs from the marker through
                 // the identifier. For example, a marker at column 1 and an identifier at column 3
                 // give one span that starts at column 1.
-                SourcePosition.PositionSpan item = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(_test, FSharpList<SourcePosition.PositionSpan>.Cons(_test2.pos.from, FSharpList<SourcePosition.PositionSpan>.Empty)));
+                SourcePosition.PositionSpan item = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(_test, FSharpList<SourcePosition.PositionSpan>.Cons(_test2.Name.Position, FSharpList<SourcePosition.PositionSpan>.Empty)));
 
                 return new Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>(true, _test2, item);
 

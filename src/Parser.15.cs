@@ -112,7 +112,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         BnfSyntax.Identifier unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
         DataWithSourcePosition<ScopeDefinition> unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<ScopeDefinition>>(parseState.GetInput(3));
         SourcePosition.StringWithSourcePosition name = unboxedInputN2.Name;
-        FSharpList<string> namespaces = unboxedInputN2.Namespaces;
+        FSharpList<string> namespaces = unboxedInputN2.Pragmas;
         ScopeDefinition data = unboxedInputN3.Data;
         // The span starts at the keyword's position (input 1) and is merged with the rule's full
         // range so the result covers the whole declaration.
@@ -138,7 +138,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         BnfSyntax.Identifier unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
         SourcePosition.PositionSpan unboxedInputN4 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         SourcePosition.StringWithSourcePosition name = unboxedInputN2.Name;
-        FSharpList<string> namespaces = unboxedInputN2.Namespaces;
+        FSharpList<string> namespaces = unboxedInputN2.Pragmas;
         BnfSyntax.Identifier id = unboxedInputN3;
         // Input 4 is the closing position; it is already inside ResultRange, so it is unboxed but
         // not merged separately.
@@ -164,7 +164,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         BnfSyntax.Identifier unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
         SourcePosition.PositionSpan unboxedInputN4 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         SourcePosition.StringWithSourcePosition name = unboxedInputN2.Name;
-        FSharpList<string> namespaces = unboxedInputN2.Namespaces;
+        FSharpList<string> namespaces = unboxedInputN2.Pragmas;
         BnfSyntax.Identifier id = unboxedInputN3;
         SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(unboxedInputN1, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
         return new BnfSyntax.TestSource(name, namespaces, id, fromFsharpList);
@@ -224,7 +224,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         // list.
         FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(unboxedInputN8);
         FSharpOption<PathIdOrRaw> value = unboxedInputN9;
-        FSharpList<string> namespaces = unboxedInputN3.Namespaces;
+        FSharpList<string> namespaces = unboxedInputN3.Pragmas;
         ScopeDefinition data = unboxedInputN10.Data;
         SourcePosition.PositionSpan overallPosition = sp;
         // The overall span merges the start position, which may include the leading keyword, with
@@ -280,7 +280,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         FSharpList<VarOrRaw> listOfOutputParameters = fsharpList2;
         FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(unboxedInputN8);
         FSharpOption<PathIdOrRaw> value = unboxedInputN9;
-        FSharpList<string> namespaces = unboxedInputN3.Namespaces;
+        FSharpList<string> namespaces = unboxedInputN3.Pragmas;
         // This rule has no scope body; input 10 is just a closing position, so the declaration is
         // given the empty scope instead of a parsed one.
         ScopeDefinition data = ScopeDefinition.SDEmpty;

@@ -545,7 +545,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         BnfSyntax.DiagramObject diagramObject = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DiagramObject>((object)parseState.GetInput(2));
         FSharpList<BnfSyntax.DiagramObject> children = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>((object)parseState.GetInput(3));
         SourcePosition.PositionSpan pragmaPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(4));
-        return (object)new BnfSyntax.DiagramObject(diagramObject.bzy, diagramObject.bzz, diagramObject.caa, children, BnfSyntax.PragmaStoreGet(pragmaPosition));
+        return (object)new BnfSyntax.DiagramObject(diagramObject.Luid, diagramObject.Lunum, diagramObject.Description, children, BnfSyntax.PragmaStoreGet(pragmaPosition));
       }
 
       internal static readonly Parser.DiagramObjectWithPragma DiagramObjectWithPragmaShared = new Parser.DiagramObjectWithPragma();

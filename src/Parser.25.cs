@@ -238,7 +238,7 @@ public static partial class Parser
             BnfSyntax.ScopeDefinition _scope = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(5));
             // Both lambda rules return a bare operator expression with no position wrapper. Unlike
             // the rules above, they never read the result range.
-            return BnfSyntax.OperatorExpr.NewOLambdaDataDef(_x.Item1, _v, _vs, _scope);
+            return BnfSyntax.OperatorExpr.NewOLambdaDataDef(_x.Data, _v, _vs, _scope);
         }
 
         internal static readonly LambdaDataRule Instance = new LambdaDataRule();
@@ -262,7 +262,7 @@ public static partial class Parser
             // The identifiers and the sections were both gathered newest first, so each is
             // reversed back to source order. Only the boolean data of the first symbol is kept;
             // its position is dropped.
-            return BnfSyntax.OperatorExpr.NewOLambdaScopes(_x.Item1, ListModule.Reverse(_xs), ListModule.Reverse(_sections), _expr);
+            return BnfSyntax.OperatorExpr.NewOLambdaScopes(_x.Data, ListModule.Reverse(_xs), ListModule.Reverse(_sections), _expr);
         }
 
         internal static readonly LambdaScopesRule Instance = new LambdaScopesRule();
