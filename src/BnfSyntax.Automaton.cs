@@ -189,7 +189,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(StateMachineItem obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -217,7 +217,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(StateMachineItem obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {

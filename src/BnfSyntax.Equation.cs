@@ -250,7 +250,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(Equation obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -286,7 +286,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(Equation obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -463,7 +463,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(ForwardLhs obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -488,7 +488,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(ForwardLhs obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -726,7 +726,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(ForwardReturnsItem obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -760,7 +760,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(ForwardReturnsItem obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {

@@ -152,7 +152,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(GroupTypeExpr obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -177,7 +177,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(GroupTypeExpr obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -355,7 +355,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(GroupItem obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -381,7 +381,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(GroupItem obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {

@@ -345,7 +345,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(PathIdOrRaw obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -371,7 +371,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(PathIdOrRaw obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -577,7 +577,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(InstanceId obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -608,7 +608,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(InstanceId obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {

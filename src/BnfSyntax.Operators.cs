@@ -48,6 +48,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             internal static readonly BinaryOp _unique_BLt = new BinaryOp(12);
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             internal static readonly BinaryOp _unique_BGt = new BinaryOp(13);
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            internal static readonly BinaryOp _unique_BLeq = new BinaryOp(14);
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            internal static readonly BinaryOp _unique_BGeq = new BinaryOp(15);
 
             [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(BinaryOp))]
             [DebuggerNonUserCode]
@@ -202,6 +206,26 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             public bool IsBGt => _tag == 13;
 
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public static BinaryOp BLeq
+            {
+                [CompilationMapping(SourceConstructFlags.UnionCase, 14)]
+                get => _unique_BLeq;
+            }
+
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public bool IsBLeq => _tag == 14;
+
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public static BinaryOp BGeq
+            {
+                [CompilationMapping(SourceConstructFlags.UnionCase, 15)]
+                get => _unique_BGeq;
+            }
+
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            public bool IsBGeq => _tag == 15;
+
             [SpecialName]
             internal object __DebugDisplay() => ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<BinaryOp, string>>(new PrintfFormat<FSharpFunc<BinaryOp, string>, Unit, string, string, string>("%+0.8A")).Invoke(this);
 
@@ -234,7 +258,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(BinaryOp obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 return true;
             }
@@ -243,7 +267,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(BinaryOp obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 return true;
             }
@@ -367,7 +391,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(UnaryOp obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 return true;
             }
@@ -376,7 +400,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(UnaryOp obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 return true;
             }
@@ -512,7 +536,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(Iterator obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 return true;
             }
@@ -521,7 +545,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(Iterator obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 return true;
             }
@@ -914,7 +938,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(TypeConstraint obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -942,7 +966,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(TypeConstraint obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -1084,7 +1108,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(OptGroupItem obj, IEqualityComparer comp)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
@@ -1103,7 +1127,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(OptGroupItem obj)
             {
-                if (other == null || _tag != other._tag)
+                if (obj == null || _tag != obj._tag)
                     return false;
                 switch (_tag)
                 {
