@@ -61,64 +61,64 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public static token NewVAR(SourcePosition.PositionSpan item) => new VAR(item);
             public bool IsVAR => Tag == 7;
 
-            public static token NewUINT16(SourcePosition.PositionSpan item) => new Uint16Token(item);
+            public static token NewUINT16(SourcePosition.PositionSpan item) => new UINT16(item);
             public bool IsUINT16 => Tag == 8;
 
-            public static token NewUINT32(SourcePosition.PositionSpan item) => new Uint32Token(item);
+            public static token NewUINT32(SourcePosition.PositionSpan item) => new UINT32(item);
             public bool IsUINT32 => Tag == 9;
 
-            public static token NewUINT64(SourcePosition.PositionSpan item) => new Uint64Token(item);
+            public static token NewUINT64(SourcePosition.PositionSpan item) => new UINT64(item);
             public bool IsUINT64 => Tag == 10;
 
-            public static token NewUINT8(SourcePosition.PositionSpan item) => new Uint8Token(item);
+            public static token NewUINT8(SourcePosition.PositionSpan item) => new UINT8(item);
             public bool IsUINT8 => Tag == 11;
 
-            public static token NewUNLESS(SourcePosition.PositionSpan item) => new UnlessToken(item);
+            public static token NewUNLESS(SourcePosition.PositionSpan item) => new UNLESS(item);
             public bool IsUNLESS => Tag == 12;
 
-            public static token NewUNSIGNED(SourcePosition.PositionSpan item) => new UnsignedToken(item);
+            public static token NewUNSIGNED(SourcePosition.PositionSpan item) => new UNSIGNED(item);
             public bool IsUNSIGNED => Tag == 13;
 
-            public static token NewUNTIL(SourcePosition.PositionSpan item) => new UntilToken(item);
+            public static token NewUNTIL(SourcePosition.PositionSpan item) => new UNTIL(item);
             public bool IsUNTIL => Tag == 14;
 
-            public static token NewUSCORE(SourcePosition.PositionSpan item) => new UnderscoreToken(item);
+            public static token NewUSCORE(SourcePosition.PositionSpan item) => new USCORE(item);
             public bool IsUSCORE => Tag == 15;
 
-            public static token NewUSE(SourcePosition.PositionSpan item) => new UseToken(item);
+            public static token NewUSE(SourcePosition.PositionSpan item) => new USE(item);
             public bool IsUSE => Tag == 16;
 
-            public static token NewTHEN(SourcePosition.PositionSpan item) => new ThenToken(item);
+            public static token NewTHEN(SourcePosition.PositionSpan item) => new THEN(item);
             public bool IsTHEN => Tag == 17;
 
-            public static token NewTRANSPOSE(SourcePosition.PositionSpan item) => new TransposeToken(item);
+            public static token NewTRANSPOSE(SourcePosition.PositionSpan item) => new TRANSPOSE(item);
             public bool IsTRANSPOSE => Tag == 18;
 
-            public static token NewTRUE(SourcePosition.PositionSpan item) => new TrueToken(item);
+            public static token NewTRUE(SourcePosition.PositionSpan item) => new TRUE(item);
             public bool IsTRUE => Tag == 19;
 
-            public static token NewTYPE(SourcePosition.PositionSpan item) => new TypeToken(item);
+            public static token NewTYPE(SourcePosition.PositionSpan item) => new TYPE(item);
             public bool IsTYPE => Tag == 20;
 
-            public static token NewTYPED_FLOAT_LIT(SourcePosition.PositionSpan item) => new TypedFloatLitToken(item);
+            public static token NewTYPED_FLOAT_LIT(SourcePosition.PositionSpan item) => new TYPED_FLOAT_LIT(item);
             public bool IsTYPED_FLOAT_LIT => Tag == 21;
 
-            public static token NewTYPED_INTEGER_LIT(SourcePosition.PositionSpan item) => new TypedIntegerLitToken(item);
+            public static token NewTYPED_INTEGER_LIT(SourcePosition.PositionSpan item) => new TYPED_INTEGER_LIT(item);
             public bool IsTYPED_INTEGER_LIT => Tag == 22;
 
-            public static token NewSC(SourcePosition.PositionSpan item) => new ScToken(item);
+            public static token NewSC(SourcePosition.PositionSpan item) => new SC(item);
             public bool IsSc => Tag == 23;
 
-            public static token NewSELF(SourcePosition.PositionSpan item) => new SelfToken(item);
+            public static token NewSELF(SourcePosition.PositionSpan item) => new SELF(item);
             public bool IsSELF => Tag == 24;
 
-            public static token NewSENSOR(SourcePosition.PositionSpan item) => new SensorToken(item);
+            public static token NewSENSOR(SourcePosition.PositionSpan item) => new SENSOR(item);
             public bool IsSENSOR => Tag == 25;
 
-            public static token NewSIG(SourcePosition.PositionSpan item) => new SigToken(item);
+            public static token NewSIG(SourcePosition.PositionSpan item) => new SIG(item);
             public bool IsSig => Tag == 26;
 
-            public static token NewSIGNED(SourcePosition.PositionSpan item) => new SignedToken(item);
+            public static token NewSIGNED(SourcePosition.PositionSpan item) => new SIGNED(item);
         }
 
         public sealed partial class AssertKind : IEquatable<AssertKind>, IStructuralEquatable, IComparable<AssertKind>, IComparable, IStructuralComparable

@@ -373,6 +373,293 @@ public static partial class Parser {
         [System.Diagnostics.DebuggerNonUserCode]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public bool IsFUNCTION { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 108); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 110)]
+        public static token NewELSIF(SourcePosition.PositionSpan item) { return new token.ELSIF(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsELSE { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 109); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 111)]
+        public static token NewEMIT(SourcePosition.PositionSpan item) { return new token.EMIT(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsELSIF { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 110); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 112)]
+        public static token NewEND(SourcePosition.PositionSpan item) { return new token.END(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsEMIT { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 111); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 113)]
+        public static token NewENUM(SourcePosition.PositionSpan item) { return new token.ENUM(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsEND { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 112); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 114)]
+        public static token NewEOF(SourcePosition.PositionSpan item) { return new token.EOF(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsENUM { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 113); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 115)]
+        public static token NewEQUAL(SourcePosition.PositionSpan item) { return new token.EQUAL(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsEOF { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 114); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 116)]
+        public static token NewEVERY(SourcePosition.PositionSpan item) { return new token.EVERY(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsEQUAL { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 115); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 117)]
+        public static token NewEXPR(SourcePosition.PositionSpan item) { return new token.EXPR(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsEVERY { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 116); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 118)]
+        public static token NewDEF(SourcePosition.PositionSpan item) { return new token.DEF(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsEXPR { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 117); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 119)]
+        public static token NewDEFAULT(SourcePosition.PositionSpan item) { return new token.DEFAULT(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsDEF { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 118); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 120)]
+        public static token NewDIAGRAM(SourcePosition.PositionSpan item) { return new token.DIAGRAM(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsDEFAULT { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 119); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 121)]
+        public static token NewDIFF(SourcePosition.PositionSpan item) { return new token.DIFF(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsDIAGRAM { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 120); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 122)]
+        public static token NewDOT(SourcePosition.PositionSpan item) { return new token.DOT(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsDIFF { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 121); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 123)]
+        public static token NewDOTDOT(SourcePosition.PositionSpan item) { return new token.DOTDOT(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsDOT { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 122); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 124)]
+        public static token NewCASE(SourcePosition.PositionSpan item) { return new token.CASE(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsDOTDOT { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 123); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 125)]
+        public static token NewCAST(SourcePosition.PositionSpan item) { return new token.CAST(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCASE { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 124); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 126)]
+        public static token NewCHAR(SourcePosition.PositionSpan item) { return new token.CHAR(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCAST { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 125); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 127)]
+        public static token NewCHAR_LIT(SourcePosition.PositionSpan item) { return new token.CHAR_LIT(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCHAR { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 126); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 128)]
+        public static token NewCLCL(SourcePosition.PositionSpan item) { return new token.CLCL(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCHAR_LIT { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 127); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 129)]
+        public static token NewCLOCK(SourcePosition.PositionSpan item) { return new token.CLOCK(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCLCL { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 128); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 130)]
+        public static token NewCOLON(SourcePosition.PositionSpan item) { return new token.COLON(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCLOCK { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 129); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 131)]
+        public static token NewCOMMA(SourcePosition.PositionSpan item) { return new token.COMMA(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCOLON { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 130); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 132)]
+        public static token NewCONST(SourcePosition.PositionSpan item) { return new token.CONST(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCOMMA { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 131); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 133)]
+        public static token NewBACKSLASH(SourcePosition.PositionSpan item) { return new token.BACKSLASH(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsCONST { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 132); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 134)]
+        public static token NewBLOCK(SourcePosition.PositionSpan item) { return new token.BLOCK(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsBACKSLASH { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 133); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 135)]
+        public static token NewBOOL(SourcePosition.PositionSpan item) { return new token.BOOL(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsBLOCK { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 134); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 136)]
+        public static token NewBYNAME(SourcePosition.PositionSpan item) { return new token.BYNAME(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsBOOL { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 135); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 137)]
+        public static token NewBYPOS(SourcePosition.PositionSpan item) { return new token.BYPOS(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsBYNAME { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 136); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 138)]
+        public static token NewACTIVATE(SourcePosition.PositionSpan item) { return new token.ACTIVATE(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsBYPOS { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 137); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 139)]
+        public static token NewAND(SourcePosition.PositionSpan item) { return new token.AND(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsACTIVATE { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 138); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 140)]
+        public static token NewAROBA(SourcePosition.PositionSpan item) { return new token.AROBA(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsAND { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 139); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 141)]
+        public static token NewARROW(SourcePosition.PositionSpan item) { return new token.ARROW(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsAROBA { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 140); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 142)]
+        public static token NewAS(SourcePosition.PositionSpan item) { return new token.AS(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsARROW { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 141); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 143)]
+        public static token NewASSERT(SourcePosition.PositionSpan item) { return new token.ASSERT(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsAS { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 142); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 144)]
+        public static token NewASSUME(SourcePosition.PositionSpan item) { return new token.ASSUME(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsASSERT { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 143); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 145)]
+        public static token NewAUTOMATON(SourcePosition.PositionSpan item) { return new token.AUTOMATON(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsASSUME { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 144); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 146)]
+        public static token NewTEST_HARNESS(SourcePosition.PositionSpan item) { return new token.TEST_HARNESS(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsAUTOMATON { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 145); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 147)]
+        public static token NewTEST_SOURCE(SourcePosition.PositionSpan item) { return new token.TEST_SOURCE(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsTEST_HARNESS { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 146); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 148)]
+        public static token NewTEST_ORACLE(SourcePosition.PositionSpan item) { return new token.TEST_ORACLE(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsTEST_SOURCE { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 147); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 149)]
+        public static token NewTEST_SENSOR(SourcePosition.PositionSpan item) { return new token.TEST_SENSOR(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsTEST_ORACLE { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 148); } }
+
+        [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.UnionCase, 150)]
+        public static token NewCOLONEQUAL(SourcePosition.PositionSpan item) { return new token.COLONEQUAL(item); }
+
+        [System.Diagnostics.DebuggerNonUserCode]
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        public bool IsTEST_SENSOR { [System.Diagnostics.DebuggerNonUserCode] get { return (Tag == 149); } }
   }
 }
 }
