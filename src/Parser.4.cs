@@ -596,5 +596,516 @@ public static partial class Parser {
 				this.item = item;
 			}
 		}
+
+		/// <summary>
+		/// THEN token, tag 17; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class THEN : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal THEN(SourcePosition.PositionSpan item) : base(17) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 17, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// TRANSPOSE token, tag 18; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class TRANSPOSE : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal TRANSPOSE(SourcePosition.PositionSpan item) : base(18) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 18, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// TRUE token, tag 19; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class TRUE : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal TRUE(SourcePosition.PositionSpan item) : base(19) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 19, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// TYPE token, tag 20; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class TYPE : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal TYPE(SourcePosition.PositionSpan item) : base(20) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 20, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// TYPED_FLOAT_LIT token, tag 21; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class TYPED_FLOAT_LIT : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal TYPED_FLOAT_LIT(SourcePosition.PositionSpan item) : base(21) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 21, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// TYPED_INTEGER_LIT token, tag 22; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class TYPED_INTEGER_LIT : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal TYPED_INTEGER_LIT(SourcePosition.PositionSpan item) : base(22) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 22, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SC token, tag 23; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SC : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SC(SourcePosition.PositionSpan item) : base(23) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 23, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SELF token, tag 24; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SELF : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SELF(SourcePosition.PositionSpan item) : base(24) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 24, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SENSOR token, tag 25; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SENSOR : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SENSOR(SourcePosition.PositionSpan item) : base(25) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 25, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SIG token, tag 26; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SIG : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SIG(SourcePosition.PositionSpan item) : base(26) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 26, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SIGNED token, tag 27; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SIGNED : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SIGNED(SourcePosition.PositionSpan item) : base(27) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 27, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SLASH token, tag 28; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SLASH : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SLASH(SourcePosition.PositionSpan item) : base(28) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 28, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SPECIALIZE token, tag 29; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SPECIALIZE : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SPECIALIZE(SourcePosition.PositionSpan item) : base(29) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 29, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// STATE token, tag 30; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class STATE : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal STATE(SourcePosition.PositionSpan item) : base(30) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 30, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// SYNCHRO token, tag 31; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class SYNCHRO : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal SYNCHRO(SourcePosition.PositionSpan item) : base(31) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 31, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// RCRLB token, tag 32; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class RCRLB : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal RCRLB(SourcePosition.PositionSpan item) : base(32) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 32, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// RESTART token, tag 33; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class RESTART : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal RESTART(SourcePosition.PositionSpan item) : base(33) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 33, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// RESUME token, tag 34; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class RESUME : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal RESUME(SourcePosition.PositionSpan item) : base(34) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 34, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// RETURNS token, tag 35; it carries only the span it was read from.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public class RETURNS : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal RETURNS(SourcePosition.PositionSpan item) : base(35) {
+				this.item = item;
+			}
+
+			[CompilationMapping(SourceConstructFlags.Field, 35, 0)]
+			[DebuggerNonUserCode]
+			public SourcePosition.PositionSpan Item {
+				[DebuggerNonUserCode]
+				get {
+					return item;
+				}
+			}
+		}
+
+		/// <summary>
+		/// REVERSE token, tag 36; its Item accessor is in the next part of the class.
+		/// </summary>
+		[Serializable]
+		[SpecialName]
+		[DebuggerDisplay("{__DebugDisplay(),nq}")]
+		public partial class REVERSE : token {
+			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+			internal readonly SourcePosition.PositionSpan item;
+
+			[DynamicDependencyAttribute(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+			[DebuggerNonUserCode]
+			internal REVERSE(SourcePosition.PositionSpan item) : base(36) {
+				this.item = item;
+			}
+		}
 	}
 }

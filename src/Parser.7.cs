@@ -707,6 +707,615 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     this.item = item;
                 }
             }
+
+            /// <summary>
+            /// GUARANTEE token, tag 98; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class GUARANTEE : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal GUARANTEE(SourcePosition.PositionSpan item)
+                    : base(98)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 98, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FALSE token, tag 99; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FALSE : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FALSE(SourcePosition.PositionSpan item)
+                    : base(99)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 99, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FLATTEN token, tag 100; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FLATTEN : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FLATTEN(SourcePosition.PositionSpan item)
+                    : base(100)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 100, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FLOAT token, tag 101; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FLOAT : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FLOAT(SourcePosition.PositionSpan item)
+                    : base(101)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 101, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FLOAT32 token, tag 102; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FLOAT32 : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FLOAT32(SourcePosition.PositionSpan item)
+                    : base(102)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 102, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FLOAT64 token, tag 103; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FLOAT64 : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FLOAT64(SourcePosition.PositionSpan item)
+                    : base(103)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 103, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FLOAT_LIT token, tag 104; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FLOAT_LIT : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FLOAT_LIT(SourcePosition.PositionSpan item)
+                    : base(104)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 104, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FOLD token, tag 105; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FOLD : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FOLD(SourcePosition.PositionSpan item)
+                    : base(105)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 105, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FOLDI token, tag 106; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FOLDI : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FOLDI(SourcePosition.PositionSpan item)
+                    : base(106)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 106, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FORWARD token, tag 107; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FORWARD : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FORWARD(SourcePosition.PositionSpan item)
+                    : base(107)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 107, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// FUNCTION token, tag 108; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class FUNCTION : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal FUNCTION(SourcePosition.PositionSpan item)
+                    : base(108)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 108, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// ELSE token, tag 109; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class ELSE : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal ELSE(SourcePosition.PositionSpan item)
+                    : base(109)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 109, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// ELSIF token, tag 110; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class ELSIF : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal ELSIF(SourcePosition.PositionSpan item)
+                    : base(110)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 110, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// EMIT token, tag 111; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class EMIT : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal EMIT(SourcePosition.PositionSpan item)
+                    : base(111)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 111, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// END token, tag 112; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class END : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal END(SourcePosition.PositionSpan item)
+                    : base(112)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 112, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// ENUM token, tag 113; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class ENUM : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal ENUM(SourcePosition.PositionSpan item)
+                    : base(113)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 113, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// End-of-input token, tag 114; like the other cases it carries a span, the place where the input ended.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class EOF : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal EOF(SourcePosition.PositionSpan item)
+                    : base(114)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 114, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// EQUAL token, tag 115; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class EQUAL : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal EQUAL(SourcePosition.PositionSpan item)
+                    : base(115)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 115, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// EVERY token, tag 116; it carries only the span it was read from.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public class EVERY : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal EVERY(SourcePosition.PositionSpan item)
+                    : base(116)
+                {
+                    this.item = item;
+                }
+
+                [CompilationMapping(SourceConstructFlags.Field, 116, 0)]
+                [DebuggerNonUserCode]
+                public SourcePosition.PositionSpan Item
+                {
+                    [DebuggerNonUserCode]
+                    get
+                    {
+                        return this.item;
+                    }
+                }
+            }
+
+            /// <summary>
+            /// EXPR token, tag 117; its Item accessor is in the next part of the class.
+            /// </summary>
+            [Serializable]
+            [DebuggerDisplay("{__DebugDisplay(),nq}")]
+            [SpecialName]
+            public partial class EXPR : token
+            {
+                [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+                internal readonly SourcePosition.PositionSpan item;
+
+                [DynamicDependency(DynamicallyAccessedMemberTypes.PublicFields | DynamicallyAccessedMemberTypes.NonPublicFields | DynamicallyAccessedMemberTypes.PublicProperties | DynamicallyAccessedMemberTypes.NonPublicProperties, typeof(token))]
+                [DebuggerNonUserCode]
+                internal EXPR(SourcePosition.PositionSpan item)
+                    : base(117)
+                {
+                    this.item = item;
+                }
+            }
         }
     }
 }

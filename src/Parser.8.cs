@@ -613,6 +613,344 @@ public static partial class Parser
 
     }
 
+    /// <summary>
+    /// ACTIVATE token, tag 138; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class ACTIVATE : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal ACTIVATE(SourcePosition.PositionSpan item) : base(138) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,138,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// AND token, tag 139; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class AND : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal AND(SourcePosition.PositionSpan item) : base(139) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,139,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// AROBA token, tag 140; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class AROBA : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal AROBA(SourcePosition.PositionSpan item) : base(140) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,140,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// ARROW token, tag 141; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class ARROW : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal ARROW(SourcePosition.PositionSpan item) : base(141) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,141,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// AS token, tag 142; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class AS : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal AS(SourcePosition.PositionSpan item) : base(142) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,142,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// ASSERT token, tag 143; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class ASSERT : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal ASSERT(SourcePosition.PositionSpan item) : base(143) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,143,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// ASSUME token, tag 144; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class ASSUME : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal ASSUME(SourcePosition.PositionSpan item) : base(144) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,144,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// AUTOMATON token, tag 145; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class AUTOMATON : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal AUTOMATON(SourcePosition.PositionSpan item) : base(145) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,145,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// TEST_HARNESS token, tag 146; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class TEST_HARNESS : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal TEST_HARNESS(SourcePosition.PositionSpan item) : base(146) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,146,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// TEST_SOURCE token, tag 147; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class TEST_SOURCE : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal TEST_SOURCE(SourcePosition.PositionSpan item) : base(147) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,147,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// TEST_ORACLE token, tag 148; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class TEST_ORACLE : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal TEST_ORACLE(SourcePosition.PositionSpan item) : base(148) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,148,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// TEST_SENSOR token, tag 149; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class TEST_SENSOR : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal TEST_SENSOR(SourcePosition.PositionSpan item) : base(149) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,149,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
+    /// <summary>
+    /// COLONEQUAL token, tag 150; it carries only the span it was read from.
+    /// </summary>
+    [System.Serializable]
+    [System.Diagnostics.DebuggerDisplayAttribute("{__DebugDisplay(),nq}")]
+    [System.Runtime.CompilerServices.SpecialName]
+    public class COLONEQUAL : Parser.token
+    {
+      [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+      internal readonly SourcePosition.PositionSpan item;
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [System.Diagnostics.CodeAnalysis.DynamicDependency(System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicFields | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.PublicProperties | System.Diagnostics.CodeAnalysis.DynamicallyAccessedMemberTypes.NonPublicProperties,typeof(Parser.token))]
+      internal COLONEQUAL(SourcePosition.PositionSpan item) : base(150) {
+        this.item  = item;
+      }
+
+      [System.Diagnostics.DebuggerNonUserCode()]
+      [Microsoft.FSharp.Core.CompilationMapping(Microsoft.FSharp.Core.SourceConstructFlags.Field,150,0)]
+      public SourcePosition.PositionSpan Item{[System.Diagnostics.DebuggerNonUserCode()]get{ {
+              return this.item;
+          }
+      }
+}
+
+    }
+
   }
 
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using Microsoft.FSharp.Core;
 
 namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
@@ -917,6 +918,201 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           return xx.item.Equals(yy.item);
         }
       }
+    }
+
+    /// <summary>
+    /// The payload of a token. Every case has exactly one field, item; tag 0 is also the
+    /// fallback, as in TokenCaseEquals.
+    /// </summary>
+    internal static object TokenItem(token @this)
+    {
+      return @this switch
+      {
+        token.XOR xx => xx.item,
+        token.WHEN xx => xx.item,
+        token.WHERE xx => xx.item,
+        token.WINDOW xx => xx.item,
+        token.WIRE xx => xx.item,
+        token.WITH xx => xx.item,
+        token.VAR xx => xx.item,
+        token.UINT16 xx => xx.item,
+        token.UINT32 xx => xx.item,
+        token.UINT64 xx => xx.item,
+        token.UINT8 xx => xx.item,
+        token.UNLESS xx => xx.item,
+        token.UNSIGNED xx => xx.item,
+        token.UNTIL xx => xx.item,
+        token.USCORE xx => xx.item,
+        token.USE xx => xx.item,
+        token.THEN xx => xx.item,
+        token.TRANSPOSE xx => xx.item,
+        token.TRUE xx => xx.item,
+        token.TYPE xx => xx.item,
+        token.TYPED_FLOAT_LIT xx => xx.item,
+        token.TYPED_INTEGER_LIT xx => xx.item,
+        token.SC xx => xx.item,
+        token.SELF xx => xx.item,
+        token.SENSOR xx => xx.item,
+        token.SIG xx => xx.item,
+        token.SIGNED xx => xx.item,
+        token.SLASH xx => xx.item,
+        token.SPECIALIZE xx => xx.item,
+        token.STATE xx => xx.item,
+        token.SYNCHRO xx => xx.item,
+        token.RCRLB xx => xx.item,
+        token.RESTART xx => xx.item,
+        token.RESUME xx => xx.item,
+        token.RETURNS xx => xx.item,
+        token.REVERSE xx => xx.item,
+        token.RightParenToken xx => xx.item,
+        token.RightSquareBracketToken xx => xx.item,
+        token.RAW xx => xx.item,
+        token.RAW_LUID xx => xx.item,
+        token.RAW_LUNUM xx => xx.item,
+        token.RAW_VAR xx => xx.item,
+        token.RAW_DIM xx => xx.item,
+        token.RAW_OPEXPR xx => xx.item,
+        token.RARROW xx => xx.item,
+        token.QUOTE xx => xx.item,
+        token.PACK xx => xx.item,
+        token.PARAMETER xx => xx.item,
+        token.PIPE xx => xx.item,
+        token.PLUS xx => xx.item,
+        token.POW xx => xx.item,
+        token.PrefixToken xx => xx.item,
+        token.OF xx => xx.item,
+        token.OR xx => xx.item,
+        token.NODE xx => xx.item,
+        token.NOT xx => xx.item,
+        token.NUMERIC xx => xx.item,
+        token.NAME xx => xx.item,
+        token.MAP xx => xx.item,
+        token.MAPFOLD xx => xx.item,
+        token.MAPFOLDI xx => xx.item,
+        token.MAPI xx => xx.item,
+        token.MATCH xx => xx.item,
+        token.MERGE xx => xx.item,
+        token.MINUS xx => xx.item,
+        token.MOD xx => xx.item,
+        token.MULT xx => xx.item,
+        token.LXOR xx => xx.item,
+        token.LUID xx => xx.item,
+        token.LUNUM xx => xx.item,
+        token.LAND xx => xx.item,
+        token.LAST xx => xx.item,
+        token.LCRLB xx => xx.item,
+        token.LEQ xx => xx.item,
+        token.LET xx => xx.item,
+        token.LNOT xx => xx.item,
+        token.LogicalOrToken xx => xx.item,
+        token.LeftParenToken xx => xx.item,
+        token.LeftShiftToken xx => xx.item,
+        token.LeftSquareBracketToken xx => xx.item,
+        token.RightShiftToken xx => xx.item,
+        token.LessThanToken xx => xx.item,
+        token.DoubleLessThanToken xx => xx.item,
+        token.IfToken xx => xx.item,
+        token.INITIAL xx => xx.item,
+        token.INLINE xx => xx.item,
+        token.Int16Token xx => xx.item,
+        token.Int32Token xx => xx.item,
+        token.Int64Token xx => xx.item,
+        token.Int8Token xx => xx.item,
+        token.INTEGER xx => xx.item,
+        token.INTEGER_LIT xx => xx.item,
+        token.IdentifierToken xx => xx.item,
+        token.GreaterThanOrEqualToken xx => xx.item,
+        token.GROUP xx => xx.item,
+        token.GreaterThanToken xx => xx.item,
+        token.DoubleGreaterThanToken xx => xx.item,
+        token.GUARANTEE xx => xx.item,
+        token.FALSE xx => xx.item,
+        token.FLATTEN xx => xx.item,
+        token.FLOAT xx => xx.item,
+        token.FLOAT32 xx => xx.item,
+        token.FLOAT64 xx => xx.item,
+        token.FLOAT_LIT xx => xx.item,
+        token.FOLD xx => xx.item,
+        token.FOLDI xx => xx.item,
+        token.FORWARD xx => xx.item,
+        token.FUNCTION xx => xx.item,
+        token.ELSE xx => xx.item,
+        token.ELSIF xx => xx.item,
+        token.EMIT xx => xx.item,
+        token.END xx => xx.item,
+        token.ENUM xx => xx.item,
+        token.EOF xx => xx.item,
+        token.EQUAL xx => xx.item,
+        token.EVERY xx => xx.item,
+        token.EXPR xx => xx.item,
+        token.DEF xx => xx.item,
+        token.DEFAULT xx => xx.item,
+        token.DIAGRAM xx => xx.item,
+        token.DIFF xx => xx.item,
+        token.DOT xx => xx.item,
+        token.DOTDOT xx => xx.item,
+        token.CASE xx => xx.item,
+        token.CAST xx => xx.item,
+        token.CHAR xx => xx.item,
+        token.CHAR_LIT xx => xx.item,
+        token.CLCL xx => xx.item,
+        token.CLOCK xx => xx.item,
+        token.COLON xx => xx.item,
+        token.COMMA xx => xx.item,
+        token.CONST xx => xx.item,
+        token.BACKSLASH xx => xx.item,
+        token.BLOCK xx => xx.item,
+        token.BOOL xx => xx.item,
+        token.BYNAME xx => xx.item,
+        token.BYPOS xx => xx.item,
+        token.ACTIVATE xx => xx.item,
+        token.AND xx => xx.item,
+        token.AROBA xx => xx.item,
+        token.ARROW xx => xx.item,
+        token.AS xx => xx.item,
+        token.ASSERT xx => xx.item,
+        token.ASSUME xx => xx.item,
+        token.AUTOMATON xx => xx.item,
+        token.TEST_HARNESS xx => xx.item,
+        token.TEST_SOURCE xx => xx.item,
+        token.TEST_ORACLE xx => xx.item,
+        token.TEST_SENSOR xx => xx.item,
+        token.COLONEQUAL xx => xx.item,
+        _ => ((token.RESERVED_KW)@this).item
+      };
+    }
+
+    /// <summary>
+    /// Compares the payloads of two tokens of the same case, with F#'s generic comparer.
+    /// </summary>
+    internal static int CompareTokens(token @this, token obj, Unit unitVar)
+    {
+      return CompareTokens(LanguagePrimitives.GenericComparer, @this, obj, null);
+    }
+
+    /// <summary>
+    /// Compares the payloads of two tokens of the same case structurally, with comp.
+    /// </summary>
+    internal static int CompareTokens(IComparer comp, token @this, token obj, Unit unitVar)
+    {
+      return ((IStructuralComparable)TokenItem(@this)).CompareTo(TokenItem(obj), comp);
+    }
+
+    /// <summary>
+    /// Hashes the tag together with the payload's structural hash, in F#'s union-case way.
+    /// </summary>
+    internal static int TokenHashCode(IEqualityComparer comp, token @this, Unit unitVar)
+    {
+      int tag = @this.Tag;
+      return -1640531527 + (((IStructuralEquatable)TokenItem(@this)).GetHashCode(comp) + ((tag << 6) + (tag >> 2)));
+    }
+
+    /// <summary>
+    /// Payload equality of two tokens of the same case, under comp.
+    /// </summary>
+    internal static bool TokensEqual(token @this, token obj, IEqualityComparer comp, Unit unitVar)
+    {
+      return ((IStructuralEquatable)TokenItem(@this)).Equals(TokenItem(obj), comp);
     }
   }
 }
