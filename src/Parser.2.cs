@@ -123,6 +123,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
         public sealed partial class AssertKind : IEquatable<AssertKind>, IStructuralEquatable, IComparable<AssertKind>, IComparable, IStructuralComparable
         {
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+            internal readonly int _tag;
+
             /// <summary>
             /// Shared instances, one per kind. The public KAssert, KAssume and KGuarantee
             /// properties return these fields rather than allocating.

@@ -53,4 +53,19 @@ public static partial class Parser
         return new FSharpOption<FSharpFunc<ParseErrorContext<TToken>, Unit>>(Parser.ParseErrorHandlers<TToken>.bbq);
     }
 
+    /// <summary>
+    /// The rich parse-error handler as an F# function value, one shared instance per token type:
+    /// it hands the error context to my_parse_error.
+    /// </summary>
+    internal sealed class ParseErrorHandlers<TToken> : FSharpFunc<ParseErrorContext<TToken>, Unit>
+    {
+        internal static readonly FSharpFunc<ParseErrorContext<TToken>, Unit> bbq = new ParseErrorHandlers<TToken>();
+
+        public override Unit Invoke(ParseErrorContext<TToken> ctx)
+        {
+            my_parse_error(ctx);
+            return null;
+        }
+    }
+
 }
