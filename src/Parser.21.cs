@@ -796,5 +796,22 @@ public static partial class Parser
     internal PlaceholderRule()
     {
     }
+
+    public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
+    {
+      // expr_or_raw LEQ expr_or_raw, the rule after LT and GT: for "a <= b", slot 1 is a and
+      // slot 3 is b.
+      BnfSyntax.ExprOrRaw left = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(1));
+      SourcePosition.PositionSpan operatorToken = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+      BnfSyntax.ExprOrRaw right = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(3));
+      return BnfSyntax.Expr.NewEBinaryOp(BnfSyntax.BinaryOp.BLeq, left, right);
+    }
+
+    internal static readonly PlaceholderRule Instance;
+
+    static PlaceholderRule()
+    {
+      PlaceholderRule.Instance = new PlaceholderRule();
+    }
   }
 }

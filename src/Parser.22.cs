@@ -10,6 +10,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 			/// Actions are stateless, so one shared instance serves every reduction of its rule.
 			/// </summary>
 			internal static readonly DefaultParseAction Instance = new DefaultParseAction();
+
+			/// <summary>
+			/// expr_or_raw GEQ expr_or_raw, the rule after LEQ: for "a >= b", slot 1 is a and slot 3
+			/// is b.
+			/// </summary>
+			public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
+			{
+				BnfSyntax.ExprOrRaw left = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(1));
+				SourcePosition.PositionSpan operatorToken = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+				BnfSyntax.ExprOrRaw right = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(3));
+				return BnfSyntax.Expr.NewEBinaryOp(BnfSyntax.BinaryOp.BGeq, left, right);
+			}
 		}
 
 		/// <summary>
