@@ -614,5 +614,11 @@ public static partial class Parser
         internal RuleTableProvider()
         {
         }
+
+        public override FSharpFunc<IParseState, object>[] Invoke(Unit _)
+        {
+            // One action per production, in production order.
+            return Parser.tables.Reductions;
+        }
     }
 }
