@@ -4,12 +4,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
 	public static partial class Parser
 	{
-		internal sealed partial class PlaceholderRule : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed partial class DefaultParseAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
 			/// <summary>
 			/// Actions are stateless, so one shared instance serves every reduction of its rule.
 			/// </summary>
-			internal static readonly PlaceholderRule Instance = new PlaceholderRule();
+			internal static readonly DefaultParseAction Instance = new DefaultParseAction();
 		}
 
 		/// <summary>

@@ -839,11 +839,15 @@ public static partial class Parser
     }
 
     /// <summary>
-    /// A copy of an expression with modifiers, in parentheses; the body of the rule that stood
-    /// after the binary operators, before the modifier rules.
+    /// A copy of an expression with modifiers, in parentheses.
     /// </summary>
-    internal sealed partial class PlaceholderRule
-    {
+    [Serializable]
+    internal sealed class MkCopyExprRule : FSharpFunc<IParseState, object> {
+        [DebuggerNonUserCode]
+        internal MkCopyExprRule()
+        {
+        }
+
         public override object Invoke(IParseState parseState)
         {
             var _1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
@@ -854,5 +858,7 @@ public static partial class Parser
             // Built by ModifierPrependAction, last modifier first.
             return BnfSyntax.Expr.NewEMkCopy(e, ListModule.Reverse(modifiers));
         }
+
+        internal static readonly Parser.MkCopyExprRule Instance = new MkCopyExprRule();
     }
 }

@@ -135,7 +135,8 @@ public static partial class Parser
         P("operator_expr", "expr_or_raw DIFF expr_or_raw", NotEqualRule.Instance),
         P("operator_expr", "expr_or_raw LT expr_or_raw", LessThanRule.Instance),
         P("operator_expr", "expr_or_raw GT expr_or_raw", GreaterThanRule.Instance),
-        P("control_expr", "LP expr_or_raw WITH modifiers RP", PlaceholderRule.Instance), // the copy with modifiers, whose rule stood here
+        P("operator_expr", "expr_or_raw LEQ expr_or_raw", PlaceholderRule.Instance),
+        P("operator_expr", "expr_or_raw GEQ expr_or_raw", DefaultParseAction.Instance),
         P("modifiers", "modifier", ModifierSingletonAction.Instance),
         P("modifiers", "modifiers SC modifier", ModifierPrependAction.Instance), // SC between modifiers
         P("modifier", "label_or_index_list EQUAL expr_or_raw", ModifierListAction.Instance),
@@ -287,6 +288,7 @@ public static partial class Parser
         P("stream_expr", "MERGE merge_groups", MergeExprRule.Instance),
         P("merge_groups", "LP group_items RP", SingleMergeGroupRule.Instance),
         P("merge_groups", "merge_groups LP group_items RP", PrependMergeGroupRule.Instance),
+        P("struct_expr", "LP expr_or_raw WITH modifiers RP", MkCopyExprRule.Instance), // WITH between the expression and its modifiers
         P("group_expr", "GROUP LP group_items RP", MkGroupExprRule.Instance), // GROUP before the items
         P("group_adaptation", "DOT LP renamings RP", GroupAdaptationRule.Instance), // DOT LP ... RP after the expression
         P("renamings", "renaming", SingleRenamingRule.Instance),
