@@ -32,11 +32,14 @@ public static partial class Parser
     /// Lowest first, one level a line: the else branch of if-then-else takes as much as it can;
     /// then logical or/xor, logical and, logical not, the comparisons (non-associative), shifts,
     /// additive, multiplicative, array power, when (sampling), the prefix operators (unary minus
-    /// and plus take UMINUS by %prec; bitwise not; pre) and last the postfix projections and
-    /// indexing. The n-ary operators of an operator expression take no precedence.
+    /// and plus take UMINUS by %prec; bitwise not; pre) and the postfix projections and indexing.
+    /// NO_LHS_PAIRS (lowest) and LTLT (highest) settle one case only: an empty with-clause yields
+    /// to a following LTLT, so "with &lt;&lt;i&gt;&gt;" names the index. The n-ary operators of
+    /// an operator expression need no precedence.
     /// </summary>
     private static readonly Tuple<Associativity, string>[] Precedence =
     {
+        Tuple.Create(Associativity.NonAssoc, "NO_LHS_PAIRS"),
         Tuple.Create(Associativity.NonAssoc, "ELSE"),
         Tuple.Create(Associativity.Left, "LOR LXOR"),
         Tuple.Create(Associativity.Left, "LAND"),
@@ -49,6 +52,7 @@ public static partial class Parser
         Tuple.Create(Associativity.Left, "WHEN"),
         Tuple.Create(Associativity.Right, "UMINUS NOT PRE"),
         Tuple.Create(Associativity.Left, "DOT LSQB"),
+        Tuple.Create(Associativity.NonAssoc, "LTLT"),
     };
 
     /// <summary>
@@ -191,7 +195,7 @@ public static partial class Parser
         P("with_clause", "WITH lhs_pairs_opt", AnonLhsTupleRule.Instance),
         P("lhs_pairs", "lhs_pair", SingleLhsPairRule.Instance),
         P("lhs_pairs", "lhs_pairs lhs_pair", PrependLhsPairRule.Instance),
-        P("lhs_pairs_opt", "", EmptyLhsPairsRule.Instance),
+        P("lhs_pairs_opt", "", EmptyLhsPairsRule.Instance, "NO_LHS_PAIRS"),
         P("lhs_pairs_opt", "lhs_pairs", LhsPairsRule.Instance),
         P("lhs_pair", "forward_lhs EQUAL expr SC", LhsPairRule.Instance), // EQUAL ... SC as an equation
         P("forward_lhs", "identifier", IdLhsRule.Instance),
