@@ -69,66 +69,6 @@ public static partial class Parser
     }
 
     /// <summary>
-    /// Start action: passes the equation (entry 10) that ends at EOF.
-    /// </summary>
-    [Serializable]
-    internal sealed class EquationReducer : FSharpFunc<IParseState, object> {
-        [DebuggerNonUserCode]
-        internal EquationReducer()
-        {
-        }
-
-        public override object Invoke(IParseState parseState)
-        {
-            var _autoP = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Equation>(parseState.GetInput(1));
-            var s = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-            return _autoP;
-        }
-
-        internal static readonly Parser.EquationReducer Instance = new EquationReducer();
-    }
-
-    /// <summary>
-    /// Start action: passes the scope section (entry 12) that ends at EOF.
-    /// </summary>
-    [Serializable]
-    internal sealed class ScopeSectionReducer : FSharpFunc<IParseState, object> {
-        [DebuggerNonUserCode]
-        internal ScopeSectionReducer()
-        {
-        }
-
-        public override object Invoke(IParseState parseState)
-        {
-            var _autoP = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
-            var s = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-            return _autoP;
-        }
-
-        internal static readonly Parser.ScopeSectionReducer Instance = new ScopeSectionReducer();
-    }
-
-    /// <summary>
-    /// Start action: passes the declaration (entry 14) that ends at EOF.
-    /// </summary>
-    [Serializable]
-    internal sealed class DeclarationReducer : FSharpFunc<IParseState, object> {
-        [DebuggerNonUserCode]
-        internal DeclarationReducer()
-        {
-        }
-
-        public override object Invoke(IParseState parseState)
-        {
-            var _autoP = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Declaration>(parseState.GetInput(1));
-            var s = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-            return _autoP;
-        }
-
-        internal static readonly Parser.DeclarationReducer Instance = new DeclarationReducer();
-    }
-
-    /// <summary>
     /// The n-ary operator PLUS of an operator expression.
     /// </summary>
     [Serializable]

@@ -18,7 +18,7 @@ public static partial class Parser
     public static Tables<token> tables => LazyTables.Value;
 
     private static readonly Lazy<Tables<token>> LazyTables = new Lazy<Tables<token>>(() => new Tables<token>(
-        Terminals(), Precedence, StartSymbols, ExpressionProductions(), t => t.Tag,
+        Terminals(), Precedence, StartSymbols, ExpressionProductions().Concat(DeclarationProductions), t => t.Tag,
         t => t.GetType().GetField("item", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(t),
         parse_error_rich<token>()));
 
@@ -78,21 +78,11 @@ public static partial class Parser
 
     private static IEnumerable<Production> ExpressionProductions() => new[]
     {
-        // Start symbols, each ending at EOF.
-        P("start_user_operator", "user_operator EOF", UserOperatorReducer.SharedUserOperatorReducer),
+        // Start symbols 2 to 8, each ending at EOF (0 and 10 to 18 are in DeclarationProductions).
         P("start_operator_block", "operator_block EOF", OperatorBlockReducer.SharedOperatorBlockReducer),
         P("start_op_expr", "op_expr_sp EOF", OperatorExprReducer.Instance),
         P("start_operator", "operator EOF", OperatorReducer.Instance),
         P("start_expr", "expr EOF", ExprReducer.Instance),
-        P("start_equation", "equation EOF", EquationReducer.Instance),
-        P("start_scope_section", "scope_section EOF", ScopeSectionReducer.Instance),
-        P("start_declaration", "declaration EOF", DeclarationReducer.Instance),
-
-        // Instance ids.
-        P("instance_id", "port_id", InstanceIdPassAction.InstanceIdPassActionInstance),
-        P("port_id", "LUID", LuidInstanceIdAction.LuidInstanceIdActionInstance),
-        P("port_id", "LUNUM", LunumInstanceIdAction.LunumInstanceIdActionInstance),
-        P("port_id", "SELF", SelfInstanceIdAction.SelfInstanceIdActionInstance),
 
         // Expressions: expr passes through one Expr-typed nonterminal per kind of expression.
         P("expr", "simple_expr", ExprPassthroughAction.ExprPassthroughActionInstance),
@@ -112,7 +102,7 @@ public static partial class Parser
         P("expr_or_raw", "expr", ExprWithPositionRule.Instance),
         P("expr_or_raw", "RAW", RawExprRule.Instance),
         P("atom_expr", "path_id", IdListExprRule.Instance),
-        P("atom_expr", "LAST NAME", LastExprRule.Instance), // NAME: the quoted name of the variable
+        P("atom_expr", "LAST name", LastExprRule.Instance),
         P("atom_expr", "TRUE", TrueLiteralRule2.Instance),
         P("atom_expr", "FALSE", FalseLiteralRule2.Instance),
         P("atom_expr", "CHAR_LIT", CharLiteralRule.Instance),
