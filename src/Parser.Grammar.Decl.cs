@@ -12,8 +12,8 @@ public static partial class Parser
     /// </summary>
     internal static readonly Production[] DeclarationProductions =
     {
-        // start symbols
-        new Production("start_user_operator", "user_operator EOF", UserOperatorReducer.SharedUserOperatorReducer),
+        // start symbols (entries 2, 4, 6 and 8 are in the expression half)
+        new Production("start_user_operator", "user_operator EOF", UserOperatorReducer.SharedUserOperatorReducer), // open: closing token EOF
         new Production("start_equation", "equation EOF", EquationReducer.Instance),
         new Production("start_scope_section", "scope_section EOF", ScopeSectionReducer.Instance),
         new Production("start_declaration", "declaration EOF", DeclarationReducer.Instance),
@@ -23,7 +23,7 @@ public static partial class Parser
         // identifiers, lists and paths
         new Production("identifier", "ID", StringToIdReducer.SharedStringToId),
         new Production("identifier", "raw_identifier", IdPassThroughReducer.SharedIdPassThrough),
-        new Production("raw_identifier", "RAW_LUID", RawToIdReducer.SharedRawToId), // open: raw id markup = RAW_LUID
+        new Production("raw_identifier", "RAW_LUNUM", RawToIdReducer.SharedRawToId), // open: RAW_LUNUM (RAW_LUID would meet luid in diagrams and ports)
         new Production("id_list", "identifier", SingleIdListReducer.SharedSingleIdList),
         new Production("id_list", "id_list COMMA identifier", PrependIdListReducer.SharedPrependIdList), // open: separator COMMA
         new Production("enum_ids", "identifier", IdSingletonListReducer.SharedIdSingletonList),
@@ -194,8 +194,8 @@ public static partial class Parser
         new Production("initial_opt", "", FalseFlag.Instance),
         new Production("initial_opt", "INITIAL", TrueFlag.Instance),
         new Production("state_header", "identifier", IdOnlyTuple.Instance),
-        new Production("state_header", "lunum", StringOnlyTuple.Instance), // open: the state's number is a lunum
-        new Production("state_header", "lunum identifier", IdAndStringTuple.Instance),
+        new Production("state_header", "LUNUM", StringOnlyTuple.Instance), // open: the state's number, LUNUM
+        new Production("state_header", "LUNUM identifier", IdAndStringTuple.Instance),
         new Production("unless_arrows", "", EmptyArrowList.Instance),
         new Production("unless_arrows", "UNLESS arrows", ArrowsAfterLocation.Instance), // open: UNLESS
         new Production("until_arrows", "", EmptyArrows.Instance),
@@ -207,7 +207,7 @@ public static partial class Parser
         new Production("priority", "COLON COLON", ParseErrorFormat.Instance), // open: COLON COLON (no number)
         new Production("priority", "COLON INTEGER_LIT COLON", SourceTextTrimmer.SourceTextTrimmerShared), // open: COLON INTEGER_LIT COLON
         new Production("state_ref", "identifier", StateRefFromId.StateRefFromIdShared),
-        new Production("state_ref", "lunum", StateRefFromLunum.StateRefFromLunumShared),
+        new Production("state_ref", "LUNUM", StateRefFromLunum.StateRefFromLunumShared),
         new Production("arrow_pos", "IF arrow SC", ArrowPositionPair.ArrowPositionPairShared), // open: IF, SC
         new Production("arrow_pos", "scope_def_opt target SC", ArrowWithTargetAndPosition.ArrowWithTargetAndPositionShared), // open: SC
         new Production("arrow", "LP expr_or_raw RP arrow", ArrowWithGuard.ArrowWithGuardShared), // open: guard in LP RP
@@ -255,11 +255,10 @@ public static partial class Parser
         new Production("connections", "connection", SingleConnectionListAction.SingleConnectionListActionInstance),
         new Production("connections", "connections COMMA connection", AppendConnectionListAction.AppendConnectionListActionInstance), // open: COMMA
         new Production("connection", "instance_id group_adaptation", AdaptedConnPortAction.AdaptedConnPortActionInstance),
-        new Production("connection", "instance_id", ConnPortAction.ConnPortActionInstance),
         new Production("connection", "LP RP", EmptyConnectionAction.EmptyConnectionActionInstance), // open: LP RP
         new Production("instance_id", "port_id", InstanceIdPassAction.InstanceIdPassActionInstance),
-        new Production("port_id", "luid", LuidInstanceIdAction.LuidInstanceIdActionInstance),
-        new Production("port_id", "lunum", LunumInstanceIdAction.LunumInstanceIdActionInstance),
+        new Production("port_id", "LUID", LuidInstanceIdAction.LuidInstanceIdActionInstance),
+        new Production("port_id", "LUNUM", LunumInstanceIdAction.LunumInstanceIdActionInstance),
         new Production("port_id", "SELF", SelfInstanceIdAction.SelfInstanceIdActionInstance),
 
         // lost rules (Parser.27.cs): const, sensor, group and type declarations
@@ -289,7 +288,7 @@ public static partial class Parser
         new Production("type_expr", "UNSIGNED LTLT expr GTGT", SizedUnsignedTypeRule.Instance),
         new Production("type_expr", "path_id", AliasTypeRule.Instance),
         new Production("type_expr", "name", TypeVariableRule.Instance),
-        new Production("type_expr", "type_expr POW expr", ArrayTypeRule.Instance),
+        new Production("type_expr", "type_expr POW simple_expr", ArrayTypeRule.Instance), // simple_expr: a size with operators would meet them
         new Production("predef_type", "BOOL", BoolTypeRule.Instance),
         new Production("predef_type", "CHAR", CharTypeRule.Instance),
         new Production("predef_type", "INT8", Int8TypeRule.Instance),
