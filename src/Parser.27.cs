@@ -593,7 +593,7 @@ public static partial class Parser
     }
 
     /// <summary>
-    /// A type variable, written as a name.
+    /// A type variable: a quote and its name.
     /// </summary>
     [Serializable]
     internal sealed class TypeVariableRule : FSharpFunc<IParseState, object>
@@ -605,7 +605,8 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.StringWithSourcePosition name = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(1));
+            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.StringWithSourcePosition name = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(2));
             return BnfSyntax.TypeExpr.NewTVar(name);
         }
 

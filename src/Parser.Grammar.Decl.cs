@@ -287,7 +287,7 @@ public static partial class Parser
         new Production("type_expr", "SIGNED LTLT expr GTGT", SizedSignedTypeRule.Instance),
         new Production("type_expr", "UNSIGNED LTLT expr GTGT", SizedUnsignedTypeRule.Instance),
         new Production("type_expr", "path_id", AliasTypeRule.Instance),
-        new Production("type_expr", "name", TypeVariableRule.Instance),
+        new Production("type_expr", "QUOTE ID", TypeVariableRule.Instance), // a type variable is written 'T
         new Production("type_expr", "type_expr POW simple_expr", ArrayTypeRule.Instance), // simple_expr: a size with operators would meet them
         new Production("predef_type", "BOOL", BoolTypeRule.Instance),
         new Production("predef_type", "CHAR", CharTypeRule.Instance),
