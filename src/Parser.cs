@@ -12,7 +12,7 @@ public static partial class Parser
     {
         // %A renders msg with F# structural formatting, so any value type can be traced without a
         // ToString override.
-        string trace = PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, T>("Parse State: %A", new object[] { msg }, null));
+        string trace = PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, T>("Parse State: %A", new object[] { msg }, new Type[] { typeof(T) }));
         ParserTools.getLogger().Debug(FormatStrings.ccu(20967), trace);
     }
 
@@ -33,16 +33,16 @@ public static partial class Parser
         int startCol = startPos.pos_cnum - startPos.pos_bol;
 
         // CurrentToken is an option; %A prints None when the error is at end of input.
-        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, Tuple<string, int, int, FSharpOption<TToken>>>("%s (%d:%d): Parse Error at %A: ", new object[] { startPos.pos_fname, startLine, startCol, ctx.CurrentToken }, null));
+        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, Tuple<string, int, int, FSharpOption<TToken>>>("%s (%d:%d): Parse Error at %A: ", new object[] { startPos.pos_fname, startLine, startCol, ctx.CurrentToken }, new Type[] { typeof(FSharpOption<TToken>) }));
 
         // The leading -1 arguments are passed where no value is known.
         SourcePosition.PositionSpan pos = new SourcePosition.PositionSpan(-1, -1, -1, startPos.pos_cnum, endPos.pos_cnum, startCol, startLine, endPos.pos_lnum);
         errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, string>("%s\n\n", new object[] { pos.fragment() }, null));
 
-        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<int>>("Reduce Tokens is: %A\n", new object[] { ctx.ReduceTokens }, null));
-        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<FSharpList<int>>>("Reducbile Productions is: %A\n", new object[] { ctx.ReducibleProductions }, null));
-        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<int>>("ShiftTokens is: %A\n", new object[] { ctx.ShiftTokens }, null));
-        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<int>>("State Stack is: %A\n\n", new object[] { ctx.StateStack }, null));
+        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<int>>("Reduce Tokens is: %A\n", new object[] { ctx.ReduceTokens }, new Type[] { typeof(FSharpList<int>) }));
+        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<FSharpList<int>>>("Reducbile Productions is: %A\n", new object[] { ctx.ReducibleProductions }, new Type[] { typeof(FSharpList<FSharpList<int>>) }));
+        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<int>>("ShiftTokens is: %A\n", new object[] { ctx.ShiftTokens }, new Type[] { typeof(FSharpList<int>) }));
+        errMsgRef.contents = errMsgRef.contents + PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, FSharpList<int>>("State Stack is: %A\n\n", new object[] { ctx.StateStack }, new Type[] { typeof(FSharpList<int>) }));
         // Overwrites any earlier stored message, so only the latest error is kept.
         ParserTools._parseErrorContext.contents = errMsgRef.contents;
     }

@@ -71,7 +71,7 @@ internal static class Program
                 output.Append(indent).AppendLine(string.Format("@{0}:{1}", span.LineStart, span.SourceCol));
                 return;
             case SourcePosition.StringWithSourcePosition name:
-                output.Append(indent).AppendLine(string.Format("\"{0}\" @{1}:{2}", name.TextValue, name.Position.LineStart, name.Position.SourceCol));
+                output.Append(indent).AppendLine(string.Format("\"{0}\" @{1}:{2}", name.StringData, name.StringSourcePosition.LineStart, name.StringSourcePosition.SourceCol));
                 return;
             case IEnumerable items when value.GetType().Name.StartsWith("FSharpList"):
                 output.Append(indent).AppendLine("[");
