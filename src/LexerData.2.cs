@@ -113,6 +113,7 @@ internal static partial class LexerData
       Positional("bypos", Parser.token.NewBYPOS),
       Positional("activate", Parser.token.NewACTIVATE),
       Positional("and", Parser.token.NewAND),
+      Positional("as", Parser.token.NewAS),
       Positional("assert", Parser.token.NewASSERT),
       Positional("assume", Parser.token.NewASSUME),
       Positional("automaton", Parser.token.NewAUTOMATON),

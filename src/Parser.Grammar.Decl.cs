@@ -254,6 +254,7 @@ public static partial class Parser
         new Production("group_operation", "BYPOS", ByPosGroupAction.ByPosGroupActionInstance),
         new Production("connections", "connection", SingleConnectionListAction.SingleConnectionListActionInstance),
         new Production("connections", "connections COMMA connection", AppendConnectionListAction.AppendConnectionListActionInstance), // open: COMMA
+        new Production("connection", "instance_id", ConnPortAction.ConnPortActionInstance),
         new Production("connection", "instance_id group_adaptation", AdaptedConnPortAction.AdaptedConnPortActionInstance),
         new Production("connection", "LP RP", EmptyConnectionAction.EmptyConnectionActionInstance), // open: LP RP
         new Production("instance_id", "port_id", InstanceIdPassAction.InstanceIdPassActionInstance),
