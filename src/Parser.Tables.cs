@@ -19,8 +19,7 @@ public static partial class Parser
 
     private static readonly Lazy<Tables<token>> LazyTables = new Lazy<Tables<token>>(() => new Tables<token>(
         Terminals(), Precedence, StartSymbols, ExpressionProductions().Concat(DeclarationProductions), t => t.Tag,
-        t => t.GetType().GetField("item", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(t),
-        parse_error_rich<token>()));
+        TokenItem, parse_error_rich<token>()));
 
     /// <summary>Terminal name to token tag, read from the TOKEN_X cases of tokenId (all upper case).</summary>
     private static IReadOnlyDictionary<string, int> Terminals() =>

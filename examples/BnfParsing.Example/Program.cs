@@ -3,14 +3,9 @@
 //
 //   dotnet run --project examples/BnfParsing.Example -- examples/samples/expr.txt expr
 using System;
-using System.Collections;
 using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Text;
 using MELMEDEX.SONE.Core.Toolkit.Logging;
 using MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing;
-using Microsoft.FSharp.Core;
 
 internal static class Program
 {
@@ -40,63 +35,13 @@ internal static class Program
                 "test" => Reader.parse_test(file, text, logger).Item1,
                 _ => throw new ArgumentException("unknown call: " + args[1]),
             };
-            StringBuilder output = new StringBuilder();
-            Print(tree, 0, output);
-            Console.WriteLine(output.ToString());
+            Console.WriteLine(TreePrinter.Show(tree));
             return 0;
         }
         catch (Exception error)
         {
             Console.WriteLine("{0}: {1}", error.GetType().Name, error is Reader.ParseError parseError ? parseError.Data0 : error.Message);
             return 1;
-        }
-    }
-
-    /// <summary>
-    /// Prints a tree one node a line: a union case or record by its name, then its fields indented;
-    /// lists, options, names with their spans and plain values as they are.
-    /// </summary>
-    private static void Print(object value, int depth, StringBuilder output)
-    {
-        string indent = new string(' ', 2 * depth);
-        switch (value)
-        {
-            case null:
-                output.Append(indent).AppendLine("None");
-                return;
-            case string or bool or int:
-                output.Append(indent).AppendLine(value is string s ? "\"" + s + "\"" : value.ToString());
-                return;
-            case SourcePosition.PositionSpan span:
-                output.Append(indent).AppendLine(string.Format("@{0}:{1}", span.LineStart, span.SourceCol));
-                return;
-            case SourcePosition.StringWithSourcePosition name:
-                output.Append(indent).AppendLine(string.Format("\"{0}\" @{1}:{2}", name.StringData, name.StringSourcePosition.LineStart, name.StringSourcePosition.SourceCol));
-                return;
-            case IEnumerable items when value.GetType().Name.StartsWith("FSharpList"):
-                output.Append(indent).AppendLine("[");
-                foreach (object item in items)
-                {
-                    Print(item, depth + 1, output);
-                }
-                output.Append(indent).AppendLine("]");
-                return;
-        }
-        Type type = value.GetType();
-        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(FSharpOption<>))
-        {
-            output.Append(indent).AppendLine("Some");
-            Print(type.GetProperty("Value").GetValue(value), depth + 1, output);
-            return;
-        }
-        PropertyInfo[] fields = type.GetProperties()
-            .Where(p => p.GetCustomAttribute<CompilationMappingAttribute>() is { SourceConstructFlags: SourceConstructFlags.Field })
-            .OrderBy(p => p.GetCustomAttribute<CompilationMappingAttribute>().SequenceNumber)
-            .ToArray();
-        output.Append(indent).AppendLine(type.Name);
-        foreach (PropertyInfo field in fields)
-        {
-            Print(field.GetValue(value), depth + 1, output);
         }
     }
 
