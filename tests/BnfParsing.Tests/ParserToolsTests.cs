@@ -20,4 +20,19 @@ public class ParserToolsTests
     {
         Assert.Throws<ParserTools.VersionError>(() => ParserTools.checkVersion("x = 1;", FSharpList<string>.Empty));
     }
+
+    [Fact]
+    public void LogHelpersWriteToTheLoggerTheCallerHandedIn()
+    {
+        RecordingLogger logger = new RecordingLogger();
+        Reader.parse_expr("log.txt", "a", logger);
+        ParserTools.debugLog("d");
+        ParserTools.infoLog("i");
+        ParserTools.warnLog("w");
+        ParserTools.errorLog("e");
+        ParserTools.exceptionLog("x", new InvalidOperationException("boom"));
+        Assert.Equal(new[] { "debug d", "info i", "warning w", "error e", "exception x System.InvalidOperationException: boom" }, logger.Lines);
+        ParserTools._logger = ParserTools.ParserLogger.NoLogger;
+        Assert.Throws<InvalidOperationException>(() => ParserTools.infoLog("lost"));
+    }
 }
