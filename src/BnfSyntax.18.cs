@@ -202,7 +202,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 +""
 +""
 +""
-+"%A"
++""
 +""
 +""
 +""

@@ -80,6 +80,7 @@ public class ReaderTests
         Assert.Equal("OperatorBlock(CallOperator(Operator(OPrefixPrimitive(Transpose(TSList([\"1\"; \"2\"]))), [])))", Parse.OperatorBlock("transpose {1, 2}"));
         Assert.Equal("UserOperator(true, true, f, [T], [VarDecl(x, false, false, GTExpr(TVar(T)), None, None, None)], [VarDecl(z, false, false, GTExpr(TVar(T)), None, None, None)], [TCType([TVar(T)], Numeric)], PIOfId([p; g]), SDEquation(EquationCase(None, LhsOfItems([LhsId(z)]), EId([x]))))",
             Parse.UserOperator("inline function f <<T>> (x : 'T) returns (z : 'T) where 'T numeric specialize p::g z = x;"));
+        Assert.StartsWith("SDEquation", Reader.parse_user_operator(Parse.File, "function f (x : int32) returns (z : int32) z = x;", Parse.Logger).Scope.ToString());
     }
 
     [Fact]
