@@ -43,7 +43,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
                 Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>@var = Microsoft.FSharp.Core.Operators.Unbox<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>(parseState.GetInput(3));
                 // The new entry goes to the front, so the list holds entries newest first.
-                // GroupListWithPosition returns it without reversing.
+                // GroupListWithPosition reverses it once to restore source order.
                 return FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>.Cons(@var, list);
             }
             internal static readonly Parser.GroupListPrepend GroupListPrependInstance = new Parser.GroupListPrepend();
@@ -111,9 +111,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
-                // The list is passed on in the order it was accumulated; the leading span is read
-                // only to consume its slot.
-                return Microsoft.FSharp.Core.Operators.Unbox<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>>(parseState.GetInput(2));
+                // The accumulated list is reversed once to restore source order; the leading span
+                // is read only to consume its slot.
+                return Microsoft.FSharp.Collections.ListModule.Reverse<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>(Microsoft.FSharp.Core.Operators.Unbox<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>>(parseState.GetInput(2)));
 
             }
 

@@ -138,8 +138,7 @@ public static partial class Parser
         {
             FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>> groups = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>>(parseState.GetInput(1));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
-            // GroupListWithPosition hands the list on newest first, so it is reversed here.
-            FSharpList<BnfSyntax.GroupDecl> decls = ListModule.Map<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>, BnfSyntax.GroupDecl>(FSharpFunc<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>, BnfSyntax.GroupDecl>.FromConverter(g => new BnfSyntax.GroupDecl(g.Item1, g.Item2)), ListModule.Reverse<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>(groups));
+            FSharpList<BnfSyntax.GroupDecl> decls = ListModule.Map<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>, BnfSyntax.GroupDecl>(FSharpFunc<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>, BnfSyntax.GroupDecl>.FromConverter(g => new BnfSyntax.GroupDecl(g.Item1, g.Item2)), groups);
             return BnfSyntax.Declaration.NewDGroup(decls, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
