@@ -118,9 +118,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           return;
         }
-        throw new VersionError(string.Format("Client \"{0}\" expects version {1} but received {2}", key, found, expected));
+        throw new VersionError(string.Format("Client \"{0}\" expects version {1} but received {2}", key, expected, found));
       }
-      throw new VersionError(string.Format("Client \"{0}\" expects version {1} but received incompatible version {2}", key, found, expected));
+      throw new VersionError(string.Format("Client \"{0}\" expects version {1} but received incompatible version {2}", key, expected, found));
     }
 
     ///<summary>

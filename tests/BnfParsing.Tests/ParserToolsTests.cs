@@ -11,8 +11,8 @@ public class ParserToolsTests
     public void VersionCheckAcceptsAnOlderMinorAndRefusesANewerMinorOrAnotherMajor()
     {
         ParserTools.areCompatibleVersions("key", "2.3.0", "2.1.7");
-        Assert.Throws<ParserTools.VersionError>(() => ParserTools.areCompatibleVersions("key", "2.3.0", "2.4.0"));
-        Assert.Throws<ParserTools.VersionError>(() => ParserTools.areCompatibleVersions("key", "2.3.0", "3.0.0"));
+        Assert.Contains("expects version 2.3.0 but received 2.4.0", Assert.Throws<ParserTools.VersionError>(() => ParserTools.areCompatibleVersions("key", "2.3.0", "2.4.0")).Message);
+        Assert.Contains("expects version 2.3.0 but received incompatible version 3.0.0", Assert.Throws<ParserTools.VersionError>(() => ParserTools.areCompatibleVersions("key", "2.3.0", "3.0.0")).Message);
     }
 
     [Fact]
