@@ -114,10 +114,10 @@ public static partial class BnfSyntax
             {
                 return result;
             }
-            // Ties on identifier and clock flag are settled by bwv, which compares the remaining
+            // Ties on identifier and clock flag are settled by CompareVarDecl, which compares the remaining
             // fields; the ordering stays lexicographic with the identifier as the most significant
             // key.
-            return BnfSyntax.bwv(this, obj, null);
+            return BnfSyntax.CompareVarDecl(this, obj, null);
         }
 
         public int CompareTo(object obj)
@@ -148,7 +148,7 @@ public static partial class BnfSyntax
             {
                 return result;
             }
-            return BnfSyntax.bww(comp, this, other, null);
+            return BnfSyntax.CompareVarDeclWith(comp, this, other, null);
         }
 
         public int GetHashCode(IEqualityComparer comp)

@@ -68,8 +68,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
             var tag2 = obj._tag;
             // Cases with different tags order by tag number alone, so an SEmission (tag 0) sorts
             // before every SAssert (tag 1), and an SRaw (tag 7) sorts after all others. Only cases
-            // with the same tag go on to compare their fields in bwx.
-            return tag1 == tag2 ? BnfSyntax.bwx(this, obj, null) : tag1 - tag2;
+            // with the same tag go on to compare their fields in CompareScopeSection.
+            return tag1 == tag2 ? BnfSyntax.CompareScopeSection(this, obj, null) : tag1 - tag2;
           }
           else
             return 1;
@@ -95,9 +95,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
             var tag1 = _tag;
             var tag2 = objTyped._tag;
             // This has the same ordering rule as the typed CompareTo, but the comparer passed in
-            // is handed to bwy for the field comparison. The tag subtraction cannot overflow,
+            // is handed to CompareScopeSectionWith for the field comparison. The tag subtraction cannot overflow,
             // because tags run only from 0 to 7, so the difference stays between -7 and 7.
-            return tag1 == tag2 ? BnfSyntax.bwy(comp, this, objTyped, null) : tag1 - tag2;
+            return tag1 == tag2 ? BnfSyntax.CompareScopeSectionWith(comp, this, objTyped, null) : tag1 - tag2;
           }
           else
             return 1;
@@ -109,9 +109,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
       }
 
       public int GetHashCode(global::System.Collections.IEqualityComparer comp) {
-        // The per-case hashing is done in bwz, using the given comparer.
+        // The per-case hashing is done in ScopeSectionHashCode, using the given comparer.
         if (this != null)
-          return BnfSyntax.bwz(comp, this, null);
+          return BnfSyntax.ScopeSectionHashCode(comp, this, null);
         else
           return 0;
       }
@@ -128,10 +128,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
           if (obj != null) {
             var tag1 = _tag;
             var tag2 = obj._tag;
-            // The tag check runs before bxa, so bxa is only ever called on two sections of the
+            // The tag check runs before ScopeSectionsEqual, so ScopeSectionsEqual is only ever called on two sections of the
             // same case, and sections of different cases are never equal. The comparer is passed
             // through for comparing the fields.
-            return tag1 == tag2 && BnfSyntax.bxa(this, obj, comp, null);
+            return tag1 == tag2 && BnfSyntax.ScopeSectionsEqual(this, obj, comp, null);
           }
           else
             return false;
@@ -151,9 +151,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
           if (obj != null) {
             var tag1 = _tag;
             var tag2 = obj._tag;
-            // Like the comparer overload, the tag is checked first and bxi only sees same-case
+            // Like the comparer overload, the tag is checked first and ScopeSectionsEqualER only sees same-case
             // pairs. No comparer is supplied on this path.
-            return tag1 == tag2 && BnfSyntax.bxi(this, obj, null);
+            return tag1 == tag2 && BnfSyntax.ScopeSectionsEqualER(this, obj, null);
           }
           else
             return false;

@@ -19,10 +19,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         private static bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
 
         /// <summary>TypeDefinition ordering with the generic comparer; obj may be null.</summary>
-        internal static int bwc(TypeDefinition @this, TypeDefinition obj, Unit unitVar) => bwd(LanguagePrimitives.GenericComparer, @this, obj, obj, unitVar);
+        internal static int CompareTypeDefinition(TypeDefinition @this, TypeDefinition obj, Unit unitVar) => CompareTypeDefinitionWith(LanguagePrimitives.GenericComparer, @this, obj, obj, unitVar);
 
         /// <summary>TypeDefinition ordering with comp: by case, then by the payload of the case.</summary>
-        internal static int bwd(IComparer comp, TypeDefinition @this, object obj, TypeDefinition y, Unit unitVar)
+        internal static int CompareTypeDefinitionWith(IComparer comp, TypeDefinition @this, object obj, TypeDefinition y, Unit unitVar)
         {
             if (y == null)
                 return 1;
@@ -39,10 +39,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         /// <summary>VarDecl fields after the identifier and the clock flag, generic comparer.</summary>
-        internal static int bwv(VarDecl @this, VarDecl obj, Unit unitVar) => bww(LanguagePrimitives.GenericComparer, @this, obj, unitVar);
+        internal static int CompareVarDecl(VarDecl @this, VarDecl obj, Unit unitVar) => CompareVarDeclWith(LanguagePrimitives.GenericComparer, @this, obj, unitVar);
 
         /// <summary>VarDecl fields after the identifier and the clock flag, with comp.</summary>
-        internal static int bww(IComparer comp, VarDecl @this, VarDecl obj, Unit unitVar)
+        internal static int CompareVarDeclWith(IComparer comp, VarDecl @this, VarDecl obj, Unit unitVar)
         {
             int c;
             return (c = Cmp(comp, @this.varIsProbe, obj.varIsProbe)) != 0 ? c
@@ -53,10 +53,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         /// <summary>ScopeSection payload ordering (same case on both sides), generic comparer.</summary>
-        internal static int bwx(ScopeSection @this, ScopeSection obj, Unit unitVar) => bwy(LanguagePrimitives.GenericComparer, @this, obj, unitVar);
+        internal static int CompareScopeSection(ScopeSection @this, ScopeSection obj, Unit unitVar) => CompareScopeSectionWith(LanguagePrimitives.GenericComparer, @this, obj, unitVar);
 
         /// <summary>ScopeSection payload ordering (same case on both sides), with comp.</summary>
-        internal static int bwy(IComparer comp, ScopeSection @this, ScopeSection obj, Unit unitVar)
+        internal static int CompareScopeSectionWith(IComparer comp, ScopeSection @this, ScopeSection obj, Unit unitVar)
         {
             int c;
             switch (@this.Tag)
@@ -74,7 +74,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         /// <summary>ScopeSection hash: seeded with the tag, fields folded in from the last.</summary>
-        internal static int bwz(IEqualityComparer comp, ScopeSection @this, Unit unitVar)
+        internal static int ScopeSectionHashCode(IEqualityComparer comp, ScopeSection @this, Unit unitVar)
         {
             int tag = @this.Tag;
             switch (tag)
@@ -92,7 +92,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         /// <summary>ScopeSection payload equality (same case on both sides), with comp.</summary>
-        internal static bool bxa(ScopeSection @this, ScopeSection obj, IEqualityComparer comp, Unit unitVar)
+        internal static bool ScopeSectionsEqual(ScopeSection @this, ScopeSection obj, IEqualityComparer comp, Unit unitVar)
         {
             switch (@this.Tag)
             {
@@ -109,7 +109,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         /// <summary>ScopeSection payload equality (same case on both sides), F# ER equality.</summary>
-        internal static bool bxi(ScopeSection @this, ScopeSection obj, Unit unitVar)
+        internal static bool ScopeSectionsEqualER(ScopeSection @this, ScopeSection obj, Unit unitVar)
         {
             switch (@this.Tag)
             {
@@ -126,10 +126,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         /// <summary>Activate ordering with the generic comparer: by case, then the fields.</summary>
-        internal static int bxd(Activate @this, Activate obj, Unit unitVar) => bxe(LanguagePrimitives.GenericComparer, @this, obj, unitVar);
+        internal static int CompareActivate(Activate @this, Activate obj, Unit unitVar) => CompareActivateWith(LanguagePrimitives.GenericComparer, @this, obj, unitVar);
 
         /// <summary>Activate ordering with comp: by case, then the fields.</summary>
-        internal static int bxe(IComparer comp, Activate @this, Activate obj, Unit unitVar)
+        internal static int CompareActivateWith(IComparer comp, Activate @this, Activate obj, Unit unitVar)
         {
             if (@this.Tag != obj.Tag)
                 return @this.Tag - obj.Tag;

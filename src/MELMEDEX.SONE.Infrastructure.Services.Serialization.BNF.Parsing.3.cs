@@ -331,8 +331,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public int CompareTo(BnfSyntax.Activate obj)
             {
-                // Ordering is delegated to bxd; null sorts before any instance.
-                return ((obj == null) ? 1 : BnfSyntax.bxd(this, obj, null));
+                // Ordering is delegated to CompareActivate; null sorts before any instance.
+                return ((obj == null) ? 1 : BnfSyntax.CompareActivate(this, obj, null));
             }
 
             public int CompareTo(object obj) => 
@@ -342,9 +342,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 // The cast throws when obj is a non-Activate value, while a null obj gives 1.
                 BnfSyntax.Activate activate = (BnfSyntax.Activate) obj;
-                // The caller's comparer is forwarded to bxe, unlike CompareTo(Activate), which
-                // uses bxd.
-                return ((activate == null) ? 1 : BnfSyntax.bxe(comp, this, activate, null));
+                // The caller's comparer is forwarded to CompareActivateWith, unlike CompareTo(Activate), which
+                // uses CompareActivate.
+                return ((activate == null) ? 1 : BnfSyntax.CompareActivateWith(comp, this, activate, null));
             }
 
             public int GetHashCode(IEqualityComparer comp)

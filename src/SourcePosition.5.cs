@@ -41,12 +41,12 @@ public static partial class SourcePosition
     /// <summary>
     /// Field by field ordering of two spans, in declaration order.
     /// </summary>
-    internal static int cbz(SourcePosition.PositionSpan @this, SourcePosition.PositionSpan obj, Unit unitVar)
+    internal static int ComparePositionSpan(SourcePosition.PositionSpan @this, SourcePosition.PositionSpan obj, Unit unitVar)
     {
-        return ccb(@this, obj, unitVar);
+        return ComparePositionSpanFields(@this, obj, unitVar);
     }
 
-    internal static int ccb(SourcePosition.PositionSpan @this, SourcePosition.PositionSpan obj, Unit unitVar)
+    internal static int ComparePositionSpanFields(SourcePosition.PositionSpan @this, SourcePosition.PositionSpan obj, Unit unitVar)
     {
         int[] mine = { @this.commentStartOffset, @this.commentEndOffset, @this.commentColumn, @this.sourceStartOffset, @this.sourceEndOffset, @this.sourceColumn, @this.lineStartNumber, @this.lineEndNumber };
         int[] theirs = { obj.commentStartOffset, obj.commentEndOffset, obj.commentColumn, obj.sourceStartOffset, obj.sourceEndOffset, obj.sourceColumn, obj.lineStartNumber, obj.lineEndNumber };

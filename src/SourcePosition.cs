@@ -251,7 +251,7 @@ public static partial class SourcePosition
         {
             if (this != null)
             {
-                return obj != null ? SourcePosition.cbz(this, obj, null) : 1;
+                return obj != null ? SourcePosition.ComparePositionSpan(this, obj, null) : 1;
             }
             return obj != null ? -1 : 0;
         }
@@ -266,7 +266,7 @@ public static partial class SourcePosition
             SourcePosition.PositionSpan other = (SourcePosition.PositionSpan)obj;
             if (this != null)
             {
-                return other != null ? SourcePosition.ccb(this, other, null) : 1;
+                return other != null ? SourcePosition.ComparePositionSpanFields(this, other, null) : 1;
             }
             return other != null ? -1 : 0;
         }
