@@ -15,15 +15,15 @@ public static partial class SourcePosition
     /// </summary>
     internal static class SourceStore
     {
-        internal static string cco = "";
+        internal static string sourceText = "";
 
-        internal static string ccp = "";
+        internal static string fileName = "";
 
-        internal static readonly Regex ccq = new Regex(@"\S");
+        internal static readonly Regex nonWhiteSpaceRegex = new Regex(@"\S");
 
-        internal static readonly Regex ccr = new Regex(@"^[ \t]*");
+        internal static readonly Regex leadingWhiteSpaceRegex = new Regex(@"^[ \t]*");
 
-        internal static readonly Dictionary<Position, SourcePosition.PositionSpan> ccs = new Dictionary<Position, SourcePosition.PositionSpan>();
+        internal static readonly Dictionary<Position, SourcePosition.PositionSpan> positionStore = new Dictionary<Position, SourcePosition.PositionSpan>();
     }
 
     /// <summary>

@@ -19,8 +19,8 @@ public static partial class SourcePosition
     // The original source text
     public static string sourceVar
     {
-        get { return SourceStore.cco; }
-        set { SourceStore.cco = value; }
+        get { return SourceStore.sourceText; }
+        set { SourceStore.sourceText = value; }
     }
 
     /// <summary>
@@ -28,18 +28,18 @@ public static partial class SourcePosition
     /// </summary>
     public static string fileNameVar
     {
-        get { return SourceStore.ccp; }
-        set { SourceStore.ccp = value; }
+        get { return SourceStore.fileName; }
+        set { SourceStore.fileName = value; }
     }
 
     public static Regex NonWhiteSpaceRegex
     {
-        get { return SourceStore.ccq; }
+        get { return SourceStore.nonWhiteSpaceRegex; }
     }
 
     public static Regex LeadingWS
     {
-        get { return SourceStore.ccr; }
+        get { return SourceStore.leadingWhiteSpaceRegex; }
     }
 
     /// <summary>
@@ -94,7 +94,7 @@ public static partial class SourcePosition
 
     public static Dictionary<Position, SourcePosition.PositionSpan> PositionStore
     {
-        get { return SourceStore.ccs; }
+        get { return SourceStore.positionStore; }
     }
 
     /// <summary>
