@@ -87,7 +87,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                                 FSharpOption<BnfSyntax.ForwardLastDefault> option1 = tuple1.Item2;
                                 BnfSyntax.Identifier id2 = tuple2.Item1;
                                 FSharpOption<BnfSyntax.ForwardLastDefault> option2 = tuple2.Item2;
-                                int num3 = id1.CompareTo((object)id2, genericComparer);
+                                int num3 = id1.CompareTo(id2, genericComparer);
                                 return num3 != 0 ? num3 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<BnfSyntax.ForwardLastDefault>>(genericComparer, option1, option2);
                             }
                             BnfSyntax.ForwardArrayClause.FArrayClause FArrayClause1 = (BnfSyntax.ForwardArrayClause.FArrayClause)this;
@@ -95,7 +95,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             IComparer genericComparer1 = LanguagePrimitives.GenericComparer;
                             BnfSyntax.ForwardArrayClause objA1 = FArrayClause1.item;
                             BnfSyntax.ForwardArrayClause objB1 = FArrayClause2.item;
-                            return objA1.CompareTo((object)objB1, genericComparer1);
+                            return objA1.CompareTo(objB1, genericComparer1);
                         }
                         return tag1 - tag2;
                     }
@@ -403,21 +403,21 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                                     IComparer genericComparer1 = LanguagePrimitives.GenericComparer;
                                     BnfSyntax.Expr expr1 = FLast1.item;
                                     BnfSyntax.Expr expr2 = FLast2.item;
-                                    return expr1.CompareTo((object)expr2, genericComparer1);
+                                    return expr1.CompareTo(expr2, genericComparer1);
                                 case 1:
                                     BnfSyntax.ForwardLastDefault.FDefault FDefault1 = (BnfSyntax.ForwardLastDefault.FDefault)this;
                                     BnfSyntax.ForwardLastDefault.FDefault FDefault2 = (BnfSyntax.ForwardLastDefault.FDefault)obj;
                                     IComparer genericComparer2 = LanguagePrimitives.GenericComparer;
                                     BnfSyntax.Expr expr3 = FDefault1.item;
                                     BnfSyntax.Expr expr4 = FDefault2.item;
-                                    return expr3.CompareTo((object)expr4, genericComparer2);
+                                    return expr3.CompareTo(expr4, genericComparer2);
                                 case 2:
                                     BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault1 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
                                     BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault2 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)obj;
                                     IComparer genericComparer3 = LanguagePrimitives.GenericComparer;
                                     BnfSyntax.Expr expr5 = FLastPlusDefault1.item1;
                                     BnfSyntax.Expr expr6 = FLastPlusDefault2.item1;
-                                    int num1 = expr5.CompareTo((object)expr6, genericComparer3);
+                                    int num1 = expr5.CompareTo(expr6, genericComparer3);
                                     if (num1 < 0)
                                         return num1;
                                     if (num1 > 0)
@@ -425,14 +425,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                                     IComparer genericComparer4 = LanguagePrimitives.GenericComparer;
                                     BnfSyntax.Expr expr7 = FLastPlusDefault1.item2;
                                     BnfSyntax.Expr expr8 = FLastPlusDefault2.item2;
-                                    return expr7.CompareTo((object)expr8, genericComparer4);
+                                    return expr7.CompareTo(expr8, genericComparer4);
                                 case 3:
                                     BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault1 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
                                     BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault2 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)obj;
                                     IComparer genericComparer5 = LanguagePrimitives.GenericComparer;
                                     BnfSyntax.Expr expr9 = FLastAndDefault1.item;
                                     BnfSyntax.Expr expr10 = FLastAndDefault2.item;
-                                    return expr9.CompareTo((object)expr10, genericComparer5);
+                                    return expr9.CompareTo(expr10, genericComparer5);
                             }
                         }
                         return tag - num;
@@ -462,35 +462,35 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             {
                                 case 0:
                                     BnfSyntax.ForwardLastDefault.FLast FLast1 = (BnfSyntax.ForwardLastDefault.FLast)this;
-                                    BnfSyntax.ForwardLastDefault.FLast FLast2 = (BnfSyntax.ForwardLastDefault.FLast)(object)other;
+                                    BnfSyntax.ForwardLastDefault.FLast FLast2 = (BnfSyntax.ForwardLastDefault.FLast)other;
                                     BnfSyntax.Expr expr1 = FLast1.item;
                                     BnfSyntax.Expr expr2 = FLast2.item;
-                                    return expr1.CompareTo((object)expr2, comp);
+                                    return expr1.CompareTo(expr2, comp);
                                 case 1:
                                     BnfSyntax.ForwardLastDefault.FDefault FDefault1 = (BnfSyntax.ForwardLastDefault.FDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FDefault FDefault2 = (BnfSyntax.ForwardLastDefault.FDefault)(object)other;
+                                    BnfSyntax.ForwardLastDefault.FDefault FDefault2 = (BnfSyntax.ForwardLastDefault.FDefault)other;
                                     BnfSyntax.Expr expr3 = FDefault1.item;
                                     BnfSyntax.Expr expr4 = FDefault2.item;
-                                    return expr3.CompareTo((object)expr4, comp);
+                                    return expr3.CompareTo(expr4, comp);
                                 case 2:
                                     BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault1 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault2 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)(object)other;
+                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault2 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)other;
                                     BnfSyntax.Expr expr5 = FLastPlusDefault1.item1;
                                     BnfSyntax.Expr expr6 = FLastPlusDefault2.item1;
-                                    int num1 = expr5.CompareTo((object)expr6, comp);
+                                    int num1 = expr5.CompareTo(expr6, comp);
                                     if (num1 < 0)
                                         return num1;
                                     if (num1 > 0)
                                         return num1;
                                     BnfSyntax.Expr expr7 = FLastPlusDefault1.item2;
                                     BnfSyntax.Expr expr8 = FLastPlusDefault2.item2;
-                                    return expr7.CompareTo((object)expr8, comp);
+                                    return expr7.CompareTo(expr8, comp);
                                 case 3:
                                     BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault1 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault2 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)(object)other;
+                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault2 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)other;
                                     BnfSyntax.Expr expr9 = FLastAndDefault1.item;
                                     BnfSyntax.Expr expr10 = FLastAndDefault2.item;
-                                    return expr9.CompareTo((object)expr10, comp);
+                                    return expr9.CompareTo(expr10, comp);
                             }
                         }
                         return tag - num;

@@ -345,8 +345,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                                 s;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)this;
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)obj;
+                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
                                 n = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                                 r = k.item;
                                 s = m.item;
@@ -354,8 +354,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum x = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum x = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
                                 n = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                                 var @as = t.item;
                                 var by = x.item;
@@ -438,16 +438,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier r, s;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)this;
-                                n = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)a;
+                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                n = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)a;
                                 r = m.item;
                                 s = n.item;
                                 return r.CompareTo(s, comp);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum x = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)a;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum x = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)a;
                                 var @as = t.item;
                                 var by = x.item;
                                 return @as.CompareTo(by, comp);
@@ -490,7 +490,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId b;
                     if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                     {
-                        b = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)this;
+                        b = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
                         a = 0;
                         // The hash seeds a with the case index (0 here), mixes it by
                         // shift-and-add, and adds the constant -1640531527. With a = 0 the mix
@@ -500,7 +500,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     else
                     {
-                        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum c = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)this;
+                        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum c = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
                         a = 1;
                         // This is the same mix as the other case but seeded with case index 1: (1
                         // << 6) + (1 >> 2) = 64 + 0 = 64. So the result is -1640531527 plus the
@@ -561,16 +561,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier n, r;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)this;
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)obj;
+                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
                                 n = k.item;
                                 r = m.item;
                                 return n.Equals(r, comp);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum s = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum s = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition x = s.item;
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition @as = t.item;
                                 return x.Equals(@as, comp);
@@ -648,16 +648,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             m;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)this;
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)(object)obj;
+                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
                                 // Here k.item must be non-null, or this throws. The factories do
                                 // not guard against a null item.
                                 return k.item.Equals(m.item);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum n = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum r = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum n = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum r = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
                                 return n.item.Equals(r.item);
                             }
                         }

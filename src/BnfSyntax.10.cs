@@ -249,14 +249,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     // Ordering is lexicographic: first by the operator expression, then by source
                     // position only when the expressions tie. Two equal expressions at different
                     // positions are therefore ordered by where they occur.
-                    num = this.OEOpExpr.CompareTo((object)obj.OEOpExpr, (IComparer)LanguagePrimitives.GenericComparer);
+                    num = this.OEOpExpr.CompareTo(obj.OEOpExpr, LanguagePrimitives.GenericComparer);
                     if (num < 0)
                         return num;
                     if (num > 0)
                         return num;
                     // The positions decide the order only after the expressions compare equal, so
                     // a result of 0 here means the two records match on both fields.
-                    return this.OESP.CompareTo((object)obj.OESP, (IComparer)LanguagePrimitives.GenericComparer);
+                    return this.OESP.CompareTo(obj.OESP, LanguagePrimitives.GenericComparer);
                 }
                 else
                     return 1;
@@ -281,12 +281,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     int num;
                     // The caller's comparer is passed down to both fields, so a custom IComparer
                     // governs the whole comparison rather than only the top level.
-                    num = this.OEOpExpr.CompareTo((object)obj1.OEOpExpr, comp);
+                    num = this.OEOpExpr.CompareTo(obj1.OEOpExpr, comp);
                     if (num < 0)
                         return num;
                     if (num > 0)
                         return num;
-                    return this.OESP.CompareTo((object)obj1.OESP, comp);
+                    return this.OESP.CompareTo(obj1.OESP, comp);
                 }
                 else
                     return 1;

@@ -208,12 +208,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 IComparer comparer = LanguagePrimitives.GenericComparer;
                 // The tag is compared first, so the expression only breaks ties between equal
                 // tags.
-                int result = tag.CompareTo((object)obj.tag, comparer);
+                int result = tag.CompareTo(obj.tag, comparer);
                 if (result != 0)
                 {
                     return result;
                 }
-                return expr.CompareTo((object)obj.expr, comparer);
+                return expr.CompareTo(obj.expr, comparer);
             }
 
             public int CompareTo(object obj)
@@ -233,12 +233,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     return 1;
                 }
-                int result = tag.CompareTo((object)other.tag, comp);
+                int result = tag.CompareTo(other.tag, comp);
                 if (result != 0)
                 {
                     return result;
                 }
-                return expr.CompareTo((object)other.expr, comp);
+                return expr.CompareTo(other.expr, comp);
             }
 
             public int GetHashCode(IEqualityComparer comp)
@@ -382,7 +382,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 // Lists compare element by element, and a shorter list that is a prefix of a
                 // longer one orders first.
-                result = signals.CompareTo((object)obj.signals, LanguagePrimitives.GenericComparer);
+                result = signals.CompareTo(obj.signals, LanguagePrimitives.GenericComparer);
                 if (result != 0)
                 {
                     return result;
@@ -409,7 +409,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     return result;
                 }
-                result = signals.CompareTo((object)other.signals, comp);
+                result = signals.CompareTo(other.signals, comp);
                 if (result != 0)
                 {
                     return result;

@@ -108,7 +108,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     /// table entry.
     /// </summary>
     [SpecialName]
-    internal object __DebugDisplay() => (object) ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<LhsItem, string>>(new PrintfFormat<FSharpFunc<LhsItem, string>, Unit, string, string, string>(FormatStrings.Get(24201))).Invoke(this);
+    internal object __DebugDisplay() => ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<LhsItem, string>>(new PrintfFormat<FSharpFunc<LhsItem, string>, Unit, string, string, string>(FormatStrings.Get(24201))).Invoke(this);
     public override string ToString() => ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<LhsItem, string>>(new PrintfFormat<FSharpFunc<LhsItem, string>, Unit, string, string, LhsItem>(FormatStrings.Get(24240))).Invoke(this);
     public int CompareTo(LhsItem obj)
     {
@@ -137,10 +137,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // The case numbers are equal at this point, so casting obj to the same case as this
           // cannot fail.
           if (this is LhsItem.LhsAny lhsAny)
-            return ((IStructuralComparable) lhsAny.item).CompareTo((object) ((LhsItem.LhsAny) obj).item, LanguagePrimitives.GenericComparer);
+            return ((IStructuralComparable) lhsAny.item).CompareTo(((LhsItem.LhsAny) obj).item, LanguagePrimitives.GenericComparer);
           LhsItem.LhsId lhsId = (LhsItem.LhsId) this;
           Identifier obj1 = ((LhsItem.LhsId) obj).item;
-          return ((IStructuralComparable) lhsId.item).CompareTo((object) obj1, LanguagePrimitives.GenericComparer);
+          return ((IStructuralComparable) lhsId.item).CompareTo(obj1, LanguagePrimitives.GenericComparer);
         }
         return 1;
       }
@@ -176,7 +176,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           int num3 = num2;
           if (num1 != num3)
             return num1 - num3;
-          return this is LhsItem.LhsAny lhsAny ? ((IStructuralComparable) lhsAny.item).CompareTo((object) ((LhsItem.LhsAny) lhsItem).item, comp) : ((IStructuralComparable) ((LhsItem.LhsId) this).item).CompareTo((object) ((LhsItem.LhsId) lhsItem).item, comp);
+          return this is LhsItem.LhsAny lhsAny ? ((IStructuralComparable) lhsAny.item).CompareTo(((LhsItem.LhsAny) lhsItem).item, comp) : ((IStructuralComparable) ((LhsItem.LhsId) this).item).CompareTo(((LhsItem.LhsId) lhsItem).item, comp);
         }
         return 1;
       }
@@ -233,7 +233,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           int num3 = num2;
           if (num1 != num3)
             return false;
-          return this is LhsItem.LhsAny lhsAny ? ((IStructuralEquatable) lhsAny.item).Equals((object) ((LhsItem.LhsAny) obj).item, comp) : ((IStructuralEquatable) ((LhsItem.LhsId) this).item).Equals((object) ((LhsItem.LhsId) obj).item, comp);
+          return this is LhsItem.LhsAny lhsAny ? ((IStructuralEquatable) lhsAny.item).Equals(((LhsItem.LhsAny) obj).item, comp) : ((IStructuralEquatable) ((LhsItem.LhsId) this).item).Equals(((LhsItem.LhsId) obj).item, comp);
         }
         return false;
       }
@@ -266,7 +266,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           int num3 = num2;
           // Unlike the comparer overload, the payloads here are compared with object.Equals, so
           // the payload type's own Equals decides.
-          return num1 == num3 && (this is LhsItem.LhsAny lhsAny ? object.Equals((object) lhsAny.item, (object) ((LhsItem.LhsAny) obj).item) : object.Equals((object) ((LhsItem.LhsId) this).item, (object) ((LhsItem.LhsId) obj).item));
+          return num1 == num3 && (this is LhsItem.LhsAny lhsAny ? object.Equals(lhsAny.item, ((LhsItem.LhsAny) obj).item) : object.Equals(((LhsItem.LhsId) this).item, ((LhsItem.LhsId) obj).item));
         }
         return false;
       }
@@ -426,7 +426,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       }
     }
     [SpecialName]
-    internal object __DebugDisplay() => (object) ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Lhs, string>>(new PrintfFormat<FSharpFunc<Lhs, string>, Unit, string, string, string>(FormatStrings.Get(24312))).Invoke(this);
+    internal object __DebugDisplay() => ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Lhs, string>>(new PrintfFormat<FSharpFunc<Lhs, string>, Unit, string, string, string>(FormatStrings.Get(24312))).Invoke(this);
     public override string ToString() => ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Lhs, string>>(new PrintfFormat<FSharpFunc<Lhs, string>, Unit, string, string, Lhs>(FormatStrings.Get(24069))).Invoke(this);
     public int CompareTo(Lhs obj)
     {
@@ -458,7 +458,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             IComparer comparer1 = LanguagePrimitives.GenericComparer;
             FSharpList<LhsItem> obj5 = lhsOfItems.item;
             FSharpList<LhsItem> obj6 = obj4.item;
-            return obj5.CompareTo((object) obj6, comparer1);
+            return obj5.CompareTo(obj6, comparer1);
           }
           if (this is Lhs.LhsWithRest lhsWithRest)
           {
@@ -466,7 +466,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             IComparer comparer2 = LanguagePrimitives.GenericComparer;
             FSharpList<LhsItem> obj8 = lhsWithRest.item;
             FSharpList<LhsItem> obj9 = obj7.item;
-            return obj8.CompareTo((object) obj9, comparer2);
+            return obj8.CompareTo(obj9, comparer2);
           }
           // Only LhsEmpty is left here, so two empty sides order by their source spans alone.
           Lhs.LhsEmpty lhsEmpty = (Lhs.LhsEmpty) this;
@@ -474,7 +474,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           IComparer genericComparer = LanguagePrimitives.GenericComparer;
           SourcePosition.PositionSpan obj2 = lhsEmpty.item;
           SourcePosition.PositionSpan obj3 = obj1.item;
-          return obj2.CompareTo((object) obj3, genericComparer);
+          return obj2.CompareTo(obj3, genericComparer);
         }
         return 1;
       }

@@ -97,7 +97,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)(object)obj;
+                            ConnPort connPort2 = (ConnPort)obj;
                             // A port compares by instance id first; the optional group adaptation
                             // decides only when the ids are equal.
                             int num3 = LanguagePrimitives.GenericComparer.Compare(connPort.item1, connPort2.item1);
@@ -167,7 +167,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)(object)connection;
+                            ConnPort connPort2 = (ConnPort)connection;
                             int num3 = connPort.item1.CompareTo(connPort2.item1, comp);
                             if (num3 < 0)
                             {
@@ -248,7 +248,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)(object)obj;
+                            ConnPort connPort2 = (ConnPort)obj;
                             InstanceId instanceId = connPort.item1;
                             InstanceId obj2 = connPort2.item1;
                             // Item1 is compared first, so the option comparison runs only when the
@@ -289,7 +289,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)(object)obj;
+                            ConnPort connPort2 = (ConnPort)obj;
                             // This path uses ER (equivalence-relation) equality for the option,
                             // under which NaN equals NaN, so equal values keep the same hash. The
                             // comparer overload can differ when given a custom comparer.

@@ -126,9 +126,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public int CompareTo(GroupOperation obj)
             {
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         // Ordering and equality depend only on the tag, because the cases carry no
                         // data. GByName < GByPos < GNoOp < GNorm, with tags 0 to 3.
@@ -146,7 +146,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     // order.
                     return 1;
                 }
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     return -1;
                 }
@@ -163,9 +163,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // The cast happens before the null test, so an argument of the wrong type throws
                 // InvalidCastException, while null passes through to the null rules.
                 GroupOperation other = (GroupOperation)obj;
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         int num = this._tag;
                         int num2 = other._tag;
@@ -177,7 +177,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     return 1;
                 }
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     return -1;
                 }
@@ -186,7 +186,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public int GetHashCode(global::System.Collections.IEqualityComparer comp)
             {
-                if ((object)this == null)
+                if (this == null)
                 {
                     return 0;
                 }
@@ -204,9 +204,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(GroupOperation obj, global::System.Collections.IEqualityComparer comp)
             {
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         int num = this._tag;
                         int num2 = obj._tag;
@@ -214,7 +214,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     return false;
                 }
-                return (object)obj == null;
+                return obj == null;
             }
 
             public bool Equals(object obj, global::System.Collections.IEqualityComparer comp)
@@ -230,9 +230,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             public bool Equals(GroupOperation obj)
             {
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         int num = this._tag;
                         int num2 = obj._tag;
@@ -240,7 +240,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     return false;
                 }
-                return (object)obj == null;
+                return obj == null;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -469,9 +469,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public int CompareTo(CalledOperator obj)
             {
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         // The case is decided by testing only for CallOperatorExpr, which gives 1
                         // for it and 0 for anything else. This holds only while CallOperator and
@@ -486,8 +486,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             // below cannot fail.
                             if (this is CalledOperator.CallOperator)
                             {
-                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)((object)this);
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)((object)obj);
+                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
+                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
                                 // This overload uses the generic comparer for the payload. The
                                 // IStructuralComparable overload uses the comparer passed in by
                                 // the caller instead.
@@ -496,8 +496,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                                 Operator item2 = callOperator2.item;
                                 return item.CompareTo(item2, genericComparer);
                             }
-                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)((object)this);
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)((object)obj);
+                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
+                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
                             global::System.Collections.IComparer genericComparer2 = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                             OperatorExprWithSP item3 = callOperatorExpr.item;
                             OperatorExprWithSP item4 = callOperatorExpr2.item;
@@ -510,7 +510,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     return 1;
                 }
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     return -1;
                 }
@@ -527,9 +527,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // The cast runs before the null test, so a non-null argument of another type
                 // throws InvalidCastException. A null argument casts cleanly and is handled below.
                 CalledOperator other = (CalledOperator)obj;
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         // This is the same ordering rule as the typed CompareTo: the case comes
                         // first, then the payload. The caller's comparer is passed down to the
@@ -540,14 +540,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                             if (this is CalledOperator.CallOperator)
                             {
-                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)((object)this);
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)((object)obj);
+                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
+                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
                                 Operator item = callOperator.item;
                                 Operator item2 = callOperator2.item;
                                 return item.CompareTo(item2, comp);
                             }
-                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)((object)this);
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)((object)obj);
+                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
+                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
                             OperatorExprWithSP item3 = callOperatorExpr.item;
                             OperatorExprWithSP item4 = callOperatorExpr2.item;
                             return item3.CompareTo(item4, comp);
@@ -556,7 +556,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     return 1;
                 }
-                if ((object)obj != null)
+                if (obj != null)
                 {
                     return -1;
                 }
@@ -566,12 +566,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public int GetHashCode(global::System.Collections.IEqualityComparer comp)
             {
                 // A null receiver hashes to 0, the same as for a null in the other members.
-                if ((object)this != null)
+                if (this != null)
                 {
                     int num = 0;
                     if (this is CalledOperator.CallOperator)
                     {
-                        CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)((object)this);
+                        CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
                         num = 0;
                         // Hash mixing for the CallOperator case: the seed starts at the case tag
                         // 0, so the term (0 << 6) + (0 >> 2) is 0 and the result is -1640531527
@@ -581,7 +581,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     else
                     {
-                        CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)((object)this);
+                        CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
                         num = 1;
                         // The CallOperatorExpr case starts from tag 1, so (1 << 6) + (1 >> 2) = 64
                         // + 0 = 64 is mixed in. Two items with the same hash then still land 64
@@ -602,9 +602,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(CalledOperator obj, global::System.Collections.IEqualityComparer comp)
             {
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         int num = this is CalledOperator.CallOperatorExpr ? 1 : 0;
                         int num2 = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
@@ -612,14 +612,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                             if (this is CalledOperator.CallOperator)
                             {
-                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)((object)this);
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)((object)obj);
+                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
+                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
                                 Operator item = callOperator.item;
                                 Operator item2 = callOperator2.item;
                                 return item.Equals(item2, comp);
                             }
-                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)((object)this);
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)((object)obj);
+                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
+                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
                             OperatorExprWithSP item3 = callOperatorExpr.item;
                             OperatorExprWithSP item4 = callOperatorExpr2.item;
                             return item3.Equals(item4, comp);
@@ -630,10 +630,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     return false;
                 }
-                // The (object)this null tests mirror the null ordering: null equals only null. On
+                // The this null tests mirror the null ordering: null equals only null. On
                 // an instance call this is never null, so these branches are reached only by
                 // direct or static calls.
-                return (object)obj == null;
+                return obj == null;
             }
 
             public bool Equals(object obj, global::System.Collections.IEqualityComparer comp)
@@ -649,9 +649,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(CalledOperator obj)
             {
-                if ((object)this != null)
+                if (this != null)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         int num = this is CalledOperator.CallOperatorExpr ? 1 : 0;
                         int num2 = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
@@ -659,22 +659,22 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                             if (this is CalledOperator.CallOperator)
                             {
-                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)((object)this);
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)((object)obj);
+                                CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
+                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
                                 // The plain Equals uses the payload's own Equals, while the
                                 // overload that takes a comparer passes comp through. Keep both
                                 // agreeing with GetHashCode.
                                 return callOperator.item.Equals(callOperator2.item);
                             }
-                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)((object)this);
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)((object)obj);
+                            CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
+                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
                             return callOperatorExpr.item.Equals(callOperatorExpr2.item);
                         }
                         return false;
                     }
                     return false;
                 }
-                return (object)obj == null;
+                return obj == null;
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]

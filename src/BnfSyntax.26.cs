@@ -36,7 +36,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             StringWithSourcePosition otherName = obj2.Name;
             // The comparer passed in is handed on to each field, so a custom comparer reaches
             // nested values too.
-            num = thisName.CompareTo((object)otherName, comp);
+            num = thisName.CompareTo(otherName, comp);
             if (num < 0)
             {
                return num;
@@ -48,7 +48,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Int32 num2;
             FSharpList<string> thisPragmas = this.Pragmas;
             FSharpList<string> otherPragmas = obj2.Pragmas;
-            num2 = thisPragmas.CompareTo((object)otherPragmas, comp);
+            num2 = thisPragmas.CompareTo(otherPragmas, comp);
             if (num2 < 0)
             {
                return num2;
@@ -60,7 +60,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Int32 num3;
             ScopeDefinition thisScope = this.Scope;
             ScopeDefinition otherScope = obj2.Scope;
-            num3 = thisScope.CompareTo((object)otherScope, comp);
+            num3 = thisScope.CompareTo(otherScope, comp);
             if (num3 < 0)
             {
                return num3;
@@ -73,7 +73,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             // places are not equal and do not sort as equal.
             SourcePosition.PositionSpan thisPosition = this.Position;
             SourcePosition.PositionSpan otherPosition = obj2.Position;
-            return thisPosition.CompareTo((object)otherPosition, comp);
+            return thisPosition.CompareTo(otherPosition, comp);
          }
 
          /// <summary>
@@ -261,7 +261,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   System.Collections.IComparer comparer = LanguagePrimitives.GenericComparer;
                   StringWithSourcePosition thisId = this.SourceId;
                   StringWithSourcePosition otherId = obj.SourceId;
-                  num = thisId.CompareTo((object)otherId, comparer);
+                  num = thisId.CompareTo(otherId, comparer);
                   if (num < 0)
                   {
                      return num;
@@ -276,7 +276,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   Int32 num2;
                   FSharpList<string> thisPragmas = this.SourcePragmas;
                   FSharpList<string> otherPragmas = obj.SourcePragmas;
-                  num2 = thisPragmas.CompareTo((object)otherPragmas, comparer);
+                  num2 = thisPragmas.CompareTo(otherPragmas, comparer);
                   if (num2 < 0)
                   {
                      return num2;
@@ -289,7 +289,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   Int32 num3;
                   Identifier thisDataId = this.DataIdentifier;
                   Identifier otherDataId = obj.DataIdentifier;
-                  num3 = thisDataId.CompareTo((object)otherDataId, comparer);
+                  num3 = thisDataId.CompareTo(otherDataId, comparer);
                   if (num3 < 0)
                   {
                      return num3;
@@ -301,7 +301,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   comparer = LanguagePrimitives.GenericComparer;
                   SourcePosition.PositionSpan thisSpan = this.SourceSpan;
                   SourcePosition.PositionSpan otherSpan = obj.SourceSpan;
-                  return thisSpan.CompareTo((object)otherSpan, comparer);
+                  return thisSpan.CompareTo(otherSpan, comparer);
                }
                return 1;
             }
@@ -342,7 +342,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Int32 num;
             StringWithSourcePosition thisId = this.SourceId;
             StringWithSourcePosition otherId = obj2.SourceId;
-            num = thisId.CompareTo((object)otherId, comp);
+            num = thisId.CompareTo(otherId, comp);
             if (num < 0)
             {
                return num;
@@ -354,7 +354,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Int32 num2;
             FSharpList<string> thisPragmas = this.SourcePragmas;
             FSharpList<string> otherPragmas = obj2.SourcePragmas;
-            num2 = thisPragmas.CompareTo((object)otherPragmas, comp);
+            num2 = thisPragmas.CompareTo(otherPragmas, comp);
             if (num2 < 0)
             {
                return num2;
@@ -366,7 +366,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Int32 num3;
             Identifier thisDataId = this.DataIdentifier;
             Identifier otherDataId = obj2.DataIdentifier;
-            num3 = thisDataId.CompareTo((object)otherDataId, comp);
+            num3 = thisDataId.CompareTo(otherDataId, comp);
             if (num3 < 0)
             {
                return num3;
@@ -377,7 +377,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             SourcePosition.PositionSpan thisSpan = this.SourceSpan;
             SourcePosition.PositionSpan otherSpan = obj2.SourceSpan;
-            return thisSpan.CompareTo((object)otherSpan, comp);
+            return thisSpan.CompareTo(otherSpan, comp);
          }
 
          /// <summary>
@@ -541,7 +541,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   System.Collections.IComparer comparer = LanguagePrimitives.GenericComparer;
                   FSharpList<Declaration> thisDecls = this.DeclarationList;
                   FSharpList<Declaration> otherDecls = obj.DeclarationList;
-                  num = thisDecls.CompareTo((object)otherDecls, comparer);
+                  num = thisDecls.CompareTo(otherDecls, comparer);
                   if (num < 0)
                   {
                      return num;
@@ -587,7 +587,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Int32 num;
             FSharpList<Declaration> thisDecls = this.DeclarationList;
             FSharpList<Declaration> otherDecls = obj2.DeclarationList;
-            num = thisDecls.CompareTo((object)otherDecls, comp);
+            num = thisDecls.CompareTo(otherDecls, comp);
             if (num < 0)
             {
                return num;
@@ -698,7 +698,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
          public override string Invoke(Identifier identifier)
          {
-            return (string)identifier.Name.TextValue;
+            return identifier.Name.TextValue;
          }
 
          /// <summary>

@@ -22,7 +22,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr _obj = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr)obj;
         if (this != null)
         {
-          if ((object)_obj != null)
+          if (_obj != null)
           {
             // The stored tag is compared directly, so two nodes of the same case never reach the
             // per-case casts with mismatched types.
@@ -40,7 +40,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType TPredefinedType2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType)_obj;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.PredefType item = TPredefinedType.item;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.PredefType item2 = TPredefinedType2.item;
-                  return item.CompareTo((object)item2, comp);
+                  return item.CompareTo(item2, comp);
                 }
                 case 1:
                 {
@@ -48,7 +48,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned TSizedSigned2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned)_obj;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item3 = TSizedSigned.item;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item4 = TSizedSigned2.item;
-                  return item3.CompareTo((object)item4, comp);
+                  return item3.CompareTo(item4, comp);
                 }
 
                 case 2:
@@ -57,7 +57,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned TSizedUnsigned2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned)_obj;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item3 = TSizedUnsigned.item;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item4 = TSizedUnsigned2.item;
-                  return item3.CompareTo((object)item4, comp);
+                  return item3.CompareTo(item4, comp);
                 }
 
                 case 3:
@@ -66,7 +66,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias TAlias2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias)_obj;
                   FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier> item5 = TAlias.item;
                   FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier> item6 = TAlias2.item;
-                  return item5.CompareTo((object)item6, comp);
+                  return item5.CompareTo(item6, comp);
                 }
 
                 case 4:
@@ -75,7 +75,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar TVar2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)_obj;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition item7 = TVar.item;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition item8 = TVar2.item;
-                  return item7.CompareTo((object)item8, comp);
+                  return item7.CompareTo(item8, comp);
                 }
 
                 // The default branch covers tag 5 only. The constructors pass tags 0 through 5, so
@@ -90,7 +90,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   // Arrays order by element type first. The size expression is only consulted when
                   // the element types compare equal, so reordering these two steps changes how
                   // array nodes sort.
-                  num = item9.CompareTo((object)item10, comp);
+                  num = item9.CompareTo(item10, comp);
                   // Any nonzero result from the element types settles the order. Only a zero
                   // result falls through to comparing the size expressions.
                   if (num < 0)
@@ -99,7 +99,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return num;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item3 = TArray.item2;
                   global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item4 = TArray2.item2;
-                  return item3.CompareTo((object)item4, comp);
+                  return item3.CompareTo(item4, comp);
                 }
               }
             }
@@ -112,7 +112,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
         // A null receiver sorts before any non-null node and ties with another null, mirroring the
         // branch above where a null argument returns 1.
-        if ((object)_obj != null)
+        if (_obj != null)
           return -1;
         return 0;
       }

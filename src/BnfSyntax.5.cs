@@ -264,7 +264,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // The same pattern appears in every comparison and equality member.
                 if (this is object)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         var this_tag = this.Tag;
                         var that_tag = obj.Tag;
@@ -272,7 +272,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         // always VTSimple < VTTypeExpr < VTStructExpr. Tags only run from 0 to 2,
                         // so the subtraction cannot overflow. When the tags match, only the
                         // payload is compared. Two VTSimple values compare as 0.
-                        return this_tag == that_tag ? this is VTTypeExpr ? ((VTTypeExpr)(object)this).item.CompareTo(((VTTypeExpr)(object)obj).item, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer) : this is VTStructExpr ? ((VTStructExpr)(object)this).item.CompareTo(((VTStructExpr)(object)obj).item, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer) : 0 : this_tag - that_tag;
+                        return this_tag == that_tag ? this is VTTypeExpr ? ((VTTypeExpr)this).item.CompareTo(((VTTypeExpr)obj).item, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer) : this is VTStructExpr ? ((VTStructExpr)this).item.CompareTo(((VTStructExpr)obj).item, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer) : 0 : this_tag - that_tag;
                     }
                     else
                     {
@@ -282,7 +282,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         return -1;
                     }
@@ -310,14 +310,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 var that = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.VariantTypeExpr)obj;
                 if (this is object)
                 {
-                    if ((object)that != null)
+                    if (that != null)
                     {
                         var this_tag = this.Tag;
                         var that_tag = that.Tag;
                         // Same ordering rule as the typed CompareTo, but payloads are compared
                         // with the caller's comparer instead of the generic F# comparer. The two
                         // overloads must be changed together or sorting will be inconsistent.
-                        return this_tag == that_tag ? this is VTTypeExpr ? ((VTTypeExpr)(object)this).item.CompareTo(((VTTypeExpr)(object)that).item, comp) : this is VTStructExpr ? ((VTStructExpr)(object)this).item.CompareTo(((VTStructExpr)(object)that).item, comp) : 0 : this_tag - that_tag;
+                        return this_tag == that_tag ? this is VTTypeExpr ? ((VTTypeExpr)this).item.CompareTo(((VTTypeExpr)that).item, comp) : this is VTStructExpr ? ((VTStructExpr)this).item.CompareTo(((VTStructExpr)that).item, comp) : 0 : this_tag - that_tag;
                     }
                     else
                     {
@@ -326,7 +326,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    if ((object)that != null)
+                    if (that != null)
                     {
                         return -1;
                     }
@@ -355,14 +355,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         // 64 + 0 = 64 added to the item hash; for VTStructExpr, tag 2 gives 128 +
                         // 0 = 128. Equal payloads in different cases therefore hash differently,
                         // and the sum wraps silently on overflow.
-                        combine = -1640531527 + (((VTTypeExpr)(object)this).item.GetHashCode(comp) + ((tag << 6) + (tag >> 2)));
+                        combine = -1640531527 + (((VTTypeExpr)this).item.GetHashCode(comp) + ((tag << 6) + (tag >> 2)));
                     }
                     else
                     {
                         if (this is VTStructExpr)
                         {
                             tag = 2;
-                            combine = -1640531527 + (((VTStructExpr)(object)this).item.GetHashCode(comp) + ((tag << 6) + (tag >> 2)));
+                            combine = -1640531527 + (((VTStructExpr)this).item.GetHashCode(comp) + ((tag << 6) + (tag >> 2)));
                         }
                         else
                         {
@@ -395,14 +395,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this is object)
                 {
-                    if ((object)obj != null)
+                    if (obj != null)
                     {
                         var this_tag = this.Tag;
                         var that_tag = obj.Tag;
                         // Equality first requires matching tags, then payload equality under the
                         // given comparer. VTSimple values with matching tags are equal with no
                         // further check.
-                        return this_tag == that_tag ? this is VTTypeExpr ? ((VTTypeExpr)(object)this).item.Equals(((VTTypeExpr)(object)obj).item, comp) : this is VTStructExpr ? ((VTStructExpr)(object)this).item.Equals(((VTStructExpr)(object)obj).item, comp) : true : false;
+                        return this_tag == that_tag ? this is VTTypeExpr ? ((VTTypeExpr)this).item.Equals(((VTTypeExpr)obj).item, comp) : this is VTStructExpr ? ((VTStructExpr)this).item.Equals(((VTStructExpr)obj).item, comp) : true : false;
                     }
                     else
                     {
@@ -412,7 +412,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 else
                 {
                     // A null receiver is equal only to a null argument.
-                    return (object)obj == null;
+                    return obj == null;
                 }
             }
 
@@ -438,7 +438,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // Uses the same case-then-payload rule as the comparer-taking overload. The
                 // struct-case list is compared with F#'s generic ER equality, so element equality
                 // follows F# structural rules, not reference identity.
-                return this is object ? (object)obj != null ? (this.Tag == obj.Tag ? this is VTTypeExpr ? ((VTTypeExpr)(object)this).item.Equals(((VTTypeExpr)(object)obj).item) : this is VTStructExpr ? global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>>(((VTStructExpr)(object)this).item, ((VTStructExpr)(object)obj).item) : true : false) : false : (object)obj == null;
+                return this is object ? obj != null ? (this.Tag == obj.Tag ? this is VTTypeExpr ? ((VTTypeExpr)this).item.Equals(((VTTypeExpr)obj).item) : this is VTStructExpr ? global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>>(((VTStructExpr)this).item, ((VTStructExpr)obj).item) : true : false) : false : obj == null;
             }
 
             [global::System.Runtime.CompilerServices.CompilerGenerated]

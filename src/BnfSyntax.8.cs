@@ -80,9 +80,9 @@ public abstract partial class LabelOrIndex: IEquatable<LabelOrIndex>, IStructura
       IComparer comparer = LanguagePrimitives.GenericComparer;
       // Tags match at this point, so casting obj to the same case as this cannot fail.
       if (this is LabelOrIndex.Index index) {
-        return index.item.CompareTo((object)((LabelOrIndex.Index)obj).item, comparer);
+        return index.item.CompareTo(((LabelOrIndex.Index)obj).item, comparer);
       }
-      return ((LabelOrIndex.Label)this).item.CompareTo((object)((LabelOrIndex.Label)obj).item, comparer);
+      return ((LabelOrIndex.Label)this).item.CompareTo(((LabelOrIndex.Label)obj).item, comparer);
     }
   }
 
@@ -109,9 +109,9 @@ public abstract partial class LabelOrIndex: IEquatable<LabelOrIndex>, IStructura
         return thisTag - otherTag;
       }
       if (this is LabelOrIndex.Index index) {
-        return index.item.CompareTo((object)((LabelOrIndex.Index)other).item, comp);
+        return index.item.CompareTo(((LabelOrIndex.Index)other).item, comp);
       }
-      return ((LabelOrIndex.Label)this).item.CompareTo((object)((LabelOrIndex.Label)other).item, comp);
+      return ((LabelOrIndex.Label)this).item.CompareTo(((LabelOrIndex.Label)other).item, comp);
     }
   }
 

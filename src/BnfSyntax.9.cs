@@ -106,8 +106,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                             if ((this is ClockId))
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
                                 // Uses the F# generic comparer so that identifier ordering agrees
                                 // with structural comparison elsewhere in F# code.
                                 IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
@@ -117,8 +117,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             }
                             if ((this is ClockNotId))
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
                                 IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                                 BnfSyntax.Identifier id = clockNotId.item;
                                 BnfSyntax.Identifier id2 = clockNotId2.item;
@@ -126,8 +126,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
                                 IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                                 BnfSyntax.Identifier id = clockMatch.item1;
                                 BnfSyntax.Identifier id2 = clockMatch2.item1;
@@ -210,24 +210,24 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                             if ((this is ClockId))
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)(object)clockExpr;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)clockExpr;
                                 BnfSyntax.Identifier id = clockId.item;
                                 BnfSyntax.Identifier id2 = clockId2.item;
                                 return id.CompareTo(id2, comp);
                             }
                             else if ((this is ClockNotId))
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)(object)clockExpr;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)clockExpr;
                                 BnfSyntax.Identifier id = clockNotId.item;
                                 BnfSyntax.Identifier id2 = clockNotId2.item;
                                 return id.CompareTo(id2, comp);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)(object)clockExpr;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)clockExpr;
                                 BnfSyntax.Identifier id = clockMatch.item1;
                                 BnfSyntax.Identifier id2 = clockMatch2.item1;
                                 int num4 = id.CompareTo(id2, comp);
@@ -288,7 +288,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     int num = 0;
                     if ((this is ClockId))
                     {
-                        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)(object)this;
+                        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
                         num = 0;
                         return (-1640531527 + (clockId.item.GetHashCode(comp) + ((num << 6) + (num >> 2))));
                     }
@@ -296,13 +296,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     {
                         if ((this is ClockNotId))
                         {
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)(object)this;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
                             num = 1;
                             return (-1640531527 + (clockNotId.item.GetHashCode(comp) + ((num << 6) + (num >> 2))));
                         }
                         else
                         {
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)(object)this;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
                             num = 2;
                             // The pattern is folded in first and its result becomes the seed for
                             // the identifier. Swapping the two steps would change every stored
@@ -341,8 +341,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                             if ((this is ClockId))
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
                                 BnfSyntax.Identifier id = clockId.item;
                                 BnfSyntax.Identifier id2 = clockId2.item;
                                 return id.Equals(id2, comp);
@@ -351,16 +351,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             // of obj cannot fail.
                             if ((this is ClockNotId))
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
                                 BnfSyntax.Identifier id = clockNotId.item;
                                 BnfSyntax.Identifier id2 = clockNotId2.item;
                                 return id.Equals(id2, comp);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)(object)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
                                 BnfSyntax.Identifier id = clockMatch.item1;
                                 BnfSyntax.Identifier id2 = clockMatch2.item1;
                                 // The pattern is compared only after the identifiers match, so a
@@ -596,16 +596,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                             if ((this is Index))
                             {
-                                BnfSyntax.LabelOrIndex.Index index = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index index2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)(object)obj;
+                                BnfSyntax.LabelOrIndex.Index index = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index index2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)obj;
                                 BnfSyntax.ExprOrRaw exprOrRaw = index.item;
                                 BnfSyntax.ExprOrRaw exprOrRaw2 = index2.item;
                                 return exprOrRaw.Equals(exprOrRaw2, comp);
                             }
                             else
                             {
-                                BnfSyntax.LabelOrIndex.Label label = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)(object)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label label2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)(object)obj;
+                                BnfSyntax.LabelOrIndex.Label label = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label label2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)obj;
                                 BnfSyntax.Identifier id = label.item;
                                 BnfSyntax.Identifier id2 = label2.item;
                                 return id.Equals(id2, comp);

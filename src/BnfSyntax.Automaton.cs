@@ -119,7 +119,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(StateMachineItem obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(StateMachineItem obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((StateMachineItem)obj);
 
@@ -276,7 +276,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(Diagram obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(Diagram obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((Diagram)obj);
 
@@ -390,7 +390,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(DiagramObject obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(DiagramObject obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((DiagramObject)obj);
 

@@ -159,7 +159,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(Equation obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(Equation obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((Equation)obj);
 
@@ -405,7 +405,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(ForwardLhs obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(ForwardLhs obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((ForwardLhs)obj);
 
@@ -643,7 +643,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(ForwardReturnsItem obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(ForwardReturnsItem obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((ForwardReturnsItem)obj);
 

@@ -94,7 +94,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(GroupTypeExpr obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(GroupTypeExpr obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((GroupTypeExpr)obj);
 
@@ -293,7 +293,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(GroupItem obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(GroupItem obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((GroupItem)obj);
 
@@ -448,7 +448,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(GroupDecl obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(GroupDecl obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((GroupDecl)obj);
 
@@ -537,7 +537,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(GroupAdaptation obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(GroupAdaptation obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((GroupAdaptation)obj);
 

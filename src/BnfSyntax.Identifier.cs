@@ -56,7 +56,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(Identifier obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(Identifier obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((Identifier)obj);
 
@@ -145,7 +145,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(DataWithSourcePosition<T> obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(DataWithSourcePosition<T> obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((DataWithSourcePosition<T>)obj);
 
@@ -283,7 +283,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(PathIdOrRaw obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(PathIdOrRaw obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((PathIdOrRaw)obj);
 
@@ -506,7 +506,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(InstanceId obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(InstanceId obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((InstanceId)obj);
 

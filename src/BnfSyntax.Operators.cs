@@ -234,7 +234,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(BinaryOp obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(BinaryOp obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((BinaryOp)obj);
 
@@ -367,7 +367,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(UnaryOp obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(UnaryOp obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((UnaryOp)obj);
 
@@ -512,7 +512,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(Iterator obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(Iterator obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((Iterator)obj);
 
@@ -615,7 +615,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(Operator obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(Operator obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((Operator)obj);
 
@@ -716,7 +716,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(OperatorInstance obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(OperatorInstance obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((OperatorInstance)obj);
 
@@ -868,7 +868,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(TypeConstraint obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(TypeConstraint obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((TypeConstraint)obj);
 
@@ -1063,7 +1063,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(OptGroupItem obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(OptGroupItem obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((OptGroupItem)obj);
 
@@ -1280,7 +1280,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(UserOperator obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(UserOperator obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((UserOperator)obj);
 

@@ -239,7 +239,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(Pattern obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(Pattern obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((Pattern)obj);
 
@@ -549,7 +549,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(PatternOrRaw obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(PatternOrRaw obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((PatternOrRaw)obj);
 
@@ -704,7 +704,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// <summary>
             /// Orders with the F# generic comparer; see CompareTo(object, IComparer).
             /// </summary>
-            public int CompareTo(WhenActivation obj) => CompareTo((object)obj, LanguagePrimitives.GenericComparer);
+            public int CompareTo(WhenActivation obj) => CompareTo(obj, LanguagePrimitives.GenericComparer);
 
             public int CompareTo(object obj) => CompareTo((WhenActivation)obj);
 

@@ -356,7 +356,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 // The path decides first. Lists compare element by element, and a shorter list
                 // that is a prefix of a longer one sorts first, so ["a"] < ["a"; "b"].
-                int num = this.path.CompareTo((object)obj.path, LanguagePrimitives.GenericComparer);
+                int num = this.path.CompareTo(obj.path, LanguagePrimitives.GenericComparer);
                 if (num != 0)
                 {
                     return num;
@@ -384,7 +384,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 // Same order as CompareTo(UseDirective), but the supplied comparer is passed down
                 // to the identifiers.
-                int num = path.CompareTo((object)other.path, comp);
+                int num = path.CompareTo(other.path, comp);
                 if (num != 0)
                 {
                     return num;

@@ -22,7 +22,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         // compare equal.
         if (this != null)
         {
-          if ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw)((object)(obj)) != null)
+          if ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw)(obj) != null)
           {
             // The tag is derived from the runtime type, with ExprWithSP as 0 and RawExpr as 1,
             // because ExprOrRaw keeps no stored tag field. Any further case added to the union
@@ -31,16 +31,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             int thatTag = (that is ExprOrRaw.RawExpr) ? (1) : (0);
             if (thisTag == thatTag)
             {
-              if (((object)this) is ExprOrRaw.ExprWithSP)
+              if (this is ExprOrRaw.ExprWithSP)
               {
-                ExprOrRaw.ExprWithSP thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(object)(this));
-                ExprOrRaw.ExprWithSP thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(object)(that));
+                ExprOrRaw.ExprWithSP thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(this));
+                ExprOrRaw.ExprWithSP thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(that));
                 BnfSyntax.Expr thisExpr = thisCase.item1;
                 BnfSyntax.Expr thatExpr = thatCase.item1;
                 // The expression is compared before the source position. Two nodes with equal
                 // expressions are ordered by where they appear, and the position only decides
                 // ties.
-                int exprOrder = thisExpr.CompareTo((object)thatExpr, comp);
+                int exprOrder = thisExpr.CompareTo(thatExpr, comp);
                 // The sign of the expression comparison is returned unchanged, both negative and
                 // positive. Only an exact 0 falls through to the position comparison.
                 if (exprOrder < 0)
@@ -57,17 +57,17 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                   {
                     global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan thisPosition = thisCase.item2;
                     global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan thatPosition = thatCase.item2;
-                    return thisPosition.CompareTo((object)thatPosition, comp);
+                    return thisPosition.CompareTo(thatPosition, comp);
                   }
                 }
               }
               else
               {
-                ExprOrRaw.RawExpr thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(object)(this));
-                ExprOrRaw.RawExpr thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(object)(that));
+                ExprOrRaw.RawExpr thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(this));
+                ExprOrRaw.RawExpr thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(that));
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Raw.MarkupToken thisItem = thisCase.item;
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Raw.MarkupToken thatItem = thatCase.item;
-                return thisItem.CompareTo((object)thatItem, comp);
+                return thisItem.CompareTo(thatItem, comp);
               }
             }
             else
@@ -86,7 +86,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
         else
         {
-          object other = ((object)(obj));
+          object other = obj;
           if (other != null)
           {
             return -1;
@@ -110,9 +110,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           int hash = 0;
           // The case is tested by runtime type here, in the same way as the tag computation in
           // CompareTo.
-          if (((object)this) is ExprOrRaw.ExprWithSP)
+          if (this is ExprOrRaw.ExprWithSP)
           {
-            ExprOrRaw.ExprWithSP exprCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(object)(this));
+            ExprOrRaw.ExprWithSP exprCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(this));
             // The seed is 0 for ExprWithSP and 1 for RawExpr, matching the tag used in CompareTo
             // and Equals. That keeps the two cases from sharing a starting value before any field
             // is mixed in.
@@ -121,17 +121,17 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             // expression. Each step computes -1640531527 + fieldHash + (hash << 6) + (hash >> 2),
             // and overflow wraps silently in unchecked int arithmetic. The position is folded into
             // a seed of 0; reordering these two steps changes every hash value.
-            hash = ((((((-1640531527) + (((global::System.Collections.IStructuralEquatable)(object)(exprCase.item2)).GetHashCode(comp)))) + ((hash <<6))) + ((hash >>2))));
-            hash = ((((((-1640531527) + (((global::System.Collections.IStructuralEquatable)(object)(exprCase.item1)).GetHashCode(comp)))) + ((hash <<6))) + ((hash >>2))));
+            hash = ((((((-1640531527) + (((global::System.Collections.IStructuralEquatable)(exprCase.item2)).GetHashCode(comp)))) + ((hash <<6))) + ((hash >>2))));
+            hash = ((((((-1640531527) + (((global::System.Collections.IStructuralEquatable)(exprCase.item1)).GetHashCode(comp)))) + ((hash <<6))) + ((hash >>2))));
             return hash;
           }
           else
           {
-            ExprOrRaw.RawExpr rawCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(object)(this));
+            ExprOrRaw.RawExpr rawCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(this));
             // The seed 1 marks the RawExpr case. Starting from 1, the single mixing step yields
             // -1640531527 + itemHash + 64 + 0.
             hash = 1;
-            hash = ((((((-1640531527) + (((global::System.Collections.IStructuralEquatable)(object)(rawCase.item)).GetHashCode(comp)))) + ((hash <<6))) + ((hash >>2))));
+            hash = ((((((-1640531527) + (((global::System.Collections.IStructuralEquatable)(rawCase.item)).GetHashCode(comp)))) + ((hash <<6))) + ((hash >>2))));
             return hash;
           }
         }
@@ -155,14 +155,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int thisTag = ((object)(this)) is ExprOrRaw.RawExpr ? (1) : (0);
-            int thatTag = ((object)(obj)) is ExprOrRaw.RawExpr ? (1) : (0);
+            int thisTag = this is ExprOrRaw.RawExpr ? (1) : (0);
+            int thatTag = obj is ExprOrRaw.RawExpr ? (1) : (0);
             if (thisTag == thatTag)
             {
-              if (((object)this) is ExprOrRaw.ExprWithSP)
+              if (this is ExprOrRaw.ExprWithSP)
               {
-                ExprOrRaw.ExprWithSP thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(object)(this));
-                ExprOrRaw.ExprWithSP thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(object)(obj));
+                ExprOrRaw.ExprWithSP thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(this));
+                ExprOrRaw.ExprWithSP thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(obj));
                 BnfSyntax.Expr thisExpr = thisCase.item1;
                 BnfSyntax.Expr thatExpr = thatCase.item1;
                 // The expression is checked first, so the position comparison is skipped as soon
@@ -181,8 +181,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
               }
               else
               {
-                ExprOrRaw.RawExpr thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(object)(this));
-                ExprOrRaw.RawExpr thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(object)(obj));
+                ExprOrRaw.RawExpr thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(this));
+                ExprOrRaw.RawExpr thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(obj));
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Raw.MarkupToken thisItem = thisCase.item;
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Raw.MarkupToken thatItem = thatCase.item;
                 return thisItem.Equals(thatItem, comp);
@@ -234,14 +234,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int thisTag = ((object)(this)) is ExprOrRaw.RawExpr ? (1) : (0);
-            int thatTag = ((object)(obj)) is ExprOrRaw.RawExpr ? (1) : (0);
+            int thisTag = this is ExprOrRaw.RawExpr ? (1) : (0);
+            int thatTag = obj is ExprOrRaw.RawExpr ? (1) : (0);
             if (thisTag == thatTag)
             {
-              if (((object)this) is ExprOrRaw.ExprWithSP)
+              if (this is ExprOrRaw.ExprWithSP)
               {
-                ExprOrRaw.ExprWithSP thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(object)(this));
-                ExprOrRaw.ExprWithSP thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(object)(obj));
+                ExprOrRaw.ExprWithSP thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(this));
+                ExprOrRaw.ExprWithSP thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.ExprWithSP)(obj));
                 BnfSyntax.Expr thisExpr = thisCase.item1;
                 BnfSyntax.Expr thatExpr = thatCase.item1;
                 // Calling through object dispatches to the field type's overridden Equals. A null
@@ -259,8 +259,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
               }
               else
               {
-                ExprOrRaw.RawExpr thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(object)(this));
-                ExprOrRaw.RawExpr thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(object)(obj));
+                ExprOrRaw.RawExpr thisCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(this));
+                ExprOrRaw.RawExpr thatCase = ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw.RawExpr)(obj));
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Raw.MarkupToken thisItem = thisCase.item;
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Raw.MarkupToken thatItem = thatCase.item;
                 // A null thisItem would throw NullReferenceException here, because the call is
@@ -280,7 +280,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
         else
         {
-          object other = ((object)(obj));
+          object other = obj;
           if (other != null)
           {
             return false;

@@ -17,14 +17,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
       /// </summary>
       public bool Equals(global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardLastDefault obj) {
         // Comparing a value with itself returns true at once, without looking at the items.
-        if ((object)this == (object)obj) {
+        if (this == obj) {
           return true;
         }
         // Null equals only null. A non-null value never equals null.
-        if ((object)this == null) {
-          return (object)obj == null;
+        if (this == null) {
+          return obj == null;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
           return false;
         }
         int tag1 = this._tag;
@@ -405,14 +405,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
       }
       
       public int CompareTo(global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardState obj) {
-        if ((object)this == (object)obj) {
+        if (this == obj) {
           return 0;
         }
         // Null is ordered before every value, and every value after null, so null sorts first.
-        if ((object)this == null) {
+        if (this == null) {
           return -1;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
           return 1;
         }
         int tag1 = this._tag;
@@ -438,13 +438,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
       /// </summary>
       public int CompareTo(object obj, global::System.Collections.IComparer comp) {
         global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardState that = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardState)obj;
-        if ((object)this == (object)that) {
+        if (this == that) {
           return 0;
         }
-        if ((object)this == null) {
+        if (this == null) {
           return -1;
         }
-        if ((object)that == null) {
+        if (that == null) {
           return 1;
         }
         int tag1 = this._tag;
@@ -456,7 +456,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
       }
       
       public int GetHashCode(global::System.Collections.IEqualityComparer comp) {
-        if ((object)this == null) {
+        if (this == null) {
           return 0;
         }
         // The hash is the tag itself: FNone gives 0, FRestart 1, FResume 2. A null reference also
@@ -473,13 +473,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
       
       
       public bool Equals(global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardState obj, global::System.Collections.IEqualityComparer comp) {
-        if ((object)this == (object)obj) {
+        if (this == obj) {
           return true;
         }
-        if ((object)this == null) {
-          return (object)obj == null;
+        if (this == null) {
+          return obj == null;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
           return false;
         }
         int tag1 = this._tag;
@@ -493,13 +493,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
         return this.Equals(obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardState, comp);
       }
       public bool Equals(global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardState obj) {
-        if ((object)this == (object)obj) {
+        if (this == obj) {
           return true;
         }
-        if ((object)this == null) {
-          return (object)obj == null;
+        if (this == null) {
+          return obj == null;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
           return false;
         }
         int tag1 = this._tag;
@@ -571,13 +571,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
       }
       
       public int CompareTo(global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ForwardBody obj) {
-        if ((object)this == (object)obj) {
+        if (this == obj) {
           return 0;
         }
-        if ((object)this == null) {
+        if (this == null) {
           return -1;
         }
-        if ((object)obj == null) {
+        if (obj == null) {
           return 1;
         }
         // Records compare field by field in declaration order: sections first, then the unless

@@ -80,7 +80,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return rawComparison;
             }
 
-            return SourcePos.CompareTo((object)obj.SourcePos, LanguagePrimitives.GenericComparer);
+            return SourcePos.CompareTo(obj.SourcePos, LanguagePrimitives.GenericComparer);
         }
 
         public int CompareTo(object obj)
@@ -112,7 +112,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return rawComparison;
             }
 
-            return SourcePos.CompareTo((object)other.SourcePos, comp);
+            return SourcePos.CompareTo(other.SourcePos, comp);
         }
 
         public int GetHashCode(IEqualityComparer comp)

@@ -775,7 +775,7 @@ public static partial class SourcePosition
                     }
                     genericComparer = LanguagePrimitives.GenericComparer;
                     // The strings are equal, so the span decides the order.
-                    int i = Position.CompareTo((object)obj.Position, genericComparer);
+                    int i = Position.CompareTo(obj.Position, genericComparer);
                     return i;
                 }
                 return 1;
@@ -808,7 +808,7 @@ public static partial class SourcePosition
                     {
                         return num;
                     }
-                    int num1 = Position.CompareTo((object)stringWithSourcePosition.Position, comp);
+                    int num1 = Position.CompareTo(stringWithSourcePosition.Position, comp);
                     return num1;
                 }
                 return 1;
