@@ -60,42 +60,35 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        BnfSyntax.ForwardArrayClause objA = this;
-                        int num;
-                        if (objA is BnfSyntax.ForwardArrayClause.FArrayClause)
-                            num = 1;
+                        int tag1;
+                        if (this is BnfSyntax.ForwardArrayClause.FArrayClause)
+                            tag1 = 1;
                         else
-                            num = 0;
-                        int tag1 = num;
-                        BnfSyntax.ForwardArrayClause objB = obj;
-                        int num2;
-                        if (objB is BnfSyntax.ForwardArrayClause.FArrayClause)
-                            num2 = 1;
+                            tag1 = 0;
+                        int tag2;
+                        if (obj is BnfSyntax.ForwardArrayClause.FArrayClause)
+                            tag2 = 1;
                         else
-                            num2 = 0;
-                        int tag2 = num2;
+                            tag2 = 0;
                         if (tag1 == tag2)
                         {
                             if (this is BnfSyntax.ForwardArrayClause.FItemClause)
                             {
-                                BnfSyntax.ForwardArrayClause.FItemClause FItemClause1 = (BnfSyntax.ForwardArrayClause.FItemClause)this;
-                                BnfSyntax.ForwardArrayClause.FItemClause FItemClause2 = (BnfSyntax.ForwardArrayClause.FItemClause)obj;
+                                BnfSyntax.ForwardArrayClause.FItemClause thisItemClause = (BnfSyntax.ForwardArrayClause.FItemClause)this;
+                                BnfSyntax.ForwardArrayClause.FItemClause thatItemClause = (BnfSyntax.ForwardArrayClause.FItemClause)obj;
                                 IComparer genericComparer = LanguagePrimitives.GenericComparer;
-                                Tuple<BnfSyntax.Identifier, FSharpOption<BnfSyntax.ForwardLastDefault>> tuple1 = FItemClause1.item;
-                                Tuple<BnfSyntax.Identifier, FSharpOption<BnfSyntax.ForwardLastDefault>> tuple2 = FItemClause2.item;
-                                BnfSyntax.Identifier id1 = tuple1.Item1;
-                                FSharpOption<BnfSyntax.ForwardLastDefault> option1 = tuple1.Item2;
-                                BnfSyntax.Identifier id2 = tuple2.Item1;
-                                FSharpOption<BnfSyntax.ForwardLastDefault> option2 = tuple2.Item2;
-                                int num3 = id1.CompareTo(id2, genericComparer);
-                                return num3 != 0 ? num3 : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<BnfSyntax.ForwardLastDefault>>(genericComparer, option1, option2);
+                                Tuple<BnfSyntax.Identifier, FSharpOption<BnfSyntax.ForwardLastDefault>> thisItem = thisItemClause.item;
+                                Tuple<BnfSyntax.Identifier, FSharpOption<BnfSyntax.ForwardLastDefault>> thatItem = thatItemClause.item;
+                                BnfSyntax.Identifier thisId = thisItem.Item1;
+                                FSharpOption<BnfSyntax.ForwardLastDefault> thisLastDefault = thisItem.Item2;
+                                BnfSyntax.Identifier thatId = thatItem.Item1;
+                                FSharpOption<BnfSyntax.ForwardLastDefault> thatLastDefault = thatItem.Item2;
+                                int idOrder = thisId.CompareTo(thatId, genericComparer);
+                                return idOrder != 0 ? idOrder : LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<BnfSyntax.ForwardLastDefault>>(genericComparer, thisLastDefault, thatLastDefault);
                             }
-                            BnfSyntax.ForwardArrayClause.FArrayClause FArrayClause1 = (BnfSyntax.ForwardArrayClause.FArrayClause)this;
-                            BnfSyntax.ForwardArrayClause.FArrayClause FArrayClause2 = (BnfSyntax.ForwardArrayClause.FArrayClause)obj;
-                            IComparer genericComparer1 = LanguagePrimitives.GenericComparer;
-                            BnfSyntax.ForwardArrayClause objA1 = FArrayClause1.item;
-                            BnfSyntax.ForwardArrayClause objB1 = FArrayClause2.item;
-                            return objA1.CompareTo(objB1, genericComparer1);
+                            BnfSyntax.ForwardArrayClause.FArrayClause thisArrayClause = (BnfSyntax.ForwardArrayClause.FArrayClause)this;
+                            BnfSyntax.ForwardArrayClause.FArrayClause thatArrayClause = (BnfSyntax.ForwardArrayClause.FArrayClause)obj;
+                            return thisArrayClause.item.CompareTo(thatArrayClause.item, LanguagePrimitives.GenericComparer);
                         }
                         return tag1 - tag2;
                     }
@@ -113,34 +106,28 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this != null)
                 {
-                    int num1 = 0;
+                    int hash = 0;
                     if (this is BnfSyntax.ForwardArrayClause.FItemClause)
                     {
-                        BnfSyntax.ForwardArrayClause.FItemClause FItemClause = (BnfSyntax.ForwardArrayClause.FItemClause)this;
-                        int num2 = 0;
-                        int objectList = -1640531527;
-                        Tuple<BnfSyntax.Identifier, FSharpOption<BnfSyntax.ForwardLastDefault>> tuple = FItemClause.item;
-                        BnfSyntax.Identifier id = tuple.Item1;
-                        FSharpOption<BnfSyntax.ForwardLastDefault> option = tuple.Item2;
-                        int num3 = id.GetHashCode(comp);
-                        int num4 = (num3 << 5) + num3 ^ LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<BnfSyntax.ForwardLastDefault>>(comp, option);
-                        int num5 = (num2 << 6) + (num2 >> 2);
-                        int num6 = num4;
-                        int numList = num5;
-                        num1 = objectList + (num6 + numList);
+                        BnfSyntax.ForwardArrayClause.FItemClause itemClause = (BnfSyntax.ForwardArrayClause.FItemClause)this;
+                        int tag = 0;
+                        Tuple<BnfSyntax.Identifier, FSharpOption<BnfSyntax.ForwardLastDefault>> item = itemClause.item;
+                        BnfSyntax.Identifier id = item.Item1;
+                        FSharpOption<BnfSyntax.ForwardLastDefault> lastDefault = item.Item2;
+                        int idHash = id.GetHashCode(comp);
+                        int itemHash = (idHash << 5) + idHash ^ LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<BnfSyntax.ForwardLastDefault>>(comp, lastDefault);
+                        int tagMix = (tag << 6) + (tag >> 2);
+                        hash = -1640531527 + (itemHash + tagMix);
                     }
                     else
                     {
-                        BnfSyntax.ForwardArrayClause.FArrayClause FArrayClause = (BnfSyntax.ForwardArrayClause.FArrayClause)this;
-                        int num2 = 1;
-                        int objectList = -1640531527;
-                        int hashCode = FArrayClause.item.GetHashCode(comp);
-                        int num3 = (num2 << 6) + (num2 >> 2);
-                        int num4 = hashCode;
-                        int num5 = num3;
-                        num1 = objectList + (num4 + num5);
+                        BnfSyntax.ForwardArrayClause.FArrayClause arrayClause = (BnfSyntax.ForwardArrayClause.FArrayClause)this;
+                        int tag = 1;
+                        int itemHash = arrayClause.item.GetHashCode(comp);
+                        int tagMix = (tag << 6) + (tag >> 2);
+                        hash = -1640531527 + (itemHash + tagMix);
                     }
-                    return num1;
+                    return hash;
                 }
                 return 0;
             }
@@ -152,17 +139,17 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(object obj, IEqualityComparer comp)
             {
-                BnfSyntax.ForwardArrayClause obj1 = obj as BnfSyntax.ForwardArrayClause;
-                if (obj1 != null)
-                    return this.Equals(obj1, comp);
+                BnfSyntax.ForwardArrayClause other = obj as BnfSyntax.ForwardArrayClause;
+                if (other != null)
+                    return this.Equals(other, comp);
                 return false;
             }
 
             public sealed override bool Equals(object obj)
             {
-                BnfSyntax.ForwardArrayClause obj1 = obj as BnfSyntax.ForwardArrayClause;
-                if (obj1 != null)
-                    return this.Equals(obj1);
+                BnfSyntax.ForwardArrayClause other = obj as BnfSyntax.ForwardArrayClause;
+                if (other != null)
+                    return this.Equals(other);
                 return false;
             }
 
@@ -391,51 +378,36 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int tag = this._tag;
-                        int num = obj._tag;
-                        if (tag == num)
+                        int thisTag = this._tag;
+                        int thatTag = obj._tag;
+                        if (thisTag == thatTag)
                         {
                             switch (this.Tag)
                             {
                                 case 0:
-                                    BnfSyntax.ForwardLastDefault.FLast FLast1 = (BnfSyntax.ForwardLastDefault.FLast)this;
-                                    BnfSyntax.ForwardLastDefault.FLast FLast2 = (BnfSyntax.ForwardLastDefault.FLast)obj;
-                                    IComparer genericComparer1 = LanguagePrimitives.GenericComparer;
-                                    BnfSyntax.Expr expr1 = FLast1.item;
-                                    BnfSyntax.Expr expr2 = FLast2.item;
-                                    return expr1.CompareTo(expr2, genericComparer1);
+                                    BnfSyntax.ForwardLastDefault.FLast thisLast = (BnfSyntax.ForwardLastDefault.FLast)this;
+                                    BnfSyntax.ForwardLastDefault.FLast thatLast = (BnfSyntax.ForwardLastDefault.FLast)obj;
+                                    return thisLast.item.CompareTo(thatLast.item, LanguagePrimitives.GenericComparer);
                                 case 1:
-                                    BnfSyntax.ForwardLastDefault.FDefault FDefault1 = (BnfSyntax.ForwardLastDefault.FDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FDefault FDefault2 = (BnfSyntax.ForwardLastDefault.FDefault)obj;
-                                    IComparer genericComparer2 = LanguagePrimitives.GenericComparer;
-                                    BnfSyntax.Expr expr3 = FDefault1.item;
-                                    BnfSyntax.Expr expr4 = FDefault2.item;
-                                    return expr3.CompareTo(expr4, genericComparer2);
+                                    BnfSyntax.ForwardLastDefault.FDefault thisDefault = (BnfSyntax.ForwardLastDefault.FDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FDefault thatDefault = (BnfSyntax.ForwardLastDefault.FDefault)obj;
+                                    return thisDefault.item.CompareTo(thatDefault.item, LanguagePrimitives.GenericComparer);
                                 case 2:
-                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault1 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault2 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)obj;
-                                    IComparer genericComparer3 = LanguagePrimitives.GenericComparer;
-                                    BnfSyntax.Expr expr5 = FLastPlusDefault1.item1;
-                                    BnfSyntax.Expr expr6 = FLastPlusDefault2.item1;
-                                    int num1 = expr5.CompareTo(expr6, genericComparer3);
-                                    if (num1 < 0)
-                                        return num1;
-                                    if (num1 > 0)
-                                        return num1;
-                                    IComparer genericComparer4 = LanguagePrimitives.GenericComparer;
-                                    BnfSyntax.Expr expr7 = FLastPlusDefault1.item2;
-                                    BnfSyntax.Expr expr8 = FLastPlusDefault2.item2;
-                                    return expr7.CompareTo(expr8, genericComparer4);
+                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault thisLastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault thatLastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)obj;
+                                    int lastOrder = thisLastPlusDefault.item1.CompareTo(thatLastPlusDefault.item1, LanguagePrimitives.GenericComparer);
+                                    if (lastOrder < 0)
+                                        return lastOrder;
+                                    if (lastOrder > 0)
+                                        return lastOrder;
+                                    return thisLastPlusDefault.item2.CompareTo(thatLastPlusDefault.item2, LanguagePrimitives.GenericComparer);
                                 case 3:
-                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault1 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault2 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)obj;
-                                    IComparer genericComparer5 = LanguagePrimitives.GenericComparer;
-                                    BnfSyntax.Expr expr9 = FLastAndDefault1.item;
-                                    BnfSyntax.Expr expr10 = FLastAndDefault2.item;
-                                    return expr9.CompareTo(expr10, genericComparer5);
+                                    BnfSyntax.ForwardLastDefault.FLastAndDefault thisLastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FLastAndDefault thatLastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)obj;
+                                    return thisLastAndDefault.item.CompareTo(thatLastAndDefault.item, LanguagePrimitives.GenericComparer);
                             }
                         }
-                        return tag - num;
+                        return thisTag - thatTag;
                     }
                     return 1;
                 }
@@ -454,46 +426,36 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if ((BnfSyntax.ForwardLastDefault)obj != null)
                     {
-                        int tag = this._tag;
-                        int num = other._tag;
-                        if (tag == num)
+                        int thisTag = this._tag;
+                        int thatTag = other._tag;
+                        if (thisTag == thatTag)
                         {
                             switch (this.Tag)
                             {
                                 case 0:
-                                    BnfSyntax.ForwardLastDefault.FLast FLast1 = (BnfSyntax.ForwardLastDefault.FLast)this;
-                                    BnfSyntax.ForwardLastDefault.FLast FLast2 = (BnfSyntax.ForwardLastDefault.FLast)other;
-                                    BnfSyntax.Expr expr1 = FLast1.item;
-                                    BnfSyntax.Expr expr2 = FLast2.item;
-                                    return expr1.CompareTo(expr2, comp);
+                                    BnfSyntax.ForwardLastDefault.FLast thisLast = (BnfSyntax.ForwardLastDefault.FLast)this;
+                                    BnfSyntax.ForwardLastDefault.FLast thatLast = (BnfSyntax.ForwardLastDefault.FLast)other;
+                                    return thisLast.item.CompareTo(thatLast.item, comp);
                                 case 1:
-                                    BnfSyntax.ForwardLastDefault.FDefault FDefault1 = (BnfSyntax.ForwardLastDefault.FDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FDefault FDefault2 = (BnfSyntax.ForwardLastDefault.FDefault)other;
-                                    BnfSyntax.Expr expr3 = FDefault1.item;
-                                    BnfSyntax.Expr expr4 = FDefault2.item;
-                                    return expr3.CompareTo(expr4, comp);
+                                    BnfSyntax.ForwardLastDefault.FDefault thisDefault = (BnfSyntax.ForwardLastDefault.FDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FDefault thatDefault = (BnfSyntax.ForwardLastDefault.FDefault)other;
+                                    return thisDefault.item.CompareTo(thatDefault.item, comp);
                                 case 2:
-                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault1 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault2 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)other;
-                                    BnfSyntax.Expr expr5 = FLastPlusDefault1.item1;
-                                    BnfSyntax.Expr expr6 = FLastPlusDefault2.item1;
-                                    int num1 = expr5.CompareTo(expr6, comp);
-                                    if (num1 < 0)
-                                        return num1;
-                                    if (num1 > 0)
-                                        return num1;
-                                    BnfSyntax.Expr expr7 = FLastPlusDefault1.item2;
-                                    BnfSyntax.Expr expr8 = FLastPlusDefault2.item2;
-                                    return expr7.CompareTo(expr8, comp);
+                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault thisLastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault thatLastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)other;
+                                    int lastOrder = thisLastPlusDefault.item1.CompareTo(thatLastPlusDefault.item1, comp);
+                                    if (lastOrder < 0)
+                                        return lastOrder;
+                                    if (lastOrder > 0)
+                                        return lastOrder;
+                                    return thisLastPlusDefault.item2.CompareTo(thatLastPlusDefault.item2, comp);
                                 case 3:
-                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault1 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault2 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)other;
-                                    BnfSyntax.Expr expr9 = FLastAndDefault1.item;
-                                    BnfSyntax.Expr expr10 = FLastAndDefault2.item;
-                                    return expr9.CompareTo(expr10, comp);
+                                    BnfSyntax.ForwardLastDefault.FLastAndDefault thisLastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FLastAndDefault thatLastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)other;
+                                    return thisLastAndDefault.item.CompareTo(thatLastAndDefault.item, comp);
                             }
                         }
-                        return tag - num;
+                        return thisTag - thatTag;
                     }
                     return 1;
                 }
@@ -504,58 +466,43 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this != null)
                 {
-                    int num1 = 0;
+                    int hash = 0;
                     switch (this.Tag)
                     {
                         case 0:
-                            BnfSyntax.ForwardLastDefault.FLast FLast = (BnfSyntax.ForwardLastDefault.FLast)this;
-                            int num2 = 0;
-                            int objectList1 = -1640531527;
-                            int hashCode1 = FLast.item.GetHashCode(comp);
-                            int num3 = (num2 << 6) + (num2 >> 2);
-                            int num4 = hashCode1;
-                            int num5 = num3;
-                            num1 = objectList1 + (num4 + num5);
+                            BnfSyntax.ForwardLastDefault.FLast last = (BnfSyntax.ForwardLastDefault.FLast)this;
+                            int lastTag = 0;
+                            int lastHash = last.item.GetHashCode(comp);
+                            int lastTagMix = (lastTag << 6) + (lastTag >> 2);
+                            hash = -1640531527 + (lastHash + lastTagMix);
                             break;
                         case 1:
-                            BnfSyntax.ForwardLastDefault.FDefault FDefault = (BnfSyntax.ForwardLastDefault.FDefault)this;
-                            int num6 = 1;
-                            int objectList2 = -1640531527;
-                            int hashCode2 = FDefault.item.GetHashCode(comp);
-                            int num7 = (num6 << 6) + (num6 >> 2);
-                            int num8 = hashCode2;
-                            int num9 = num7;
-                            num1 = objectList2 + (num8 + num9);
+                            BnfSyntax.ForwardLastDefault.FDefault defaultCase = (BnfSyntax.ForwardLastDefault.FDefault)this;
+                            int defaultTag = 1;
+                            int defaultHash = defaultCase.item.GetHashCode(comp);
+                            int defaultTagMix = (defaultTag << 6) + (defaultTag >> 2);
+                            hash = -1640531527 + (defaultHash + defaultTagMix);
                             break;
                         case 2:
-                            BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
-                            int num10 = 2;
-                            int objectList3 = -1640531527;
-                            int hashCode3 = FLastPlusDefault.item2.GetHashCode(comp);
-                            int num11 = (num10 << 6) + (num10 >> 2);
-                            int num12 = hashCode3;
-                            int num13 = num11;
-                            int num14 = objectList3 + (num12 + num13);
-                            int num15 = num14;
-                            int hashCode4 = FLastPlusDefault.item1.GetHashCode(comp);
-                            int num16 = (num15 << 6) + (num15 >> 2);
-                            int num17 = hashCode4;
-                            int num18 = num16;
-                            int num19 = objectList3;
-                            num1 = num17 + (num18 + num19);
+                            BnfSyntax.ForwardLastDefault.FLastPlusDefault lastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
+                            int lastPlusDefaultTag = 2;
+                            int goldenRatio = -1640531527;
+                            int defaultItemHash = lastPlusDefault.item2.GetHashCode(comp);
+                            int lastPlusDefaultTagMix = (lastPlusDefaultTag << 6) + (lastPlusDefaultTag >> 2);
+                            int afterDefault = goldenRatio + (defaultItemHash + lastPlusDefaultTagMix);
+                            int lastItemHash = lastPlusDefault.item1.GetHashCode(comp);
+                            int afterDefaultMix = (afterDefault << 6) + (afterDefault >> 2);
+                            hash = lastItemHash + (afterDefaultMix + goldenRatio);
                             break;
                         case 3:
-                            BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
-                            int num20 = 3;
-                            int objectList4 = -1640531527;
-                            int hashCode5 = FLastAndDefault.item.GetHashCode(comp);
-                            int num21 = (num20 << 6) + (num20 >> 2);
-                            int num22 = hashCode5;
-                            int num23 = num21;
-                            num1 = objectList4 + (num22 + num23);
+                            BnfSyntax.ForwardLastDefault.FLastAndDefault lastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
+                            int lastAndDefaultTag = 3;
+                            int lastAndDefaultHash = lastAndDefault.item.GetHashCode(comp);
+                            int lastAndDefaultTagMix = (lastAndDefaultTag << 6) + (lastAndDefaultTag >> 2);
+                            hash = -1640531527 + (lastAndDefaultHash + lastAndDefaultTagMix);
                             break;
                     }
-                    return num1;
+                    return hash;
                 }
                 return 0;
             }
@@ -571,42 +518,32 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int tag = this._tag;
-                        int num = obj._tag;
-                        if (tag == num)
+                        int thisTag = this._tag;
+                        int thatTag = obj._tag;
+                        if (thisTag == thatTag)
                         {
                             switch (this.Tag)
                             {
                                 case 0:
-                                    BnfSyntax.ForwardLastDefault.FLast FLast1 = (BnfSyntax.ForwardLastDefault.FLast)this;
-                                    BnfSyntax.ForwardLastDefault.FLast FLast2 = (BnfSyntax.ForwardLastDefault.FLast)obj;
-                                    BnfSyntax.Expr expr1 = FLast1.item;
-                                    BnfSyntax.Expr expr2 = FLast2.item;
-                                    return expr1.Equals((object)expr2, comp);
+                                    BnfSyntax.ForwardLastDefault.FLast thisLast = (BnfSyntax.ForwardLastDefault.FLast)this;
+                                    BnfSyntax.ForwardLastDefault.FLast thatLast = (BnfSyntax.ForwardLastDefault.FLast)obj;
+                                    return thisLast.item.Equals((object)thatLast.item, comp);
                                 case 1:
-                                    BnfSyntax.ForwardLastDefault.FDefault FDefault1 = (BnfSyntax.ForwardLastDefault.FDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FDefault FDefault2 = (BnfSyntax.ForwardLastDefault.FDefault)obj;
-                                    BnfSyntax.Expr expr3 = FDefault1.item;
-                                    BnfSyntax.Expr expr4 = FDefault2.item;
-                                    return expr3.Equals((object)expr4, comp);
+                                    BnfSyntax.ForwardLastDefault.FDefault thisDefault = (BnfSyntax.ForwardLastDefault.FDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FDefault thatDefault = (BnfSyntax.ForwardLastDefault.FDefault)obj;
+                                    return thisDefault.item.Equals((object)thatDefault.item, comp);
                                 case 2:
-                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault1 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault FLastPlusDefault2 = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)obj;
-                                    BnfSyntax.Expr expr5 = FLastPlusDefault1.item1;
-                                    BnfSyntax.Expr expr6 = FLastPlusDefault2.item1;
-                                    if (expr5.Equals((object)expr6, comp))
+                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault thisLastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FLastPlusDefault thatLastPlusDefault = (BnfSyntax.ForwardLastDefault.FLastPlusDefault)obj;
+                                    if (thisLastPlusDefault.item1.Equals((object)thatLastPlusDefault.item1, comp))
                                     {
-                                        BnfSyntax.Expr expr7 = FLastPlusDefault1.item2;
-                                        BnfSyntax.Expr expr8 = FLastPlusDefault2.item2;
-                                        return expr7.Equals((object)expr8, comp);
+                                        return thisLastPlusDefault.item2.Equals((object)thatLastPlusDefault.item2, comp);
                                     }
                                     break;
                                 case 3:
-                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault1 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
-                                    BnfSyntax.ForwardLastDefault.FLastAndDefault FLastAndDefault2 = (BnfSyntax.ForwardLastDefault.FLastAndDefault)obj;
-                                    BnfSyntax.Expr expr9 = FLastAndDefault1.item;
-                                    BnfSyntax.Expr expr10 = FLastAndDefault2.item;
-                                    return expr9.Equals((object)expr10, comp);
+                                    BnfSyntax.ForwardLastDefault.FLastAndDefault thisLastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)this;
+                                    BnfSyntax.ForwardLastDefault.FLastAndDefault thatLastAndDefault = (BnfSyntax.ForwardLastDefault.FLastAndDefault)obj;
+                                    return thisLastAndDefault.item.Equals((object)thatLastAndDefault.item, comp);
                             }
                         }
                     }
@@ -622,9 +559,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(object obj, IEqualityComparer comp)
             {
-                BnfSyntax.ForwardLastDefault obj1 = obj as BnfSyntax.ForwardLastDefault;
-                if (obj1 != null)
-                    return this.Equals(obj1, comp);
+                BnfSyntax.ForwardLastDefault other = obj as BnfSyntax.ForwardLastDefault;
+                if (other != null)
+                    return this.Equals(other, comp);
                 return false;
             }
         }
