@@ -25,21 +25,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             {
                                 if (global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition>>(comp, this.LabelPosition, obj.LabelPosition))
                                 {
-                                    var a = this.Arrows;
-                                    var b = obj.Arrows;
-                                    if (a.Equals(b, comp))
+                                    if (this.Arrows.Equals(obj.Arrows, comp))
                                     {
-                                        var c = this.Scope;
-                                        var i = obj.Scope;
-                                        if (c.Equals(i, comp))
+                                        if (this.Scope.Equals(obj.Scope, comp))
                                         {
-                                            a = this.FallbackArrows;
-                                            b = obj.FallbackArrows;
-                                            if (a.Equals(b, comp))
+                                            if (this.FallbackArrows.Equals(obj.FallbackArrows, comp))
                                             {
-                                                var k = this.Tags;
-                                                var m = obj.Tags;
-                                                return k.Equals(m, comp);
+                                                return this.Tags.Equals(obj.Tags, comp);
                                             }
                                             else
                                             {
@@ -81,8 +73,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     // The "this == null" branch is only reachable through a static or reflective
                     // call on a null receiver. It keeps null equal to null and unequal to anything
                     // else.
-                    var k = this == null && obj == null;
-                    return k;
+                    return this == null && obj == null;
                 }
             }
             /// <summary>
@@ -90,12 +81,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// </summary>
             public bool Equals(object obj, global::System.Collections.IEqualityComparer comp)
             {
-                var b = this;
-
-                var a = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.State;
-                if (a is not null)
+                var other = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.State;
+                if (other is not null)
                 {
-                    return b.Equals(a, comp);
+                    return this.Equals(other, comp);
                 }
                 else
                 {
@@ -167,8 +156,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    var k = this == null && obj == null;
-                    return k;
+                    return this == null && obj == null;
                 }
             }
 
@@ -178,10 +166,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// </summary>
             public sealed override bool Equals(object obj)
             {
-                var a = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.State;
-                if (a is not null)
+                var other = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.State;
+                if (other is not null)
                 {
-                    return this.Equals(a);
+                    return this.Equals(other);
                 }
                 else
                 {
@@ -225,16 +213,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 [global::System.Diagnostics.DebuggerNonUserCode]
                 get
                 {
-                    bool a;
+                    bool result;
                     if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                     {
-                        a = true;
+                        result = true;
                     }
                     else
                     {
-                        a = false;
+                        result = false;
                     }
-                    return a;
+                    return result;
                 }
             }
 
@@ -254,16 +242,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 [global::System.Diagnostics.DebuggerNonUserCode]
                 get
                 {
-                    bool a;
+                    bool result;
                     if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                     {
-                        a = true;
+                        result = true;
                     }
                     else
                     {
-                        a = false;
+                        result = false;
                     }
-                    return a;
+                    return result;
                 }
             }
 
@@ -274,18 +262,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 [global::System.Diagnostics.DebuggerNonUserCode]
                 get
                 {
-                    int a;
+                    int tag;
                     // Any instance that is not a StateRefLunum reports tag 0. That is correct only
                     // while StateRefId is the sole other case.
                     if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                     {
-                        a = 1;
+                        tag = 1;
                     }
                     else
                     {
-                        a = 0;
+                        tag = 0;
                     }
-                    return a;
+                    return tag;
                 }
             }
             [global::System.Diagnostics.DebuggerNonUserCode]
@@ -316,59 +304,57 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int a;
-                        var b = this;
-                        if (b is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thisTag;
+                        if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            a = 1;
+                            thisTag = 1;
                         }
                         else
                         {
-                            a = 0;
+                            thisTag = 0;
                         }
-                        int c;
-                        var i = obj;
-                        if (i is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thatTag;
+                        if (obj is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            c = 1;
+                            thatTag = 1;
                         }
                         else
                         {
-                            c = 0;
+                            thatTag = 0;
                         }
-                        if (a == c)
+                        if (thisTag == thatTag)
                         {
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId k,
-                                m;
-                            System.Collections.IComparer n;
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier r,
-                                s;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId thisIdRef,
+                                thatIdRef;
+                            System.Collections.IComparer genericComparer;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier thisId,
+                                thatId;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
-                                n = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                                r = k.item;
-                                s = m.item;
-                                return r.CompareTo(s, n);
+                                thisIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                thatIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
+                                genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
+                                thisId = thisIdRef.item;
+                                thatId = thatIdRef.item;
+                                return thisId.CompareTo(thatId, genericComparer);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum x = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
-                                n = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                                var @as = t.item;
-                                var by = x.item;
-                                return @as.CompareTo(by, n);
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thisLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thatLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
+                                genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
+                                var thisLunum = thisLunumRef.item;
+                                var thatLunum = thatLunumRef.item;
+                                return thisLunum.CompareTo(thatLunum, genericComparer);
                             }
                         }
                         else
                         {
                             // Different cases never compare equal here: the case index decides the
                             // order, so a StateRefId always sorts before a StateRefLunum. The
-                            // result of a - c is 1 or -1, and it cannot overflow because both
-                            // indexes are 0 or 1.
-                            return a - c;
+                            // result of thisTag - thatTag is 1 or -1, and it cannot overflow
+                            // because both indexes are 0 or 1.
+                            return thisTag - thatTag;
                         }
                     }
                     else
@@ -406,56 +392,54 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// </summary>
             public int CompareTo(object obj, System.Collections.IComparer comp)
             {
-                var a = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef)obj;
+                var other = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef)obj;
                 if (this != null)
                 {
                     if ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef)obj != null)
                     {
-                        int b;
-                        var c = this;
-                        if (c is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thisTag;
+                        if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            b = 1;
+                            thisTag = 1;
                         }
                         else
                         {
-                            b = 0;
+                            thisTag = 0;
                         }
-                        int i;
-                        var k = a;
-                        if (k is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thatTag;
+                        if (other is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            i = 1;
+                            thatTag = 1;
                         }
                         else
                         {
-                            i = 0;
+                            thatTag = 0;
                         }
-                        if (b == i)
+                        if (thisTag == thatTag)
                         {
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId m,
-                                n;
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier r, s;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId thisIdRef,
+                                thatIdRef;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier thisId, thatId;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
-                                n = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)a;
-                                r = m.item;
-                                s = n.item;
-                                return r.CompareTo(s, comp);
+                                thisIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                thatIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)other;
+                                thisId = thisIdRef.item;
+                                thatId = thatIdRef.item;
+                                return thisId.CompareTo(thatId, comp);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum x = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)a;
-                                var @as = t.item;
-                                var by = x.item;
-                                return @as.CompareTo(by, comp);
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thisLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thatLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)other;
+                                var thisLunum = thisLunumRef.item;
+                                var thatLunum = thatLunumRef.item;
+                                return thisLunum.CompareTo(thatLunum, comp);
                             }
                         }
                         else
                         {
-                            return b - i;
+                            return thisTag - thatTag;
                         }
                     }
                     else
@@ -486,28 +470,28 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this != null)
                 {
-                    var a = 0;
-                    global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId b;
+                    var hash = 0;
+                    global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId idRef;
                     if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                     {
-                        b = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
-                        a = 0;
-                        // The hash seeds a with the case index (0 here), mixes it by
-                        // shift-and-add, and adds the constant -1640531527. With a = 0 the mix
+                        idRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                        hash = 0;
+                        // The hash seeds hash with the case index (0 here), mixes it by
+                        // shift-and-add, and adds the constant -1640531527. With hash = 0 the mix
                         // term is 0, so the result is -1640531527 plus the item's hash.
-                        a = -1640531527 + (b.item.GetHashCode(comp) + ((a << 6) + (a >> 2)));
-                        return a;
+                        hash = -1640531527 + (idRef.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                        return hash;
                     }
                     else
                     {
-                        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum c = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
-                        a = 1;
+                        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum lunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                        hash = 1;
                         // This is the same mix as the other case but seeded with case index 1: (1
                         // << 6) + (1 >> 2) = 64 + 0 = 64. So the result is -1640531527 plus the
                         // item's hash plus 64. An Id and a Lunum holding items with equal hashes
                         // therefore still land on different buckets.
-                        a = -1640531527 + (c.item.GetHashCode(comp) + ((a << 6) + (a >> 2)));
-                        return a;
+                        hash = -1640531527 + (lunumRef.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                        return hash;
                     }
                 }
                 else
@@ -534,46 +518,44 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int a;
-                        var b = this;
-                        if (b is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thisTag;
+                        if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            a = 1;
+                            thisTag = 1;
                         }
                         else
                         {
-                            a = 0;
+                            thisTag = 0;
                         }
-                        int c;
-                        var i = obj;
-                        if (i is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thatTag;
+                        if (obj is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            c = 1;
+                            thatTag = 1;
                         }
                         else
                         {
-                            c = 0;
+                            thatTag = 0;
                         }
-                        if (a == c)
+                        if (thisTag == thatTag)
                         {
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId k,
-                            m;
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier n, r;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId thisIdRef,
+                            thatIdRef;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier thisId, thatId;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
-                                n = k.item;
-                                r = m.item;
-                                return n.Equals(r, comp);
+                                thisIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                thatIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
+                                thisId = thisIdRef.item;
+                                thatId = thatIdRef.item;
+                                return thisId.Equals(thatId, comp);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum s = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum t = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition x = s.item;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition @as = t.item;
-                                return x.Equals(@as, comp);
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thisLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thatLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition thisLunum = thisLunumRef.item;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition thatLunum = thatLunumRef.item;
+                                return thisLunum.Equals(thatLunum, comp);
                             }
                         }
                         else
@@ -588,8 +570,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    var k = this == null && obj == null;
-                    return k;
+                    return this == null && obj == null;
                 }
             }
 
@@ -599,12 +580,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// </summary>
             public bool Equals(object obj, System.Collections.IEqualityComparer comp)
             {
-                var b = this;
-
-                var a = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef;
-                if (a is not null)
+                var other = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef;
+                if (other is not null)
                 {
-                    return b.Equals(a, comp);
+                    return this.Equals(other, comp);
                 }
                 else
                 {
@@ -622,43 +601,41 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int a;
-                        var b = this;
-                        if (b is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thisTag;
+                        if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            a = 1;
+                            thisTag = 1;
                         }
                         else
                         {
-                            a = 0;
+                            thisTag = 0;
                         }
-                        int c;
-                        var i = obj;
-                        if (i is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
+                        int thatTag;
+                        if (obj is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)
                         {
-                            c = 1;
+                            thatTag = 1;
                         }
                         else
                         {
-                            c = 0;
+                            thatTag = 0;
                         }
-                        if (a == c)
+                        if (thisTag == thatTag)
                         {
-                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId k,
-                            m;
+                            global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId thisIdRef,
+                            thatIdRef;
                             if (this is global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)
                             {
-                                k = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
-                                m = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
-                                // Here k.item must be non-null, or this throws. The factories do
-                                // not guard against a null item.
-                                return k.item.Equals(m.item);
+                                thisIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)this;
+                                thatIdRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefId)obj;
+                                // Here thisIdRef.item must be non-null, or this throws. The
+                                // factories do not guard against a null item.
+                                return thisIdRef.item.Equals(thatIdRef.item);
                             }
                             else
                             {
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum n = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum r = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
-                                return n.item.Equals(r.item);
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thisLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)this;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum thatLunumRef = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef.StateRefLunum)obj;
+                                return thisLunumRef.item.Equals(thatLunumRef.item);
                             }
                         }
                         else
@@ -673,17 +650,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    var k = this == null && obj == null;
-                    return k;
+                    return this == null && obj == null;
                 }
             }
 
             public sealed override bool Equals(object obj)
             {
-                var a = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef;
-                if (a is not null)
+                var other = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef;
+                if (other is not null)
                 {
-                    return this.Equals(a);
+                    return this.Equals(other);
                 }
                 else
                 {
