@@ -787,11 +787,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             internal string PriorityText;
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            internal global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw> Expr2;
+            internal global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw> GuardExpr;
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             internal global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ScopeDefinition ActionScope;
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            internal bool IsOptional;
+            internal bool IsResume;
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
             internal global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef> StateTarget;
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -816,7 +816,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 [global::System.Diagnostics.DebuggerNonUserCode]
                 get
                 {
-                    return this.Expr2;
+                    return this.GuardExpr;
                 }
             }
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 2)]
@@ -837,7 +837,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 [global::System.Diagnostics.DebuggerNonUserCode]
                 get
                 {
-                    return this.IsOptional;
+                    return this.IsResume;
                 }
             }
             [global::Microsoft.FSharp.Core.CompilationMapping(global::Microsoft.FSharp.Core.SourceConstructFlags.Field, 4)]
@@ -880,9 +880,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public Arrow(string aPrio, global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw> aGuard, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ScopeDefinition aAction, bool aIsResume, global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef> aTarget, global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Fork> aFork, bool aIf)
             {
                 this.PriorityText = aPrio;
-                this.Expr2 = aGuard;
+                this.GuardExpr = aGuard;
                 this.ActionScope = aAction;
-                this.IsOptional = aIsResume;
+                this.IsResume = aIsResume;
                 this.StateTarget = aTarget;
                 this.ForkOption = aFork;
                 this.IfFlag = aIf;

@@ -49,7 +49,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             else
             {
               // An absent guard (None) sorts before any present guard under F# generic comparison.
-              int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(LanguagePrimitives.GenericComparer, this.Expr2, obj.Expr2);
+              int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(LanguagePrimitives.GenericComparer, this.GuardExpr, obj.GuardExpr);
               if (num2 < 0)
               {
                 return num2;
@@ -74,8 +74,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                   genericComparer = LanguagePrimitives.GenericComparer;
                   int num3;
-                  bool left = this.IsOptional;
-                  bool right = obj.IsOptional;
+                  bool left = this.IsResume;
+                  bool right = obj.IsResume;
                   // Booleans are compared as 0 or 1, so false sorts before true. The result is
                   // always -1, 0 or 1.
                   num3 = (left ? 1 : 0) - (right ? 1 : 0);
@@ -171,7 +171,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             else
             {
-              int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.Expr2, arrow.Expr2);
+              int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.GuardExpr, arrow.GuardExpr);
               if (num2 < 0)
               {
                 return num2;
@@ -194,8 +194,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 else
                 {
                   int num4;
-                  bool left = this.IsOptional;
-                  bool right = arrow.IsOptional;
+                  bool left = this.IsResume;
+                  bool right = arrow.IsResume;
                   num4 = (left ? 1 : 0) - (right ? 1 : 0);
                   if (num4 < 0)
                   {
@@ -270,9 +270,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           num = -1640531527 + ((this.IfFlag ? 1 : 0) + ((num << 6) + (num >> 2)));
           num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<Fork>>(comp, this.ForkOption) + ((num << 6) + (num >> 2)));
           num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<StateRef>>(comp, this.StateTarget) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + ((this.IsOptional ? 1 : 0) + ((num << 6) + (num >> 2)));
+          num = -1640531527 + ((this.IsResume ? 1 : 0) + ((num << 6) + (num >> 2)));
           num = -1640531527 + (this.ActionScope.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.Expr2) + ((num << 6) + (num >> 2)));
+          num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.GuardExpr) + ((num << 6) + (num >> 2)));
           string text = this.PriorityText;
           int tag;
           // A null priority text contributes 0 instead of throwing.
@@ -310,13 +310,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           {
             if (string.Equals(this.PriorityText, obj.PriorityText))
             {
-              if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.Expr2, obj.Expr2))
+              if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.GuardExpr, obj.GuardExpr))
               {
                 BnfSyntax.ScopeDefinition scope = this.ActionScope;
                 BnfSyntax.ScopeDefinition otherScope = obj.ActionScope;
                 if (scope.Equals(otherScope, comp))
                 {
-                  if (this.IsOptional == obj.IsOptional)
+                  if (this.IsResume == obj.IsResume)
                   {
                     if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<StateRef>>(comp, this.StateTarget, obj.StateTarget))
                     {
@@ -392,11 +392,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           {
             if (string.Equals(this.PriorityText, obj.PriorityText))
             {
-              if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<ExprOrRaw>>(this.Expr2, obj.Expr2))
+              if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<ExprOrRaw>>(this.GuardExpr, obj.GuardExpr))
               {
                 if (this.ActionScope.Equals(obj.ActionScope))
                 {
-                  if (this.IsOptional == obj.IsOptional)
+                  if (this.IsResume == obj.IsResume)
                   {
                     if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<StateRef>>(this.StateTarget, obj.StateTarget))
                     {
