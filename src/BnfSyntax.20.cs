@@ -21,7 +21,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     {
       /// <summary>
       /// Orders arrows field by field: priority text by ordinal comparison, then guard, action
-      /// scope, optional flag, target state, fork and finally the if flag. The first field that
+      /// scope, resume flag, target state, fork and finally the if flag. The first field that
       /// differs decides the result, so reordering these steps changes how sorted transitions come
       /// out.
       /// </summary>
@@ -33,88 +33,85 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int num;
+            int priorityOrder;
             IComparer genericComparer = LanguagePrimitives.GenericComparer;
             // Ordinal comparison looks only at character codes, so "10" sorts before "9" and
             // uppercase sorts before lowercase. The priority is compared as text, not as a number.
-            num = string.CompareOrdinal(this.PriorityText, obj.PriorityText);
-            if (num < 0)
+            priorityOrder = string.CompareOrdinal(this.PriorityText, obj.PriorityText);
+            if (priorityOrder < 0)
             {
-              return num;
+              return priorityOrder;
             }
-            else if (num > 0)
+            else if (priorityOrder > 0)
             {
-              return num;
+              return priorityOrder;
             }
             else
             {
               // An absent guard (None) sorts before any present guard under F# generic comparison.
-              int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(LanguagePrimitives.GenericComparer, this.GuardExpr, obj.GuardExpr);
-              if (num2 < 0)
+              int guardOrder = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(LanguagePrimitives.GenericComparer, this.GuardExpr, obj.GuardExpr);
+              if (guardOrder < 0)
               {
-                return num2;
+                return guardOrder;
               }
-              else if (num2 > 0)
+              else if (guardOrder > 0)
               {
-                return num2;
+                return guardOrder;
               }
               else
               {
-                genericComparer = LanguagePrimitives.GenericComparer;
-                int gen = this.ActionScope.CompareTo(obj.ActionScope, genericComparer);
-                if (gen < 0)
+                int scopeOrder = this.ActionScope.CompareTo(obj.ActionScope, genericComparer);
+                if (scopeOrder < 0)
                 {
-                  return gen;
+                  return scopeOrder;
                 }
-                else if (gen > 0)
+                else if (scopeOrder > 0)
                 {
-                  return gen;
+                  return scopeOrder;
                 }
                 else
                 {
-                  genericComparer = LanguagePrimitives.GenericComparer;
-                  int num3;
+                  int resumeOrder;
                   bool left = this.IsResume;
                   bool right = obj.IsResume;
                   // Booleans are compared as 0 or 1, so false sorts before true. The result is
                   // always -1, 0 or 1.
-                  num3 = (left ? 1 : 0) - (right ? 1 : 0);
-                  if (num3 < 0)
+                  resumeOrder = (left ? 1 : 0) - (right ? 1 : 0);
+                  if (resumeOrder < 0)
                   {
-                    return num3;
+                    return resumeOrder;
                   }
-                  else if (num3 > 0)
+                  else if (resumeOrder > 0)
                   {
-                    return num3;
+                    return resumeOrder;
                   }
                   else
                   {
                     // Arrows without a target state sort before arrows that have one.
-                    int num4 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<StateRef>>(LanguagePrimitives.GenericComparer, this.StateTarget, obj.StateTarget);
-                    if (num4 < 0)
+                    int targetOrder = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<StateRef>>(LanguagePrimitives.GenericComparer, this.StateTarget, obj.StateTarget);
+                    if (targetOrder < 0)
                     {
-                      return num4;
+                      return targetOrder;
                     }
-                    else if (num4 > 0)
+                    else if (targetOrder > 0)
                     {
-                      return num4;
+                      return targetOrder;
                     }
                     else
                     {
                       // Forks are compared recursively, so deep fork trees cost time in proportion
                       // to their size.
-                      int num5 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Fork>>(LanguagePrimitives.GenericComparer, this.ForkOption, obj.ForkOption);
-                      if (num5 < 0)
+                      int forkOrder = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Fork>>(LanguagePrimitives.GenericComparer, this.ForkOption, obj.ForkOption);
+                      if (forkOrder < 0)
                       {
-                        return num5;
+                        return forkOrder;
                       }
-                      else if (num5 > 0)
+                      else if (forkOrder > 0)
                       {
-                        return num5;
+                        return forkOrder;
                       }
                       else
                       {
-                        genericComparer = LanguagePrimitives.GenericComparer;
                         left = this.IfFlag;
                         right = obj.IfFlag;
                         // The if flag is the last tie-breaker. Arrows equal in every field before
@@ -160,72 +157,72 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if ((Arrow)obj != null)
           {
-            int num = string.CompareOrdinal(this.PriorityText, arrow.PriorityText);
-            if (num < 0)
+            int priorityOrder = string.CompareOrdinal(this.PriorityText, arrow.PriorityText);
+            if (priorityOrder < 0)
             {
-              return num;
+              return priorityOrder;
             }
-            else if (num > 0)
+            else if (priorityOrder > 0)
             {
-              return num;
+              return priorityOrder;
             }
             else
             {
-              int num2 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.GuardExpr, arrow.GuardExpr);
-              if (num2 < 0)
+              int guardOrder = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.GuardExpr, arrow.GuardExpr);
+              if (guardOrder < 0)
               {
-                return num2;
+                return guardOrder;
               }
-              else if (num2 > 0)
+              else if (guardOrder > 0)
               {
-                return num2;
+                return guardOrder;
               }
               else
               {
-                int num3 = this.ActionScope.CompareTo(arrow.ActionScope, comp);
-                if (num3 < 0)
+                int scopeOrder = this.ActionScope.CompareTo(arrow.ActionScope, comp);
+                if (scopeOrder < 0)
                 {
-                  return num3;
+                  return scopeOrder;
                 }
-                else if (num3 > 0)
+                else if (scopeOrder > 0)
                 {
-                  return num3;
+                  return scopeOrder;
                 }
                 else
                 {
-                  int num4;
+                  int resumeOrder;
                   bool left = this.IsResume;
                   bool right = arrow.IsResume;
-                  num4 = (left ? 1 : 0) - (right ? 1 : 0);
-                  if (num4 < 0)
+                  resumeOrder = (left ? 1 : 0) - (right ? 1 : 0);
+                  if (resumeOrder < 0)
                   {
-                    return num4;
+                    return resumeOrder;
                   }
-                  else if (num4 > 0)
+                  else if (resumeOrder > 0)
                   {
-                    return num4;
+                    return resumeOrder;
                   }
                   else
                   {
-                    int num5 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<StateRef>>(comp, this.StateTarget, arrow.StateTarget);
-                    if (num5 < 0)
+                    int targetOrder = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<StateRef>>(comp, this.StateTarget, arrow.StateTarget);
+                    if (targetOrder < 0)
                     {
-                      return num5;
+                      return targetOrder;
                     }
-                    else if (num5 > 0)
+                    else if (targetOrder > 0)
                     {
-                      return num5;
+                      return targetOrder;
                     }
                     else
                     {
-                      int num6 = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Fork>>(comp, this.ForkOption, arrow.ForkOption);
-                      if (num6 < 0)
+                      int forkOrder = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Fork>>(comp, this.ForkOption, arrow.ForkOption);
+                      if (forkOrder < 0)
                       {
-                        return num6;
+                        return forkOrder;
                       }
-                      else if (num6 > 0)
+                      else if (forkOrder > 0)
                       {
-                        return num6;
+                        return forkOrder;
                       }
                       else
                       {
@@ -258,36 +255,36 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       }
       /// <summary>
       /// Mixes the fields in the reverse of the comparison order, from the if flag to the priority
-      /// text, so that equal arrows always hash equal. Each step computes num = -1640531527 +
-      /// (field + (num &lt;&lt; 6) + (num &gt;&gt; 2)). For example, with the if flag true and num
+      /// text, so that equal arrows always hash equal. Each step computes hash = -1640531527 +
+      /// (field + (hash &lt;&lt; 6) + (hash &gt;&gt; 2)). For example, with the if flag true and hash
       /// starting at 0, the first step yields -1640531526.
       /// </summary>
       public int GetHashCode(IEqualityComparer comp)
       {
         if (this != null)
         {
-          int num = 0;
-          num = -1640531527 + ((this.IfFlag ? 1 : 0) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<Fork>>(comp, this.ForkOption) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<StateRef>>(comp, this.StateTarget) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + ((this.IsResume ? 1 : 0) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + (this.ActionScope.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.GuardExpr) + ((num << 6) + (num >> 2)));
+          int hash = 0;
+          hash = -1640531527 + ((this.IfFlag ? 1 : 0) + ((hash << 6) + (hash >> 2)));
+          hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<Fork>>(comp, this.ForkOption) + ((hash << 6) + (hash >> 2)));
+          hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<StateRef>>(comp, this.StateTarget) + ((hash << 6) + (hash >> 2)));
+          hash = -1640531527 + ((this.IsResume ? 1 : 0) + ((hash << 6) + (hash >> 2)));
+          hash = -1640531527 + (this.ActionScope.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+          hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<ExprOrRaw>>(comp, this.GuardExpr) + ((hash << 6) + (hash >> 2)));
           string text = this.PriorityText;
-          int tag;
+          int textHash;
           // A null priority text contributes 0 instead of throwing.
           if (text == null)
           {
-            tag = 0;
+            textHash = 0;
           }
           else
           {
             // string.GetHashCode is randomized per process on .NET, so arrow hashes must not be
             // persisted or compared across runs.
-            tag = text.GetHashCode();
+            textHash = text.GetHashCode();
           }
-          num = -1640531527 + (tag + ((num << 6) + (num >> 2)));
-          return num;
+          hash = -1640531527 + (textHash + ((hash << 6) + (hash >> 2)));
+          return hash;
         }
         else
         {
@@ -369,11 +366,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public bool Equals(object obj, IEqualityComparer comp)
       {
-        Arrow arrow = this;
-        Arrow arrow2 = obj as Arrow;
-        if (arrow2 != null)
+        Arrow other = obj as Arrow;
+        if (other != null)
         {
-          return arrow.Equals(arrow2, comp);
+          return this.Equals(other, comp);
         }
         else
         {
@@ -545,10 +541,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int num;
-            Fork fork = this;
             int tag;
-            if (fork is Fork.AForkPrio)
+            if (this is Fork.AForkPrio)
             {
               tag = 1;
             }
@@ -556,11 +550,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               tag = 0;
             }
-            num = tag;
-            int num2;
-            Fork obj2 = obj;
             int otherTag;
-            if (obj2 is Fork.AForkPrio)
+            if (obj is Fork.AForkPrio)
             {
               otherTag = 1;
             }
@@ -568,61 +559,59 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               otherTag = 0;
             }
-            num2 = otherTag;
             // The casts below depend on both sides having the same tag. Only the same-case branch
             // downcasts, which is what makes those casts valid.
-            if (num == num2)
+            if (tag == otherTag)
             {
               if (this is Fork.AForkTree)
               {
                 Fork.AForkTree aForkTree = (Fork.AForkTree)this;
-                Fork.AForkTree aForkTree2 = (Fork.AForkTree)obj;
+                Fork.AForkTree otherForkTree = (Fork.AForkTree)obj;
                 IComparer genericComparer = LanguagePrimitives.GenericComparer;
                 Arrow item = aForkTree.item1;
-                Arrow otherItem = aForkTree2.item1;
-                int num3 = item.CompareTo(otherItem, genericComparer);
-                if (num3 < 0)
+                Arrow otherItem = otherForkTree.item1;
+                int headOrder = item.CompareTo(otherItem, genericComparer);
+                if (headOrder < 0)
                 {
-                  return num3;
+                  return headOrder;
                 }
-                else if (num3 > 0)
+                else if (headOrder > 0)
                 {
-                  return num3;
+                  return headOrder;
                 }
                 else
                 {
-                  genericComparer = LanguagePrimitives.GenericComparer;
                   FSharpList<Arrow> item2 = aForkTree.item2;
-                  FSharpList<Arrow> otherItem2 = aForkTree2.item2;
-                  int num4 = item2.CompareTo(otherItem2, genericComparer);
-                  if (num4 < 0)
+                  FSharpList<Arrow> otherItem2 = otherForkTree.item2;
+                  int listOrder = item2.CompareTo(otherItem2, genericComparer);
+                  if (listOrder < 0)
                   {
-                    return num4;
+                    return listOrder;
                   }
-                  else if (num4 > 0)
+                  else if (listOrder > 0)
                   {
-                    return num4;
+                    return listOrder;
                   }
                   else
                   {
-                    return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Arrow>>(LanguagePrimitives.GenericComparer, aForkTree.item3, aForkTree2.item3);
+                    return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Arrow>>(LanguagePrimitives.GenericComparer, aForkTree.item3, otherForkTree.item3);
                   }
                 }
               }
               else
               {
                 Fork.AForkPrio aForkPrio = (Fork.AForkPrio)this;
-                Fork.AForkPrio aForkPrio2 = (Fork.AForkPrio)obj;
+                Fork.AForkPrio otherForkPrio = (Fork.AForkPrio)obj;
                 IComparer genericComparer = LanguagePrimitives.GenericComparer;
-                FSharpList<Arrow> item3 = aForkPrio.item;
-                FSharpList<Arrow> otherItem3 = aForkPrio2.item;
-                return item3.CompareTo(otherItem3, genericComparer);
+                FSharpList<Arrow> items = aForkPrio.item;
+                FSharpList<Arrow> otherItems = otherForkPrio.item;
+                return items.CompareTo(otherItems, genericComparer);
               }
             }
             else
             {
               // The tag difference is -1 or 1 here, because the tags differ.
-              return num - num2;
+              return tag - otherTag;
             }
           }
           else
@@ -653,15 +642,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public int CompareTo(object obj, IComparer comp)
       {
-        Fork fork = (Fork)obj;
+        Fork other = (Fork)obj;
         if (this != null)
         {
           if ((Fork)obj != null)
           {
-            int num;
-            Fork fork2 = this;
             int tag;
-            if (fork2 is Fork.AForkPrio)
+            if (this is Fork.AForkPrio)
             {
               tag = 1;
             }
@@ -669,11 +656,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               tag = 0;
             }
-            num = tag;
-            int num2;
-            Fork fork3 = fork;
             int otherTag;
-            if (fork3 is Fork.AForkPrio)
+            if (other is Fork.AForkPrio)
             {
               otherTag = 1;
             }
@@ -681,49 +665,48 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               otherTag = 0;
             }
-            num2 = otherTag;
-            if (num == num2)
+            if (tag == otherTag)
             {
               if (this is Fork.AForkTree)
               {
                 Fork.AForkTree aForkTree = (Fork.AForkTree)this;
-                Fork.AForkTree aForkTree2 = (Fork.AForkTree)fork;
-                int num3 = aForkTree.item1.CompareTo(aForkTree2.item1, comp);
-                if (num3 < 0)
+                Fork.AForkTree otherForkTree = (Fork.AForkTree)other;
+                int headOrder = aForkTree.item1.CompareTo(otherForkTree.item1, comp);
+                if (headOrder < 0)
                 {
-                  return num3;
+                  return headOrder;
                 }
-                else if (num3 > 0)
+                else if (headOrder > 0)
                 {
-                  return num3;
+                  return headOrder;
                 }
                 else
                 {
-                  int num4 = aForkTree.item2.CompareTo(aForkTree2.item2, comp);
-                  if (num4 < 0)
+                  int listOrder = aForkTree.item2.CompareTo(otherForkTree.item2, comp);
+                  if (listOrder < 0)
                   {
-                    return num4;
+                    return listOrder;
                   }
-                  else if (num4 > 0)
+                  else if (listOrder > 0)
                   {
-                    return num4;
+                    return listOrder;
                   }
                   else
                   {
-                    return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Arrow>>(comp, aForkTree.item3, aForkTree2.item3);
+                    return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Arrow>>(comp, aForkTree.item3, otherForkTree.item3);
                   }
                 }
               }
               else
               {
                 Fork.AForkPrio aForkPrio = (Fork.AForkPrio)this;
-                Fork.AForkPrio aForkPrio2 = (Fork.AForkPrio)fork;
-                return aForkPrio.item.CompareTo(aForkPrio2.item, comp);
+                Fork.AForkPrio otherForkPrio = (Fork.AForkPrio)other;
+                return aForkPrio.item.CompareTo(otherForkPrio.item, comp);
               }
             }
             else
             {
-              return num - num2;
+              return tag - otherTag;
             }
           }
           else
@@ -752,24 +735,24 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (this != null)
         {
-          int num = 0;
+          int hash = 0;
           if (this is Fork.AForkTree)
           {
             Fork.AForkTree aForkTree = (Fork.AForkTree)this;
-            num = 0;
+            hash = 0;
             // An absent trailing arrow hashes through F# generic hashing for None, which stays
             // consistent with equality.
-            num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<Arrow>>(comp, aForkTree.item3) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (aForkTree.item2.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            num = -1640531527 + (aForkTree.item1.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            return num;
+            hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<Arrow>>(comp, aForkTree.item3) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (aForkTree.item2.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (aForkTree.item1.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            return hash;
           }
           else
           {
             Fork.AForkPrio aForkPrio = (Fork.AForkPrio)this;
-            num = 1;
-            num = -1640531527 + (aForkPrio.item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            return num;
+            hash = 1;
+            hash = -1640531527 + (aForkPrio.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            return hash;
           }
         }
         else
@@ -790,10 +773,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int num;
-            Fork fork = this;
             int tag;
-            if (fork is Fork.AForkPrio)
+            if (this is Fork.AForkPrio)
             {
               tag = 1;
             }
@@ -801,11 +782,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               tag = 0;
             }
-            num = tag;
-            int num2;
-            Fork obj2 = obj;
             int otherTag;
-            if (obj2 is Fork.AForkPrio)
+            if (obj is Fork.AForkPrio)
             {
               otherTag = 1;
             }
@@ -813,22 +791,21 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               otherTag = 0;
             }
-            num2 = otherTag;
-            if (num == num2)
+            if (tag == otherTag)
             {
               if (this is Fork.AForkTree)
               {
                 Fork.AForkTree aForkTree = (Fork.AForkTree)this;
-                Fork.AForkTree aForkTree2 = (Fork.AForkTree)obj;
+                Fork.AForkTree otherForkTree = (Fork.AForkTree)obj;
                 Arrow item = aForkTree.item1;
-                Arrow otherItem = aForkTree2.item1;
+                Arrow otherItem = otherForkTree.item1;
                 if (item.Equals(otherItem, comp))
                 {
                   FSharpList<Arrow> item2 = aForkTree.item2;
-                  FSharpList<Arrow> otherItem2 = aForkTree2.item2;
+                  FSharpList<Arrow> otherItem2 = otherForkTree.item2;
                   if (item2.Equals((object)otherItem2, comp))
                   {
-                    return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<Arrow>>(comp, aForkTree.item3, aForkTree2.item3);
+                    return LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<Arrow>>(comp, aForkTree.item3, otherForkTree.item3);
                   }
                   else
                   {
@@ -843,10 +820,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
               else
               {
                 Fork.AForkPrio aForkPrio = (Fork.AForkPrio)this;
-                Fork.AForkPrio aForkPrio2 = (Fork.AForkPrio)obj;
-                FSharpList<Arrow> item3 = aForkPrio.item;
-                FSharpList<Arrow> otherItem3 = aForkPrio2.item;
-                return item3.Equals((object)otherItem3, comp);
+                Fork.AForkPrio otherForkPrio = (Fork.AForkPrio)obj;
+                FSharpList<Arrow> items = aForkPrio.item;
+                FSharpList<Arrow> otherItems = otherForkPrio.item;
+                return items.Equals((object)otherItems, comp);
               }
             }
             else
@@ -866,10 +843,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       }
       public bool Equals(object obj, IEqualityComparer comp)
       {
-        Fork fork = obj as Fork;
-        if (fork != null)
+        Fork other = obj as Fork;
+        if (other != null)
         {
-          return Equals(fork, comp);
+          return Equals(other, comp);
         }
         else
         {
@@ -886,10 +863,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int num;
-            Fork fork = this;
             int tag;
-            if (fork is Fork.AForkPrio)
+            if (this is Fork.AForkPrio)
             {
               tag = 1;
             }
@@ -897,11 +872,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               tag = 0;
             }
-            num = tag;
-            int num2;
-            Fork obj2 = obj;
             int otherTag;
-            if (obj2 is Fork.AForkPrio)
+            if (obj is Fork.AForkPrio)
             {
               otherTag = 1;
             }
@@ -909,18 +881,17 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
               otherTag = 0;
             }
-            num2 = otherTag;
-            if (num == num2)
+            if (tag == otherTag)
             {
               if (this is Fork.AForkTree)
               {
                 Fork.AForkTree aForkTree = (Fork.AForkTree)this;
-                Fork.AForkTree aForkTree2 = (Fork.AForkTree)obj;
-                if (aForkTree.item1.Equals(aForkTree2.item1))
+                Fork.AForkTree otherForkTree = (Fork.AForkTree)obj;
+                if (aForkTree.item1.Equals(otherForkTree.item1))
                 {
-                  if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Arrow>>(aForkTree.item2, aForkTree2.item2))
+                  if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Arrow>>(aForkTree.item2, otherForkTree.item2))
                   {
-                    return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<Arrow>>(aForkTree.item3, aForkTree2.item3);
+                    return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<Arrow>>(aForkTree.item3, otherForkTree.item3);
                   }
                   else
                   {
@@ -935,8 +906,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
               else
               {
                 Fork.AForkPrio aForkPrio = (Fork.AForkPrio)this;
-                Fork.AForkPrio aForkPrio2 = (Fork.AForkPrio)obj;
-                return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Arrow>>(aForkPrio.item, aForkPrio2.item);
+                Fork.AForkPrio otherForkPrio = (Fork.AForkPrio)obj;
+                return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Arrow>>(aForkPrio.item, otherForkPrio.item);
               }
             }
             else
@@ -956,10 +927,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       }
       public sealed override bool Equals(object obj)
       {
-        Fork fork = obj as Fork;
-        if (fork != null)
+        Fork other = obj as Fork;
+        if (other != null)
         {
-          return Equals(fork);
+          return Equals(other);
         }
         else
         {
