@@ -524,11 +524,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       internal object __DebugDisplay()
       {
         // Debugger display formats the fork with F# %A structured printing.
-        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Fork, string>>((PrintfFormat<FSharpFunc<Fork, string>, Unit, string, string, string>)new PrintfFormat<FSharpFunc<Fork, string>, Unit, string, string, string>("%A")).Invoke(this);
+        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Fork, string>>(new PrintfFormat<FSharpFunc<Fork, string>, Unit, string, string, string>("%A")).Invoke(this);
       }
       public override string ToString()
       {
-        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Fork, string>>((PrintfFormat<FSharpFunc<Fork, string>, Unit, string, string, Fork>)new PrintfFormat<FSharpFunc<Fork, string>, Unit, string, string, Fork>("%+A")).Invoke(this);
+        return ExtraTopLevelOperators.PrintFormatToString<FSharpFunc<Fork, string>>(new PrintfFormat<FSharpFunc<Fork, string>, Unit, string, string, Fork>("%+A")).Invoke(this);
       }
       /// <summary>
       /// Forks of different cases are ordered by tag, so every tree sorts before every prioritised
