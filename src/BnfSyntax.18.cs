@@ -281,28 +281,28 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public int CompareTo(object obj, System.Collections.IComparer comp) {
         // This overload does no tag check of its own. Ordering between different cases is left to
         // the comparer-aware routine.
-        var o = (ScopeDefinition)obj;
+        var other = (ScopeDefinition)obj;
         if (!(this is null)) {
           if (!((ScopeDefinition)obj is null)) {
-            return BnfSyntax.CompareScopeDefinitionWith(comp, this, o, null);
+            return BnfSyntax.CompareScopeDefinitionWith(comp, this, other, null);
           }
           else {
             return 1;
           }
         }
         else {
-          return ((o is null)) ? 0 : -1;
+          return ((other is null)) ? 0 : -1;
         }
       }
       public int GetHashCode(System.Collections.IEqualityComparer comp) {
         if (!(this is null)) {
           int hash = 0;
-          if (this is ScopeDefinition.SDEquation thi) {
+          if (this is ScopeDefinition.SDEquation thisEquation) {
             hash = 1;
             // Each step computes hash = -1640531527 + fieldHash + (hash << 6) + (hash >> 2).
             // Starting from hash = 1 and a field hash of 10, that gives -1640531527 + 10 + 64 + 0
             // = -1640531453. Integer overflow wraps silently, which is expected here.
-            hash = -1640531527+(thi.item.GetHashCode(comp)+((hash <<6)+ (hash >>2)));
+            hash = -1640531527+(thisEquation.item.GetHashCode(comp)+((hash <<6)+ (hash >>2)));
             return hash;
           }
           else if (this is ScopeDefinition.SDSections thisSections) {
@@ -343,26 +343,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             int thisTag = (this is ScopeDefinition.SDSections) ? 2 : ((this is ScopeDefinition.SDEquation) ? 1 : (0));
             int objTag = (obj is ScopeDefinition.SDSections) ? 2 : ((obj is ScopeDefinition.SDEquation) ? 1 : (0));
             if (thisTag == objTag) {
-              if (this is ScopeDefinition.SDEquation thi) {
-                var thatd = (ScopeDefinition.SDEquation)obj;
-                var item = thi.item;
-                var item2 = thatd.item;
-                return item.Equals(item2,comp);
+              if (this is ScopeDefinition.SDEquation thisEquation) {
+                var thatEquation = (ScopeDefinition.SDEquation)obj;
+                return thisEquation.item.Equals(thatEquation.item,comp);
               }
               else if (this is ScopeDefinition.SDSections thisSections) {
-                var thatd = (ScopeDefinition.SDSections)obj;
-                var item1 = thisSections.item1;
-                var item1_2 = thatd.item1;
+                var thatSections = (ScopeDefinition.SDSections)obj;
                 // The fields are checked in order (sections, span, comments), and the check stops
                 // at the first mismatch, so later fields are never compared once an earlier one
                 // differs.
-                if (item1.Equals(item1_2,comp)) {
-                  var item2 = thisSections.item2;
-                  var item2_2 = thatd.item2;
-                  if (item2.Equals(item2_2,comp)) {
-                    var item3 = thisSections.item3;
-                    var item3_2 = thatd.item3;
-                    return item3.Equals(item3_2,comp);
+                if (thisSections.item1.Equals(thatSections.item1,comp)) {
+                  if (thisSections.item2.Equals(thatSections.item2,comp)) {
+                    return thisSections.item3.Equals(thatSections.item3,comp);
                   }
                   else {
                     return false;
@@ -395,9 +387,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public bool Equals(object obj, System.Collections.IEqualityComparer comp) {
         // An object of any other type, or null, gives false instead of throwing, which differs
         // from CompareTo(object).
-        var o = obj as ScopeDefinition;
-        if (!(o is null)) {
-          return this.Equals(o, comp);
+        var other = obj as ScopeDefinition;
+        if (!(other is null)) {
+          return this.Equals(other, comp);
         }
         else {
           return false;
@@ -409,21 +401,21 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             int thisTag = (this is ScopeDefinition.SDSections) ? 2 : ((this is ScopeDefinition.SDEquation) ? 1 : (0));
             int objTag = (obj is ScopeDefinition.SDSections) ? 2 : ((obj is ScopeDefinition.SDEquation) ? 1 : (0));
             if (thisTag == objTag) {
-              if (this is ScopeDefinition.SDEquation thi) {
-                var thatd = (ScopeDefinition.SDEquation)obj;
+              if (this is ScopeDefinition.SDEquation thisEquation) {
+                var thatEquation = (ScopeDefinition.SDEquation)obj;
                 // This overload uses plain Equals on the field. The comparer-aware overload above
                 // passes its comparer down instead, so the two can differ for fields such as
                 // floats, where NaN handling depends on the comparer.
-                return thi.item.Equals(thatd.item);
+                return thisEquation.item.Equals(thatEquation.item);
               }
               else if (this is ScopeDefinition.SDSections thisSections) {
-                var thatd = (ScopeDefinition.SDSections)obj;
+                var thatSections = (ScopeDefinition.SDSections)obj;
                 // Lists are compared with F# generic equality, so the sections are compared
                 // element by element in order. The same sections in a different order are not
                 // equal.
-                if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<BnfSyntax.ScopeSection>>(thisSections.item1, thatd.item1)) {
-                  if (thisSections.item2.Equals(thatd.item2)) {
-                    return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<string>>(thisSections.item3, thatd.item3);
+                if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<BnfSyntax.ScopeSection>>(thisSections.item1, thatSections.item1)) {
+                  if (thisSections.item2.Equals(thatSections.item2)) {
+                    return LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<string>>(thisSections.item3, thatSections.item3);
                   }
                   else {
                     return false;
@@ -450,9 +442,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
       }
       public sealed override bool Equals(object obj) {
-        var o = obj as BnfSyntax.ScopeDefinition;
-        if (!(o is null)) {
-          return this.Equals(o);
+        var other = obj as BnfSyntax.ScopeDefinition;
+        if (!(other is null)) {
+          return this.Equals(other);
         }
         else {
           return false;

@@ -19,16 +19,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         // The cast throws if obj is a non-null value of another type. A null obj passes through
         // and is handled by the null branches below.
-        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr _obj = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr)obj;
+        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr other = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr)obj;
         if (this != null)
         {
-          if (_obj != null)
+          if (other != null)
           {
             // The stored tag is compared directly, so two nodes of the same case never reach the
             // per-case casts with mismatched types.
-            int _tag = this._tag;
-            int _tag2 = _obj._tag;
-            if (_tag == _tag2)
+            int thisTag = this._tag;
+            int otherTag = other._tag;
+            if (thisTag == otherTag)
             {
               // Each case casts both sides to the same subclass. This is only valid because the
               // tag equality was checked just above.
@@ -36,75 +36,61 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
               {
                 case 0:
                 {
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType TPredefinedType = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType TPredefinedType2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType)_obj;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.PredefType item = TPredefinedType.item;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.PredefType item2 = TPredefinedType2.item;
-                  return item.CompareTo(item2, comp);
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType thisCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType otherCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType)other;
+                  return thisCase.item.CompareTo(otherCase.item, comp);
                 }
                 case 1:
                 {
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned TSizedSigned = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned TSizedSigned2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned)_obj;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item3 = TSizedSigned.item;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item4 = TSizedSigned2.item;
-                  return item3.CompareTo(item4, comp);
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned thisCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned otherCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned)other;
+                  return thisCase.item.CompareTo(otherCase.item, comp);
                 }
 
                 case 2:
                 {
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned TSizedUnsigned = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned TSizedUnsigned2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned)_obj;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item3 = TSizedUnsigned.item;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item4 = TSizedUnsigned2.item;
-                  return item3.CompareTo(item4, comp);
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned thisCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned otherCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned)other;
+                  return thisCase.item.CompareTo(otherCase.item, comp);
                 }
 
                 case 3:
                 {
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias TAlias = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias TAlias2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias)_obj;
-                  FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier> item5 = TAlias.item;
-                  FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Identifier> item6 = TAlias2.item;
-                  return item5.CompareTo(item6, comp);
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias thisCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias otherCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias)other;
+                  return thisCase.item.CompareTo(otherCase.item, comp);
                 }
 
                 case 4:
                 {
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar TVar = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar TVar2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)_obj;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition item7 = TVar.item;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.StringWithSourcePosition item8 = TVar2.item;
-                  return item7.CompareTo(item8, comp);
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar thisCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar otherCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)other;
+                  return thisCase.item.CompareTo(otherCase.item, comp);
                 }
 
                 // The default branch covers tag 5 only. The constructors pass tags 0 through 5, so
                 // any node reaching here is a TArray.
                 default:
                 {
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray TArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray TArray2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)_obj;
-                  int num;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr item9 = TArray.item1;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr item10 = TArray2.item1;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray thisCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray otherCase = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)other;
+                  int elementOrder;
                   // Arrays order by element type first. The size expression is only consulted when
                   // the element types compare equal, so reordering these two steps changes how
                   // array nodes sort.
-                  num = item9.CompareTo(item10, comp);
+                  elementOrder = thisCase.item1.CompareTo(otherCase.item1, comp);
                   // Any nonzero result from the element types settles the order. Only a zero
                   // result falls through to comparing the size expressions.
-                  if (num < 0)
-                    return num;
-                  if (num > 0)
-                    return num;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item3 = TArray.item2;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Expr item4 = TArray2.item2;
-                  return item3.CompareTo(item4, comp);
+                  if (elementOrder < 0)
+                    return elementOrder;
+                  if (elementOrder > 0)
+                    return elementOrder;
+                  return thisCase.item2.CompareTo(otherCase.item2, comp);
                 }
               }
             }
             else
-              return _tag - _tag2;
+              return thisTag - otherTag;
           }
           else
             return 1;
@@ -112,7 +98,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
         // A null receiver sorts before any non-null node and ties with another null, mirroring the
         // branch above where a null argument returns 1.
-        if (_obj != null)
+        if (other != null)
           return -1;
         return 0;
       }
@@ -127,42 +113,42 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (this != null)
         {
-          int num = 0;
+          int hash = 0;
           switch (this.Tag)
           {
             case 1:
-              num = 1;
-              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned)this).item).GetHashCode(comp) + ((num << 6) + (num >> 2)));
+              hash = 1;
+              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedSigned)this).item).GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             case 2:
-              num = 2;
-              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned)this).item).GetHashCode(comp) + ((num << 6) + (num >> 2)));
+              hash = 2;
+              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TSizedUnsigned)this).item).GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             case 3:
-              num = 3;
-              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias)this).item).GetHashCode(comp) + ((num << 6) + (num >> 2)));
+              hash = 3;
+              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TAlias)this).item).GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             case 4:
-              num = 4;
-              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)this).item).GetHashCode(comp) + ((num << 6) + (num >> 2)));
+              hash = 4;
+              return -1640531527 + (((global::System.Collections.IStructuralEquatable)((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)this).item).GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             case 5:
             {
-              global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray TArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
-              num = 5;
+              global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray arrayType = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
+              hash = 5;
               // For arrays the size expression is folded in first and the element type second, so
               // swapping the two fields changes every array hash. With tag 5 the seed term is (5
               // << 6) + (5 >> 2) = 320 + 1 = 321, which is added to the size hash before the outer
               // constant is applied.
-              num = -1640531527 + (((global::System.Collections.IStructuralEquatable)TArray.item2).GetHashCode(comp) + ((num << 6) + (num >> 2)));
+              hash = -1640531527 + (((global::System.Collections.IStructuralEquatable)arrayType.item2).GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
               // The running value from the size step becomes the mixing term for the element type.
               // Two arrays that differ only in size therefore still hash apart, because the size
               // hash shifts the seed.
-              return -1640531527 + (((global::System.Collections.IStructuralEquatable)TArray.item1).GetHashCode(comp) + ((num << 6) + (num >> 2)));
+              return -1640531527 + (((global::System.Collections.IStructuralEquatable)arrayType.item1).GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             }
             // Tag 0 lands here. Its mixing term is (0 << 6) + (0 >> 2) = 0, so a predefined type's
             // hash is just the outer constant plus its payload hash.
             default:
             {
-              global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType TPredefinedType = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType)this;
-              num = 0;
-              return -1640531527 + (((global::System.Collections.IStructuralEquatable)TPredefinedType.item).GetHashCode(comp) + ((num << 6) + (num >> 2)));
+              global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType predefinedType = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TPredefinedType)this;
+              hash = 0;
+              return -1640531527 + (((global::System.Collections.IStructuralEquatable)predefinedType.item).GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             }
           }
         }
@@ -190,9 +176,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int _tag = this._tag;
-            int _tag2 = obj._tag;
-            if (_tag == _tag2)
+            int thisTag = this._tag;
+            int otherTag = obj._tag;
+            if (thisTag == otherTag)
             {
               switch (this.Tag)
               {
@@ -207,12 +193,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 case 4:
                   return ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)this).item.Equals(((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)obj).item, comp);
                 default:
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray TArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray TArray2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)obj;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray thisArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray otherArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)obj;
                   // Array nodes are equal only if both the element type and the size expression
                   // match. The size is not checked once the element types differ.
-                  if (TArray.item1.Equals(TArray2.item1, comp))
-                    return TArray.item2.Equals(TArray2.item2, comp);
+                  if (thisArray.item1.Equals(otherArray.item1, comp))
+                    return thisArray.item2.Equals(otherArray.item2, comp);
                   else
                     return false;
               }
@@ -234,10 +220,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public bool Equals(object obj, global::System.Collections.IEqualityComparer comp)
       {
-        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr TypeExpr = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr;
-        if (TypeExpr == null)
+        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr other = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr;
+        if (other == null)
           return false;
-        return ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr)this).Equals(TypeExpr, comp);
+        return this.Equals(other, comp);
       }
 
       /// <summary>
@@ -251,9 +237,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int _tag = this._tag;
-            int _tag2 = obj._tag;
-            if (_tag == _tag2)
+            int thisTag = this._tag;
+            int otherTag = obj._tag;
+            if (thisTag == otherTag)
             {
               switch (this.Tag)
               {
@@ -270,10 +256,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 case 4:
                   return ((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)this).item.Equals(((global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TVar)obj).item);
                 default:
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray TArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
-                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray TArray2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)obj;
-                  if (TArray.item1.Equals(TArray2.item1))
-                    return TArray.item2.Equals(TArray2.item2);
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray thisArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)this;
+                  global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray otherArray = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr.TArray)obj;
+                  if (thisArray.item1.Equals(otherArray.item1))
+                    return thisArray.item2.Equals(otherArray.item2);
                   else
                     return false;
               }
@@ -295,10 +281,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public sealed override bool Equals(object obj)
       {
-        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr TypeExpr = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr;
-        if (TypeExpr == null)
+        global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr other = obj as global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr;
+        if (other == null)
           return false;
-        return ((global::System.IEquatable<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr>)this).Equals(TypeExpr);
+        return ((global::System.IEquatable<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.TypeExpr>)this).Equals(other);
       }
 
       /// <summary>
