@@ -118,29 +118,27 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (obj != null)
         {
-          int num1;
+          int thisTag;
           if (!(this is LhsItem.LhsAny))
-            num1 = 0;
+            thisTag = 0;
           else
-            num1 = 1;
-          int num2;
+            thisTag = 1;
+          int otherTag;
           if (!(obj is LhsItem.LhsAny))
-            num2 = 0;
+            otherTag = 0;
           else
-            num2 = 1;
-          int num3 = num2;
+            otherTag = 1;
           // Cases order by case number before any payload is looked at, so every LhsId sorts
           // before every LhsAny, whatever they hold. For example, an LhsId compared with an LhsAny
           // returns 0 - 1 = -1.
-          if (num1 != num3)
-            return num1 - num3;
+          if (thisTag != otherTag)
+            return thisTag - otherTag;
           // The case numbers are equal at this point, so casting obj to the same case as this
           // cannot fail.
           if (this is LhsItem.LhsAny lhsAny)
             return ((IStructuralComparable) lhsAny.item).CompareTo(((LhsItem.LhsAny) obj).item, LanguagePrimitives.GenericComparer);
           LhsItem.LhsId lhsId = (LhsItem.LhsId) this;
-          Identifier obj1 = ((LhsItem.LhsId) obj).item;
-          return ((IStructuralComparable) lhsId.item).CompareTo(obj1, LanguagePrimitives.GenericComparer);
+          return ((IStructuralComparable) lhsId.item).CompareTo(((LhsItem.LhsId) obj).item, LanguagePrimitives.GenericComparer);
         }
         return 1;
       }
@@ -163,19 +161,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (lhsItem != null)
         {
-          int num1;
+          int thisTag;
           if (!(this is LhsItem.LhsAny))
-            num1 = 0;
+            thisTag = 0;
           else
-            num1 = 1;
-          int num2;
+            thisTag = 1;
+          int otherTag;
           if (!(lhsItem is LhsItem.LhsAny))
-            num2 = 0;
+            otherTag = 0;
           else
-            num2 = 1;
-          int num3 = num2;
-          if (num1 != num3)
-            return num1 - num3;
+            otherTag = 1;
+          if (thisTag != otherTag)
+            return thisTag - otherTag;
           return this is LhsItem.LhsAny lhsAny ? ((IStructuralComparable) lhsAny.item).CompareTo(((LhsItem.LhsAny) lhsItem).item, comp) : ((IStructuralComparable) ((LhsItem.LhsId) this).item).CompareTo(((LhsItem.LhsId) lhsItem).item, comp);
         }
         return 1;
@@ -190,21 +187,21 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     {
       if (this != null)
       {
-        int num = 0;
+        int tag = 0;
         if (this is LhsItem.LhsAny lhsAny)
         {
-          num = 1;
+          tag = 1;
           // Mixes the case number into the payload hash so an LhsAny and an LhsId with equal
           // payload hashes still hash apart. The case number is shifted left by 6 and right by 2
-          // and added to the payload hash plus the constant -1640531527. For LhsAny, num is 1, so
+          // and added to the payload hash plus the constant -1640531527. For LhsAny, tag is 1, so
           // the term is (1<<6)+(1>>2) = 64.
-          return -1640531527 + ((IStructuralEquatable) lhsAny.item).GetHashCode(comp) + ((num << 6) + (num >> 2));
+          return -1640531527 + ((IStructuralEquatable) lhsAny.item).GetHashCode(comp) + ((tag << 6) + (tag >> 2));
         }
         LhsItem.LhsId lhsId = (LhsItem.LhsId) this;
-        num = 0;
-        // For LhsId, num is 0, so the added term is zero and the hash is the payload hash plus the
+        tag = 0;
+        // For LhsId, tag is 0, so the added term is zero and the hash is the payload hash plus the
         // constant.
-        return -1640531527 + ((IStructuralEquatable) lhsId.item).GetHashCode(comp) + ((num << 6) + (num >> 2));
+        return -1640531527 + ((IStructuralEquatable) lhsId.item).GetHashCode(comp) + ((tag << 6) + (tag >> 2));
       }
       // A null receiver hashes to 0, to match null being equal only to null.
       return 0;
@@ -220,18 +217,17 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (obj != null)
         {
-          int num1;
+          int thisTag;
           if (!(this is LhsItem.LhsAny))
-            num1 = 0;
+            thisTag = 0;
           else
-            num1 = 1;
-          int num2;
+            thisTag = 1;
+          int otherTag;
           if (!(obj is LhsItem.LhsAny))
-            num2 = 0;
+            otherTag = 0;
           else
-            num2 = 1;
-          int num3 = num2;
-          if (num1 != num3)
+            otherTag = 1;
+          if (thisTag != otherTag)
             return false;
           return this is LhsItem.LhsAny lhsAny ? ((IStructuralEquatable) lhsAny.item).Equals(((LhsItem.LhsAny) obj).item, comp) : ((IStructuralEquatable) ((LhsItem.LhsId) this).item).Equals(((LhsItem.LhsId) obj).item, comp);
         }
@@ -244,8 +240,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     /// </summary>
     public bool Equals(object obj, IEqualityComparer comp)
     {
-      LhsItem lhsItem = this;
-      return obj is LhsItem other && lhsItem.Equals(other, comp);
+      return obj is LhsItem other && this.Equals(other, comp);
     }
     public bool Equals(LhsItem obj)
     {
@@ -253,20 +248,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (obj != null)
         {
-          int num1;
+          int thisTag;
           if (!(this is LhsItem.LhsAny))
-            num1 = 0;
+            thisTag = 0;
           else
-            num1 = 1;
-          int num2;
+            thisTag = 1;
+          int otherTag;
           if (!(obj is LhsItem.LhsAny))
-            num2 = 0;
+            otherTag = 0;
           else
-            num2 = 1;
-          int num3 = num2;
+            otherTag = 1;
           // Unlike the comparer overload, the payloads here are compared with object.Equals, so
           // the payload type's own Equals decides.
-          return num1 == num3 && (this is LhsItem.LhsAny lhsAny ? object.Equals(lhsAny.item, ((LhsItem.LhsAny) obj).item) : object.Equals(((LhsItem.LhsId) this).item, ((LhsItem.LhsId) obj).item));
+          return thisTag == otherTag && (this is LhsItem.LhsAny lhsAny ? object.Equals(lhsAny.item, ((LhsItem.LhsAny) obj).item) : object.Equals(((LhsItem.LhsId) this).item, ((LhsItem.LhsId) obj).item));
         }
         return false;
       }
@@ -434,47 +428,37 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (obj != null)
         {
-          int num1;
+          int thisTag;
           if (!(this is Lhs.LhsWithRest))
-            num1 = this is Lhs.LhsOfItems ? 1 : 0;
+            thisTag = this is Lhs.LhsOfItems ? 1 : 0;
           else
-            num1 = 2;
-          int num2;
+            thisTag = 2;
+          int otherTag;
           if (!(obj is Lhs.LhsWithRest))
-            num2 = obj is Lhs.LhsOfItems ? 1 : 0;
+            otherTag = obj is Lhs.LhsOfItems ? 1 : 0;
           else
-            num2 = 2;
-          int num3 = num2;
+            otherTag = 2;
           // The Lhs cases order by Tag first: LhsEmpty before LhsOfItems before LhsWithRest. For
           // example, LhsEmpty compared with LhsWithRest gives 0 - 2 = -2.
-          if (num1 != num3)
-            return num1 - num3;
+          if (thisTag != otherTag)
+            return thisTag - otherTag;
           // Lists of the same case compare element by element through the generic comparer, which
           // in turn uses LhsItem ordering. A shorter list that is a prefix of a longer one sorts
           // first.
           if (this is Lhs.LhsOfItems lhsOfItems)
           {
-            Lhs.LhsOfItems obj4 = (Lhs.LhsOfItems) obj;
-            IComparer comparer1 = LanguagePrimitives.GenericComparer;
-            FSharpList<LhsItem> obj5 = lhsOfItems.item;
-            FSharpList<LhsItem> obj6 = obj4.item;
-            return obj5.CompareTo(obj6, comparer1);
+            Lhs.LhsOfItems otherOfItems = (Lhs.LhsOfItems) obj;
+            return lhsOfItems.item.CompareTo(otherOfItems.item, LanguagePrimitives.GenericComparer);
           }
           if (this is Lhs.LhsWithRest lhsWithRest)
           {
-            Lhs.LhsWithRest obj7 = (Lhs.LhsWithRest) obj;
-            IComparer comparer2 = LanguagePrimitives.GenericComparer;
-            FSharpList<LhsItem> obj8 = lhsWithRest.item;
-            FSharpList<LhsItem> obj9 = obj7.item;
-            return obj8.CompareTo(obj9, comparer2);
+            Lhs.LhsWithRest otherWithRest = (Lhs.LhsWithRest) obj;
+            return lhsWithRest.item.CompareTo(otherWithRest.item, LanguagePrimitives.GenericComparer);
           }
           // Only LhsEmpty is left here, so two empty sides order by their source spans alone.
           Lhs.LhsEmpty lhsEmpty = (Lhs.LhsEmpty) this;
-          Lhs.LhsEmpty obj1 = (Lhs.LhsEmpty) obj;
-          IComparer genericComparer = LanguagePrimitives.GenericComparer;
-          SourcePosition.PositionSpan obj2 = lhsEmpty.item;
-          SourcePosition.PositionSpan obj3 = obj1.item;
-          return obj2.CompareTo(obj3, genericComparer);
+          Lhs.LhsEmpty otherEmpty = (Lhs.LhsEmpty) obj;
+          return lhsEmpty.item.CompareTo(otherEmpty.item, LanguagePrimitives.GenericComparer);
         }
         return 1;
       }
