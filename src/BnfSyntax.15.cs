@@ -114,9 +114,9 @@ public static partial class BnfSyntax
             {
                 return result;
             }
-            // Ties on identifier and clock flag are settled by CompareVarDecl, which compares the remaining
-            // fields; the ordering stays lexicographic with the identifier as the most significant
-            // key.
+            // Ties on identifier and clock flag are settled by CompareVarDecl, which compares the
+            // remaining fields; the ordering stays lexicographic with the identifier as the most
+            // significant key.
             return BnfSyntax.CompareVarDecl(this, obj, null);
         }
 

@@ -94,9 +94,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
           if ((ScopeSection)obj != null) {
             var tag1 = _tag;
             var tag2 = objTyped._tag;
-            // This has the same ordering rule as the typed CompareTo, but the comparer passed in
-            // is handed to CompareScopeSectionWith for the field comparison. The tag subtraction cannot overflow,
-            // because tags run only from 0 to 7, so the difference stays between -7 and 7.
+            // This has the same ordering rule as the typed CompareTo, but the comparer passed in is
+            // handed to CompareScopeSectionWith for the field comparison. The tag subtraction
+            // cannot overflow, because tags run only from 0 to 7, so the difference stays between
+            // -7 and 7.
             return tag1 == tag2 ? BnfSyntax.CompareScopeSectionWith(comp, this, objTyped, null) : tag1 - tag2;
           }
           else
@@ -128,9 +129,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
           if (obj != null) {
             var tag1 = _tag;
             var tag2 = obj._tag;
-            // The tag check runs before ScopeSectionsEqual, so ScopeSectionsEqual is only ever called on two sections of the
-            // same case, and sections of different cases are never equal. The comparer is passed
-            // through for comparing the fields.
+            // The tag check runs before ScopeSectionsEqual, so ScopeSectionsEqual is only ever
+            // called on two sections of the same case, and sections of different cases are never
+            // equal. The comparer is passed through for comparing the fields.
             return tag1 == tag2 && BnfSyntax.ScopeSectionsEqual(this, obj, comp, null);
           }
           else
@@ -151,8 +152,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
           if (obj != null) {
             var tag1 = _tag;
             var tag2 = obj._tag;
-            // Like the comparer overload, the tag is checked first and ScopeSectionsEqualER only sees same-case
-            // pairs. No comparer is supplied on this path.
+            // Like the comparer overload, the tag is checked first and ScopeSectionsEqualER only
+            // sees same-case pairs. No comparer is supplied on this path.
             return tag1 == tag2 && BnfSyntax.ScopeSectionsEqualER(this, obj, null);
           }
           else

@@ -455,7 +455,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this is not null)
                 {
-                    // A non-null instance delegates to CompareTypeDefinition, passing null as the third argument.
+                    // A non-null instance delegates to CompareTypeDefinition, passing null as the
+                    // third argument.
                     return CompareTypeDefinition(this, obj, null);
                 }
                 if (obj is not null)
@@ -473,8 +474,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 TypeDefinition y = (TypeDefinition)obj;
                 if (this is not null)
                 {
-                    // This passes both the raw obj and its typed cast y to CompareTypeDefinitionWith along with the
-                    // caller's comparer.
+                    // This passes both the raw obj and its typed cast y to
+                    // CompareTypeDefinitionWith along with the caller's comparer.
                     return CompareTypeDefinitionWith(comp, this, obj, y, null);
                 }
                 if ((TypeDefinition)obj is not null)

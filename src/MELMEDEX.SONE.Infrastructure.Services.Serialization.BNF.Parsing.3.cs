@@ -342,8 +342,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 // The cast throws when obj is a non-Activate value, while a null obj gives 1.
                 BnfSyntax.Activate activate = (BnfSyntax.Activate) obj;
-                // The caller's comparer is forwarded to CompareActivateWith, unlike CompareTo(Activate), which
-                // uses CompareActivate.
+                // The caller's comparer is forwarded to CompareActivateWith, unlike
+                // CompareTo(Activate), which uses CompareActivate.
                 return ((activate == null) ? 1 : BnfSyntax.CompareActivateWith(comp, this, activate, null));
             }
 
