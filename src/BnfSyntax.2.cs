@@ -63,8 +63,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     if (obj is not null)
                     {
                         int tag = this._tag;
-                        int tag2 = obj._tag;
-                        if (tag == tag2)
+                        int otherTag = obj._tag;
+                        if (tag == otherTag)
                         {
                             return 0;
                         }
@@ -72,7 +72,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         // orders cases by declaration position. For example, Uint8 (tag 6) against
                         // Float64 (tag 11) gives -5. Tags stay small, so the subtraction cannot
                         // overflow.
-                        return tag - tag2;
+                        return tag - otherTag;
                     }
                     return 1;
                 }
@@ -92,18 +92,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 // The comparer is never used here because the cases carry no fields. Only the tag
                 // decides the order.
-                PredefType x = (PredefType)obj;
+                PredefType other = (PredefType)obj;
                 if (this is not null)
                 {
                     if ((PredefType)obj is not null)
                     {
                         int tag = this._tag;
-                        int tag2 = x._tag;
-                        if (tag == tag2)
+                        int otherTag = other._tag;
+                        if (tag == otherTag)
                         {
                             return 0;
                         }
-                        return tag - tag2;
+                        return tag - otherTag;
                     }
                     return 1;
                 }
@@ -121,8 +121,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 // The hash is the tag itself. Equal cases therefore always hash alike, and
                 // distinct cases never collide.
-                int tag = this._tag;
-                return tag;
+                return this._tag;
             }
             public sealed override int GetHashCode()
             {
@@ -135,8 +134,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     if (obj is not null)
                     {
                         int tag = this._tag;
-                        int tag2 = obj._tag;
-                        return tag == tag2;
+                        int otherTag = obj._tag;
+                        return tag == otherTag;
                     }
                     return false;
                 }
@@ -144,10 +143,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             public bool Equals(object obj, IEqualityComparer comp)
             {
-                PredefType obj2 = this;
                 PredefType predefType = obj as PredefType;
                 // A null obj or one of another type yields false without consulting the comparer.
-                return (predefType is not null) && obj2.Equals(predefType, comp);
+                return (predefType is not null) && this.Equals(predefType, comp);
             }
             public bool Equals(PredefType obj)
             {
@@ -156,8 +154,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     if (obj is not null)
                     {
                         int tag = this._tag;
-                        int tag2 = obj._tag;
-                        return tag == tag2;
+                        int otherTag = obj._tag;
+                        return tag == otherTag;
                     }
                     return false;
                 }
@@ -209,37 +207,35 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         // source position, using the generic comparer. The first nonzero result
                         // decides, so two declarations differ in order only by position when name
                         // and definition match.
-                        IComparer generic = LanguagePrimitives.GenericComparer;
+                        IComparer genericComparer = LanguagePrimitives.GenericComparer;
                         Identifier id = typeId;
-                        Identifier id2 = obj.typeId;
-                        int num = id.CompareTo(id2, generic);
-                        if (num < 0)
+                        Identifier otherId = obj.typeId;
+                        int idOrder = id.CompareTo(otherId, genericComparer);
+                        if (idOrder < 0)
                         {
-                            return num;
+                            return idOrder;
                         }
-                        if (num > 0)
+                        if (idOrder > 0)
                         {
-                            return num;
+                            return idOrder;
                         }
-                        generic = LanguagePrimitives.GenericComparer;
                         TypeDefinition left = typeDefinition;
                         TypeDefinition right = obj.typeDefinition;
-                        int num2 = left.CompareTo(right, generic);
-                        if (num2 < 0)
+                        int definitionOrder = left.CompareTo(right, genericComparer);
+                        if (definitionOrder < 0)
                         {
-                            return num2;
+                            return definitionOrder;
                         }
-                        if (num2 > 0)
+                        if (definitionOrder > 0)
                         {
-                            return num2;
+                            return definitionOrder;
                         }
                         // The source position is compared last. Two otherwise identical
                         // declarations from different places in the source are therefore ordered,
                         // and unequal, rather than treated as the same.
-                        IComparer generic2 = LanguagePrimitives.GenericComparer;
-                        SourcePosition.PositionSpan @object = sourcePosition;
-                        SourcePosition.PositionSpan object2 = obj.sourcePosition;
-                        return @object.CompareTo(object2, generic2);
+                        SourcePosition.PositionSpan position = sourcePosition;
+                        SourcePosition.PositionSpan otherPosition = obj.sourcePosition;
+                        return position.CompareTo(otherPosition, genericComparer);
                     }
                     return 1;
                 }
@@ -256,7 +252,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public int CompareTo(object obj, IComparer comp)
             {
                 // The cast throws InvalidCastException when obj is not a TypeDecl.
-                TypeDecl x = (TypeDecl)obj;
+                TypeDecl other = (TypeDecl)obj;
                 if (this is not null)
                 {
                     // This overload mirrors CompareTo(TypeDecl) but passes the caller's comparer
@@ -264,30 +260,30 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     if ((TypeDecl)obj != null)
                     {
                         Identifier id = typeId;
-                        Identifier id2 = x.typeId;
-                        int num = id.CompareTo(id2, comp);
-                        if (num < 0)
+                        Identifier otherId = other.typeId;
+                        int idOrder = id.CompareTo(otherId, comp);
+                        if (idOrder < 0)
                         {
-                            return num;
+                            return idOrder;
                         }
-                        if (num > 0)
+                        if (idOrder > 0)
                         {
-                            return num;
+                            return idOrder;
                         }
                         TypeDefinition left = typeDefinition;
-                        TypeDefinition right = x.typeDefinition;
-                        int num2 = left.CompareTo(right, comp);
-                        if (num2 < 0)
+                        TypeDefinition right = other.typeDefinition;
+                        int definitionOrder = left.CompareTo(right, comp);
+                        if (definitionOrder < 0)
                         {
-                            return num2;
+                            return definitionOrder;
                         }
-                        if (num2 > 0)
+                        if (definitionOrder > 0)
                         {
-                            return num2;
+                            return definitionOrder;
                         }
-                        SourcePosition.PositionSpan @object = sourcePosition;
-                        SourcePosition.PositionSpan object2 = x.sourcePosition;
-                        return @object.CompareTo(object2, comp);
+                        SourcePosition.PositionSpan position = sourcePosition;
+                        SourcePosition.PositionSpan otherPosition = other.sourcePosition;
+                        return position.CompareTo(otherPosition, comp);
                     }
                     return 1;
                 }
@@ -307,15 +303,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // A worked step: starting from 0, the first line yields -1640531527 +
                 // h(sourcePosition). Each later line adds (prev << 6) + (prev >> 2) of the running
                 // value.
-                int additionHash = 0;
+                int hash = 0;
                 // Fields are folded in reverse declaration order (position, then definition, then
                 // identifier) with the golden-ratio constant -1640531527 plus shift mixing.
                 // Reordering these steps changes every hash value, though hashes stay consistent
                 // with Equals. Arithmetic is unchecked so overflow wraps instead of throwing.
-                additionHash = unchecked(-1640531527 + (sourcePosition.GetHashCode(comp) + unchecked((additionHash << 6) + (additionHash >> 2))));
-                additionHash = unchecked(-1640531527 + (typeDefinition.GetHashCode(comp) + unchecked((additionHash << 6) + (additionHash >> 2))));
-                additionHash = unchecked(-1640531527 + (typeId.GetHashCode(comp) + unchecked((additionHash << 6) + (additionHash >> 2))));
-                return additionHash;
+                hash = unchecked(-1640531527 + (sourcePosition.GetHashCode(comp) + unchecked((hash << 6) + (hash >> 2))));
+                hash = unchecked(-1640531527 + (typeDefinition.GetHashCode(comp) + unchecked((hash << 6) + (hash >> 2))));
+                hash = unchecked(-1640531527 + (typeId.GetHashCode(comp) + unchecked((hash << 6) + (hash >> 2))));
+                return hash;
             }
             public sealed override int GetHashCode()
             {
@@ -328,19 +324,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     if (obj is not null)
                     {
                         Identifier id = typeId;
-                        Identifier id2 = obj.typeId;
+                        Identifier otherId = obj.typeId;
                         // Equality short-circuits in field order: identifier, definition,
                         // position. All three must match, so the same type declared at two
                         // positions is not equal.
-                        if (id.Equals(id2, comp))
+                        if (id.Equals(otherId, comp))
                         {
                             TypeDefinition left = typeDefinition;
                             TypeDefinition right = obj.typeDefinition;
                             if (left.Equals(right, comp))
                             {
-                                SourcePosition.PositionSpan @object = sourcePosition;
-                                SourcePosition.PositionSpan object2 = obj.sourcePosition;
-                                return @object.Equals(object2, comp);
+                                SourcePosition.PositionSpan position = sourcePosition;
+                                SourcePosition.PositionSpan otherPosition = obj.sourcePosition;
+                                return position.Equals(otherPosition, comp);
                             }
                             return false;
                         }
@@ -352,9 +348,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             public bool Equals(object obj, IEqualityComparer comp)
             {
-                TypeDecl obj2 = this;
                 TypeDecl typeDecl = obj as TypeDecl;
-                return typeDecl is not null && obj2.Equals(typeDecl, comp);
+                return typeDecl is not null && this.Equals(typeDecl, comp);
             }
             public bool Equals(TypeDecl obj)
             {
@@ -471,12 +466,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             public int CompareTo(object obj, IComparer comp)
             {
-                TypeDefinition y = (TypeDefinition)obj;
+                TypeDefinition other = (TypeDefinition)obj;
                 if (this is not null)
                 {
-                    // This passes both the raw obj and its typed cast y to
+                    // This passes both the raw obj and its typed cast other to
                     // CompareTypeDefinitionWith along with the caller's comparer.
-                    return CompareTypeDefinitionWith(comp, this, obj, y, null);
+                    return CompareTypeDefinitionWith(comp, this, obj, other, null);
                 }
                 if ((TypeDefinition)obj is not null)
                 {
@@ -493,7 +488,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // Each data-carrying case seeds the hash with its tag before mixing in its
                 // payload. Cases holding equal payloads then still hash apart; for example, Enum
                 // starts from 2 and Struct from 4.
-                int additionHash = 0;
+                int hash = 0;
                 switch (Tag)
                 {
                     // TDefNone breaks out of the switch and hashes to 0, the same value as a null
@@ -503,32 +498,32 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     case 1:
                         {
                             TDefExpr tDefExpr = (TDefExpr)this;
-                            additionHash = 1;
+                            hash = 1;
                             // The payload hash uses the supplied comparer, so list and tuple
                             // contents are hashed structurally.
-                            additionHash = unchecked(-1640531527 + (tDefExpr.item.GetHashCode(comp) + unchecked((additionHash << 6) + (additionHash >> 2))));
-                            return additionHash;
+                            hash = unchecked(-1640531527 + (tDefExpr.item.GetHashCode(comp) + unchecked((hash << 6) + (hash >> 2))));
+                            return hash;
                         }
                     case 2:
                         {
                             TDefEnum tDefEnum = (TDefEnum)this;
-                            additionHash = 2;
-                            additionHash = unchecked(-1640531527 + (tDefEnum.item.GetHashCode(comp) + unchecked((additionHash << 6) + (additionHash >> 2))));
-                            return additionHash;
+                            hash = 2;
+                            hash = unchecked(-1640531527 + (tDefEnum.item.GetHashCode(comp) + unchecked((hash << 6) + (hash >> 2))));
+                            return hash;
                         }
                     case 3:
                         {
                             TDefVariant tDefVariant = (TDefVariant)this;
-                            additionHash = 3;
-                            additionHash = unchecked(-1640531527 + (tDefVariant.item.GetHashCode(comp) + unchecked((additionHash << 6) + (additionHash >> 2))));
-                            return additionHash;
+                            hash = 3;
+                            hash = unchecked(-1640531527 + (tDefVariant.item.GetHashCode(comp) + unchecked((hash << 6) + (hash >> 2))));
+                            return hash;
                         }
                     case 4:
                         {
                             TDefStruct tDefStruct = (TDefStruct)this;
-                            additionHash = 4;
-                            additionHash = unchecked(-1640531527 + (tDefStruct.item.GetHashCode(comp) + unchecked((additionHash << 6) + (additionHash >> 2))));
-                            return additionHash;
+                            hash = 4;
+                            hash = unchecked(-1640531527 + (tDefStruct.item.GetHashCode(comp) + unchecked((hash << 6) + (hash >> 2))));
+                            return hash;
                         }
                     // This is reached only by a tag outside 0 to 4, which none of the factories
                     // here produce. The tag is then returned as the hash.

@@ -22,18 +22,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         internal static int CompareTypeDefinition(TypeDefinition @this, TypeDefinition obj, Unit unitVar) => CompareTypeDefinitionWith(LanguagePrimitives.GenericComparer, @this, obj, obj, unitVar);
 
         /// <summary>TypeDefinition ordering with comp: by case, then by the payload of the case.</summary>
-        internal static int CompareTypeDefinitionWith(IComparer comp, TypeDefinition @this, object obj, TypeDefinition y, Unit unitVar)
+        internal static int CompareTypeDefinitionWith(IComparer comp, TypeDefinition @this, object obj, TypeDefinition other, Unit unitVar)
         {
-            if (y == null)
+            if (other == null)
                 return 1;
-            if (@this.Tag != y.Tag)
-                return @this.Tag - y.Tag;
+            if (@this.Tag != other.Tag)
+                return @this.Tag - other.Tag;
             switch (@this.Tag)
             {
-                case 1: return Cmp(comp, ((TypeDefinition.TDefExpr)@this).item, ((TypeDefinition.TDefExpr)y).item);
-                case 2: return Cmp(comp, ((TypeDefinition.TDefEnum)@this).item, ((TypeDefinition.TDefEnum)y).item);
-                case 3: return Cmp(comp, ((TypeDefinition.TDefVariant)@this).item, ((TypeDefinition.TDefVariant)y).item);
-                case 4: return Cmp(comp, ((TypeDefinition.TDefStruct)@this).item, ((TypeDefinition.TDefStruct)y).item);
+                case 1: return Cmp(comp, ((TypeDefinition.TDefExpr)@this).item, ((TypeDefinition.TDefExpr)other).item);
+                case 2: return Cmp(comp, ((TypeDefinition.TDefEnum)@this).item, ((TypeDefinition.TDefEnum)other).item);
+                case 3: return Cmp(comp, ((TypeDefinition.TDefVariant)@this).item, ((TypeDefinition.TDefVariant)other).item);
+                case 4: return Cmp(comp, ((TypeDefinition.TDefStruct)@this).item, ((TypeDefinition.TDefStruct)other).item);
                 default: return 0;
             }
         }
