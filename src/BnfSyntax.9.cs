@@ -100,59 +100,58 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if ((obj != null))
                     {
-                        int num = this.Tag;
-                        int num2 = obj.Tag;
-                        if ((num == num2))
+                        int tag = this.Tag;
+                        int otherTag = obj.Tag;
+                        if ((tag == otherTag))
                         {
                             if ((this is ClockId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId otherClockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
                                 // Uses the F# generic comparer so that identifier ordering agrees
                                 // with structural comparison elsewhere in F# code.
                                 IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                                 BnfSyntax.Identifier id = clockId.item;
-                                BnfSyntax.Identifier id2 = clockId2.item;
-                                return id.CompareTo(id2, genericComparer);
+                                BnfSyntax.Identifier otherId = otherClockId.item;
+                                return id.CompareTo(otherId, genericComparer);
                             }
                             if ((this is ClockNotId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId otherClockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
                                 IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                                 BnfSyntax.Identifier id = clockNotId.item;
-                                BnfSyntax.Identifier id2 = clockNotId2.item;
-                                return id.CompareTo(id2, genericComparer);
+                                BnfSyntax.Identifier otherId = otherClockNotId.item;
+                                return id.CompareTo(otherId, genericComparer);
                             }
                             else
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch otherClockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
                                 IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
                                 BnfSyntax.Identifier id = clockMatch.item1;
-                                BnfSyntax.Identifier id2 = clockMatch2.item1;
+                                BnfSyntax.Identifier otherId = otherClockMatch.item1;
                                 // ClockMatch compares lexicographically. The identifier decides,
                                 // and the pattern is consulted only when the identifiers tie.
-                                int num4 = id.CompareTo(id2, genericComparer);
-                                if ((num4 < 0))
+                                int idOrder = id.CompareTo(otherId, genericComparer);
+                                if ((idOrder < 0))
                                 {
-                                    return num4;
+                                    return idOrder;
                                 }
                                 else
                                 {
-                                    if ((num4 > 0))
+                                    if ((idOrder > 0))
                                     {
-                                        return num4;
+                                        return idOrder;
                                     }
                                     else
                                     {
                                         // Reached only when the identifiers compare equal, so a
                                         // zero result here means the two matches are equal in
                                         // order.
-                                        IComparer genericComparer2 = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                                        BnfSyntax.PatternOrRaw patternOrRaw = clockMatch.item2;
-                                        BnfSyntax.PatternOrRaw patternOrRaw2 = clockMatch2.item2;
-                                        return patternOrRaw.CompareTo(patternOrRaw2, genericComparer2);
+                                        BnfSyntax.PatternOrRaw pattern = clockMatch.item2;
+                                        BnfSyntax.PatternOrRaw otherPattern = otherClockMatch.item2;
+                                        return pattern.CompareTo(otherPattern, genericComparer);
                                     }
                                 }
                             }
@@ -162,7 +161,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                             // Tags run from 0 to 2, so this difference stays between -2 and 2 and
                             // cannot overflow. For example, ClockMatch against ClockId gives 2 - 0
                             // = 2.
-                            return num - num2;
+                            return tag - otherTag;
                         }
                     }
                     else
@@ -199,53 +198,53 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 // A non-ClockExpr argument makes this cast throw InvalidCastException instead of
                 // returning an ordering.
-                BnfSyntax.ClockExpr clockExpr = (BnfSyntax.ClockExpr)obj;
+                BnfSyntax.ClockExpr other = (BnfSyntax.ClockExpr)obj;
                 if ((this != null))
                 {
-                    if ((clockExpr != null))
+                    if ((other != null))
                     {
-                        int num = this.Tag;
-                        int num2 = clockExpr.Tag;
-                        if ((num == num2))
+                        int tag = this.Tag;
+                        int otherTag = other.Tag;
+                        if ((tag == otherTag))
                         {
                             if ((this is ClockId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)clockExpr;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId otherClockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)other;
                                 BnfSyntax.Identifier id = clockId.item;
-                                BnfSyntax.Identifier id2 = clockId2.item;
-                                return id.CompareTo(id2, comp);
+                                BnfSyntax.Identifier otherId = otherClockId.item;
+                                return id.CompareTo(otherId, comp);
                             }
                             else if ((this is ClockNotId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)clockExpr;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId otherClockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)other;
                                 BnfSyntax.Identifier id = clockNotId.item;
-                                BnfSyntax.Identifier id2 = clockNotId2.item;
-                                return id.CompareTo(id2, comp);
+                                BnfSyntax.Identifier otherId = otherClockNotId.item;
+                                return id.CompareTo(otherId, comp);
                             }
                             else
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)clockExpr;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch otherClockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)other;
                                 BnfSyntax.Identifier id = clockMatch.item1;
-                                BnfSyntax.Identifier id2 = clockMatch2.item1;
-                                int num4 = id.CompareTo(id2, comp);
-                                if ((num4 < 0))
+                                BnfSyntax.Identifier otherId = otherClockMatch.item1;
+                                int idOrder = id.CompareTo(otherId, comp);
+                                if ((idOrder < 0))
                                 {
-                                    return num4;
+                                    return idOrder;
                                 }
                                 else
                                 {
-                                    if ((num4 > 0))
+                                    if ((idOrder > 0))
                                     {
-                                        return num4;
+                                        return idOrder;
                                     }
                                     else
                                     {
-                                        BnfSyntax.PatternOrRaw patternOrRaw = clockMatch.item2;
-                                        BnfSyntax.PatternOrRaw patternOrRaw2 = clockMatch2.item2;
-                                        return patternOrRaw.CompareTo(patternOrRaw2, comp);
+                                        BnfSyntax.PatternOrRaw pattern = clockMatch.item2;
+                                        BnfSyntax.PatternOrRaw otherPattern = otherClockMatch.item2;
+                                        return pattern.CompareTo(otherPattern, comp);
                                     }
                                 }
                             }
@@ -253,7 +252,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         else
                         {
                             // The case order is fixed by Tag and does not depend on comp.
-                            return num - num2;
+                            return tag - otherTag;
                         }
                     }
                     else
@@ -263,7 +262,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    if ((clockExpr != null))
+                    if ((other != null))
                     {
                         return -1;
                     }
@@ -282,33 +281,33 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if ((this != null))
                 {
-                    // The seed is the case tag. The term (num << 6) + (num >> 2) gives 0 for
+                    // The seed is the case tag. The term (hash << 6) + (hash >> 2) gives 0 for
                     // ClockId, 64 for ClockNotId and 128 for ClockMatch. This keeps the same
                     // identifier in different cases from colliding by construction.
-                    int num = 0;
+                    int hash = 0;
                     if ((this is ClockId))
                     {
                         global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
-                        num = 0;
-                        return (-1640531527 + (clockId.item.GetHashCode(comp) + ((num << 6) + (num >> 2))));
+                        hash = 0;
+                        return (-1640531527 + (clockId.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
                     }
                     else
                     {
                         if ((this is ClockNotId))
                         {
                             global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
-                            num = 1;
-                            return (-1640531527 + (clockNotId.item.GetHashCode(comp) + ((num << 6) + (num >> 2))));
+                            hash = 1;
+                            return (-1640531527 + (clockNotId.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
                         }
                         else
                         {
                             global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
-                            num = 2;
+                            hash = 2;
                             // The pattern is folded in first and its result becomes the seed for
                             // the identifier. Swapping the two steps would change every stored
                             // hash of a ClockMatch.
-                            num = (-1640531527 + (clockMatch.item2.GetHashCode(comp) + ((num << 6) + (num >> 2))));
-                            return (-1640531527 + (clockMatch.item1.GetHashCode(comp) + ((num << 6) + (num >> 2))));
+                            hash = (-1640531527 + (clockMatch.item2.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
+                            return (-1640531527 + (clockMatch.item1.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
                         }
                     }
                 }
@@ -335,41 +334,41 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if ((obj != null))
                     {
-                        int num = this.Tag;
-                        int num2 = obj.Tag;
-                        if ((num == num2))
+                        int tag = this.Tag;
+                        int otherTag = obj.Tag;
+                        if ((tag == otherTag))
                         {
                             if ((this is ClockId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId otherClockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
                                 BnfSyntax.Identifier id = clockId.item;
-                                BnfSyntax.Identifier id2 = clockId2.item;
-                                return id.Equals(id2, comp);
+                                BnfSyntax.Identifier otherId = otherClockId.item;
+                                return id.Equals(otherId, comp);
                             }
                             // Reached only when both sides share the ClockNotId tag, so the cast
                             // of obj cannot fail.
                             if ((this is ClockNotId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId otherClockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
                                 BnfSyntax.Identifier id = clockNotId.item;
-                                BnfSyntax.Identifier id2 = clockNotId2.item;
-                                return id.Equals(id2, comp);
+                                BnfSyntax.Identifier otherId = otherClockNotId.item;
+                                return id.Equals(otherId, comp);
                             }
                             else
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch otherClockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
                                 BnfSyntax.Identifier id = clockMatch.item1;
-                                BnfSyntax.Identifier id2 = clockMatch2.item1;
+                                BnfSyntax.Identifier otherId = otherClockMatch.item1;
                                 // The pattern is compared only after the identifiers match, so a
                                 // mismatch on item1 returns false without touching item2.
-                                if (id.Equals(id2, comp))
+                                if (id.Equals(otherId, comp))
                                 {
-                                    BnfSyntax.PatternOrRaw patternOrRaw = clockMatch.item2;
-                                    BnfSyntax.PatternOrRaw patternOrRaw2 = clockMatch2.item2;
-                                    return patternOrRaw.Equals(patternOrRaw2, comp);
+                                    BnfSyntax.PatternOrRaw pattern = clockMatch.item2;
+                                    BnfSyntax.PatternOrRaw otherPattern = otherClockMatch.item2;
+                                    return pattern.Equals(otherPattern, comp);
                                 }
                                 else
                                 {
@@ -398,8 +397,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// </summary>
             public bool Equals(object obj, IEqualityComparer comp)
             {
-                ClockExpr clockExpr = obj as ClockExpr;
-                if ((clockExpr != null)) return this.Equals(clockExpr, comp); else return false;
+                ClockExpr other = obj as ClockExpr;
+                if ((other != null)) return this.Equals(other, comp); else return false;
             }
             /// <summary>
             /// Compares payloads with their own Equals instead of a supplied comparer. This is the
@@ -412,28 +411,28 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     if ((obj != null))
                     {
                         int tag = this.Tag;
-                        int num2 = obj.Tag;
-                        if ((tag == num2))
+                        int otherTag = obj.Tag;
+                        if ((tag == otherTag))
                         {
                             if ((this is ClockId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId clockId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
-                                return clockId.item.Equals(clockId2.item);
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId otherClockId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockId)obj;
+                                return clockId.item.Equals(otherClockId.item);
                             }
                             if ((this is ClockNotId))
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId clockNotId2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
-                                return clockNotId.item.Equals(clockNotId2.item);
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId otherClockNotId = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockNotId)obj;
+                                return clockNotId.item.Equals(otherClockNotId.item);
                             }
                             else
                             {
                                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch clockMatch2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
-                                if (clockMatch.item1.Equals(clockMatch2.item1))
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch otherClockMatch = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ClockExpr.ClockMatch)obj;
+                                if (clockMatch.item1.Equals(otherClockMatch.item1))
                                 {
-                                    return clockMatch.item2.Equals(clockMatch2.item2);
+                                    return clockMatch.item2.Equals(otherClockMatch.item2);
                                 }
                                 else
                                 {
@@ -588,27 +587,27 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if ((obj != null))
                     {
-                        int num = this.Tag;
-                        int num2 = obj.Tag;
+                        int tag = this.Tag;
+                        int otherTag = obj.Tag;
                         // Tags must match before either side is cast, so the casts below cannot
                         // fail.
-                        if ((num == num2))
+                        if ((tag == otherTag))
                         {
                             if ((this is Index))
                             {
                                 BnfSyntax.LabelOrIndex.Index index = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index index2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index otherIndex = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)obj;
                                 BnfSyntax.ExprOrRaw exprOrRaw = index.item;
-                                BnfSyntax.ExprOrRaw exprOrRaw2 = index2.item;
-                                return exprOrRaw.Equals(exprOrRaw2, comp);
+                                BnfSyntax.ExprOrRaw otherExprOrRaw = otherIndex.item;
+                                return exprOrRaw.Equals(otherExprOrRaw, comp);
                             }
                             else
                             {
                                 BnfSyntax.LabelOrIndex.Label label = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)this;
-                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label label2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)obj;
+                                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label otherLabel = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)obj;
                                 BnfSyntax.Identifier id = label.item;
-                                BnfSyntax.Identifier id2 = label2.item;
-                                return id.Equals(id2, comp);
+                                BnfSyntax.Identifier otherId = otherLabel.item;
+                                return id.Equals(otherId, comp);
                             }
                         }
                         else
@@ -633,8 +632,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// </summary>
             public bool Equals(object obj, IEqualityComparer comp)
             {
-                LabelOrIndex labelOrIndex = obj as LabelOrIndex;
-                return this.Equals(labelOrIndex, comp);
+                LabelOrIndex other = obj as LabelOrIndex;
+                return this.Equals(other, comp);
             }
             /// <summary>
             /// Compares payloads with their own Equals. This overload serves IEquatable and the
@@ -647,20 +646,20 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     if ((obj != null))
                     {
                         int tag = this.Tag;
-                        int num2 = obj.Tag;
-                        if ((tag == num2))
+                        int otherTag = obj.Tag;
+                        if ((tag == otherTag))
                         {
                             if ((this is Index))
                             {
                                 BnfSyntax.LabelOrIndex.Index index = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)this;
-                                BnfSyntax.LabelOrIndex.Index index2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)obj;
-                                return index.item.Equals(index2.item);
+                                BnfSyntax.LabelOrIndex.Index otherIndex = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Index)obj;
+                                return index.item.Equals(otherIndex.item);
                             }
                             else
                             {
                                 BnfSyntax.LabelOrIndex.Label label = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)this;
-                                BnfSyntax.LabelOrIndex.Label label2 = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)obj;
-                                return label.item.Equals(label2.item);
+                                BnfSyntax.LabelOrIndex.Label otherLabel = (global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.LabelOrIndex.Label)obj;
+                                return label.item.Equals(otherLabel.item);
                             }
                         }
                         else
