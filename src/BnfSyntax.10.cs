@@ -41,8 +41,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public sealed override bool Equals(object obj)
             {
                 // A non-OperatorPrefix argument, including null, is simply not equal.
-                if (obj is OperatorPrefix obj1)
-                    return this.Equals(obj1);
+                if (obj is OperatorPrefix other)
+                    return this.Equals(other);
                 else
                     return false;
             }
@@ -245,15 +245,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null ? 0 : -1;
                 else if (obj != null)
                 {
-                    int num;
+                    int exprOrder;
                     // Ordering is lexicographic: first by the operator expression, then by source
                     // position only when the expressions tie. Two equal expressions at different
                     // positions are therefore ordered by where they occur.
-                    num = this.OEOpExpr.CompareTo(obj.OEOpExpr, LanguagePrimitives.GenericComparer);
-                    if (num < 0)
-                        return num;
-                    if (num > 0)
-                        return num;
+                    exprOrder = this.OEOpExpr.CompareTo(obj.OEOpExpr, LanguagePrimitives.GenericComparer);
+                    if (exprOrder < 0)
+                        return exprOrder;
+                    if (exprOrder > 0)
+                        return exprOrder;
                     // The positions decide the order only after the expressions compare equal, so
                     // a result of 0 here means the two records match on both fields.
                     return this.OESP.CompareTo(obj.OESP, LanguagePrimitives.GenericComparer);
@@ -273,20 +273,20 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // The cast throws InvalidCastException when obj is neither null nor an
                 // OperatorExprWithSP. Unlike the IEquatable path, this does not return a
                 // non-match.
-                OperatorExprWithSP obj1 = (OperatorExprWithSP)obj;
+                OperatorExprWithSP other = (OperatorExprWithSP)obj;
                 if (this == null)
                     return (OperatorExprWithSP)obj == null ? 0 : -1;
                 else if ((OperatorExprWithSP)obj != null)
                 {
-                    int num;
+                    int exprOrder;
                     // The caller's comparer is passed down to both fields, so a custom IComparer
                     // governs the whole comparison rather than only the top level.
-                    num = this.OEOpExpr.CompareTo(obj1.OEOpExpr, comp);
-                    if (num < 0)
-                        return num;
-                    if (num > 0)
-                        return num;
-                    return this.OESP.CompareTo(obj1.OESP, comp);
+                    exprOrder = this.OEOpExpr.CompareTo(other.OEOpExpr, comp);
+                    if (exprOrder < 0)
+                        return exprOrder;
+                    if (exprOrder > 0)
+                        return exprOrder;
+                    return this.OESP.CompareTo(other.OESP, comp);
                 }
                 else
                     return 1;
@@ -300,14 +300,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return 0;
                 else
                 {
-                    int num = 0;
+                    int hash = 0;
                     // The hash starts from zero and folds in OESP before OEOpExpr. Each step adds
                     // a fixed constant and the previous value shifted left by 6 and right by 2.
                     // Swapping the two lines changes every hash value, although equality still
                     // holds.
-                    num = -1640531527 + this.OESP.GetHashCode(comp) + ((num << 6) + (num >> 2));
-                    num = -1640531527 + this.OEOpExpr.GetHashCode(comp) + ((num << 6) + (num >> 2));
-                    return num;
+                    hash = -1640531527 + this.OESP.GetHashCode(comp) + ((hash << 6) + (hash >> 2));
+                    hash = -1640531527 + this.OEOpExpr.GetHashCode(comp) + ((hash << 6) + (hash >> 2));
+                    return hash;
                 }
             }
 
@@ -330,8 +330,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public bool Equals(object obj, IEqualityComparer comp)
             {
                 // An object of any other type, or null, is never equal; no exception is thrown.
-                OperatorExprWithSP y = this;
-                return obj is OperatorExprWithSP obj1 && y.Equals(obj1, comp);
+                return obj is OperatorExprWithSP other && this.Equals(other, comp);
             }
 
             public bool Equals(OperatorExprWithSP obj)
