@@ -121,20 +121,20 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return 1;
                 if (this.Tag != that.Tag)
                     return this.Tag - that.Tag;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 int c;
                 switch (this.Tag)
                 {
-                    case 0: { BExpr x = (BExpr)this, y = (BExpr)that; return C(x.item, y.item); }
-                    case 1: { DefDescription x = (DefDescription)this, y = (DefDescription)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 2: { BRawDef x = (BRawDef)this, y = (BRawDef)that; return C(x.item, y.item); }
-                    case 3: { BBlock x = (BBlock)this, y = (BBlock)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 4: { BWire x = (BWire)this, y = (BWire)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 5: { BGroup x = (BGroup)this, y = (BGroup)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 6: { BDefByCase x = (BDefByCase)this, y = (BDefByCase)that; return C(x.item, y.item); }
-                    case 7: { BScopeSection x = (BScopeSection)this, y = (BScopeSection)that; return C(x.item, y.item); }
-                    case 8: { BSensorLhs x = (BSensorLhs)this, y = (BSensorLhs)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this, y = (BRawSensorLhs)that; return C(x.item, y.item); }
+                    case 0: { BExpr x = (BExpr)this, y = (BExpr)that; return Cmp(x.item, y.item); }
+                    case 1: { DefDescription x = (DefDescription)this, y = (DefDescription)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 2: { BRawDef x = (BRawDef)this, y = (BRawDef)that; return Cmp(x.item, y.item); }
+                    case 3: { BBlock x = (BBlock)this, y = (BBlock)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 4: { BWire x = (BWire)this, y = (BWire)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 5: { BGroup x = (BGroup)this, y = (BGroup)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 6: { BDefByCase x = (BDefByCase)this, y = (BDefByCase)that; return Cmp(x.item, y.item); }
+                    case 7: { BScopeSection x = (BScopeSection)this, y = (BScopeSection)that; return Cmp(x.item, y.item); }
+                    case 8: { BSensorLhs x = (BSensorLhs)this, y = (BSensorLhs)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this, y = (BRawSensorLhs)that; return Cmp(x.item, y.item); }
                     default: return 0;
                 }
             }
@@ -147,19 +147,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
                 switch (this.Tag)
                 {
-                    case 0: { BExpr x = (BExpr)this; return H(0, x.item); }
-                    case 1: { DefDescription x = (DefDescription)this; return H(H(1, x.item2), x.item1); }
-                    case 2: { BRawDef x = (BRawDef)this; return H(2, x.item); }
-                    case 3: { BBlock x = (BBlock)this; return H(H(3, x.item2), x.item1); }
-                    case 4: { BWire x = (BWire)this; return H(H(4, x.item2), x.item1); }
-                    case 5: { BGroup x = (BGroup)this; return H(H(5, x.item2), x.item1); }
-                    case 6: { BDefByCase x = (BDefByCase)this; return H(6, x.item); }
-                    case 7: { BScopeSection x = (BScopeSection)this; return H(7, x.item); }
-                    case 8: { BSensorLhs x = (BSensorLhs)this; return H(H(8, x.item2), x.item1); }
-                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this; return H(9, x.item); }
+                    case 0: { BExpr x = (BExpr)this; return Mix(0, x.item); }
+                    case 1: { DefDescription x = (DefDescription)this; return Mix(Mix(1, x.item2), x.item1); }
+                    case 2: { BRawDef x = (BRawDef)this; return Mix(2, x.item); }
+                    case 3: { BBlock x = (BBlock)this; return Mix(Mix(3, x.item2), x.item1); }
+                    case 4: { BWire x = (BWire)this; return Mix(Mix(4, x.item2), x.item1); }
+                    case 5: { BGroup x = (BGroup)this; return Mix(Mix(5, x.item2), x.item1); }
+                    case 6: { BDefByCase x = (BDefByCase)this; return Mix(6, x.item); }
+                    case 7: { BScopeSection x = (BScopeSection)this; return Mix(7, x.item); }
+                    case 8: { BSensorLhs x = (BSensorLhs)this; return Mix(Mix(8, x.item2), x.item1); }
+                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this; return Mix(9, x.item); }
                     default: return 0;
                 }
             }
@@ -172,19 +172,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { BExpr x = (BExpr)this, y = (BExpr)obj; return E(x.item, y.item); }
-                    case 1: { DefDescription x = (DefDescription)this, y = (DefDescription)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 2: { BRawDef x = (BRawDef)this, y = (BRawDef)obj; return E(x.item, y.item); }
-                    case 3: { BBlock x = (BBlock)this, y = (BBlock)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 4: { BWire x = (BWire)this, y = (BWire)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 5: { BGroup x = (BGroup)this, y = (BGroup)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 6: { BDefByCase x = (BDefByCase)this, y = (BDefByCase)obj; return E(x.item, y.item); }
-                    case 7: { BScopeSection x = (BScopeSection)this, y = (BScopeSection)obj; return E(x.item, y.item); }
-                    case 8: { BSensorLhs x = (BSensorLhs)this, y = (BSensorLhs)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this, y = (BRawSensorLhs)obj; return E(x.item, y.item); }
+                    case 0: { BExpr x = (BExpr)this, y = (BExpr)obj; return Eq(x.item, y.item); }
+                    case 1: { DefDescription x = (DefDescription)this, y = (DefDescription)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 2: { BRawDef x = (BRawDef)this, y = (BRawDef)obj; return Eq(x.item, y.item); }
+                    case 3: { BBlock x = (BBlock)this, y = (BBlock)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 4: { BWire x = (BWire)this, y = (BWire)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 5: { BGroup x = (BGroup)this, y = (BGroup)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 6: { BDefByCase x = (BDefByCase)this, y = (BDefByCase)obj; return Eq(x.item, y.item); }
+                    case 7: { BScopeSection x = (BScopeSection)this, y = (BScopeSection)obj; return Eq(x.item, y.item); }
+                    case 8: { BSensorLhs x = (BSensorLhs)this, y = (BSensorLhs)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this, y = (BRawSensorLhs)obj; return Eq(x.item, y.item); }
                     default: return false;
                 }
             }
@@ -201,19 +201,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
                 switch (this.Tag)
                 {
-                    case 0: { BExpr x = (BExpr)this, y = (BExpr)obj; return E(x.item, y.item); }
-                    case 1: { DefDescription x = (DefDescription)this, y = (DefDescription)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 2: { BRawDef x = (BRawDef)this, y = (BRawDef)obj; return E(x.item, y.item); }
-                    case 3: { BBlock x = (BBlock)this, y = (BBlock)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 4: { BWire x = (BWire)this, y = (BWire)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 5: { BGroup x = (BGroup)this, y = (BGroup)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 6: { BDefByCase x = (BDefByCase)this, y = (BDefByCase)obj; return E(x.item, y.item); }
-                    case 7: { BScopeSection x = (BScopeSection)this, y = (BScopeSection)obj; return E(x.item, y.item); }
-                    case 8: { BSensorLhs x = (BSensorLhs)this, y = (BSensorLhs)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this, y = (BRawSensorLhs)obj; return E(x.item, y.item); }
+                    case 0: { BExpr x = (BExpr)this, y = (BExpr)obj; return EqER(x.item, y.item); }
+                    case 1: { DefDescription x = (DefDescription)this, y = (DefDescription)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 2: { BRawDef x = (BRawDef)this, y = (BRawDef)obj; return EqER(x.item, y.item); }
+                    case 3: { BBlock x = (BBlock)this, y = (BBlock)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 4: { BWire x = (BWire)this, y = (BWire)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 5: { BGroup x = (BGroup)this, y = (BGroup)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 6: { BDefByCase x = (BDefByCase)this, y = (BDefByCase)obj; return EqER(x.item, y.item); }
+                    case 7: { BScopeSection x = (BScopeSection)this, y = (BScopeSection)obj; return EqER(x.item, y.item); }
+                    case 8: { BSensorLhs x = (BSensorLhs)this, y = (BSensorLhs)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 9: { BRawSensorLhs x = (BRawSensorLhs)this, y = (BRawSensorLhs)obj; return EqER(x.item, y.item); }
                     default: return false;
                 }
             }

@@ -229,38 +229,38 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return 1;
                 if (this.Tag != that.Tag)
                     return this.Tag - that.Tag;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 int c;
                 switch (this.Tag)
                 {
-                    case 0: { EId x = (EId)this, y = (EId)that; return C(x.item, y.item); }
-                    case 1: { ELast x = (ELast)this, y = (ELast)that; return C(x.item, y.item); }
-                    case 2: { EBoolLiteral x = (EBoolLiteral)this, y = (EBoolLiteral)that; return C(x.item, y.item); }
-                    case 3: { ECharLiteral x = (ECharLiteral)this, y = (ECharLiteral)that; return C(x.item, y.item); }
-                    case 4: { ENumLiteral x = (ENumLiteral)this, y = (ENumLiteral)that; return C(x.item, y.item); }
-                    case 5: { EUnaryOp x = (EUnaryOp)this, y = (EUnaryOp)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 6: { EBinaryOp x = (EBinaryOp)this, y = (EBinaryOp)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : C(x.item3, y.item3); }
-                    case 7: { EWhenClock x = (EWhenClock)this, y = (EWhenClock)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 8: { EWhenMatch x = (EWhenMatch)this, y = (EWhenMatch)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 9: { ECast x = (ECast)this, y = (ECast)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 10: { EGroup x = (EGroup)this, y = (EGroup)that; return C(x.item, y.item); }
-                    case 11: { EGroupAdapt x = (EGroupAdapt)this, y = (EGroupAdapt)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 12: { EStaticProj x = (EStaticProj)this, y = (EStaticProj)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 13: { EMkGroup x = (EMkGroup)this, y = (EMkGroup)that; return C(x.item, y.item); }
-                    case 14: { ESlice x = (ESlice)this, y = (ESlice)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : C(x.item3, y.item3); }
-                    case 15: { EDynProj x = (EDynProj)this, y = (EDynProj)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : C(x.item3, y.item3); }
-                    case 16: { EMkArray x = (EMkArray)this, y = (EMkArray)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this, y = (EMkArrayGroup)that; return C(x.item, y.item); }
-                    case 18: { EMkStruct x = (EMkStruct)this, y = (EMkStruct)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 19: { EVariant x = (EVariant)this, y = (EVariant)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 20: { EMkCopy x = (EMkCopy)this, y = (EMkCopy)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 21: { EIfte x = (EIfte)this, y = (EIfte)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : C(x.item3, y.item3); }
-                    case 22: { ECase x = (ECase)this, y = (ECase)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 23: { EOpCall x = (EOpCall)this, y = (EOpCall)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 24: { EPort x = (EPort)this, y = (EPort)that; return C(x.item, y.item); }
-                    case 25: { EForward x = (EForward)this, y = (EForward)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : (c = C(x.item3, y.item3)) != 0 ? c : (c = C(x.item4, y.item4)) != 0 ? c : C(x.item5, y.item5); }
-                    case 26: { EWindow x = (EWindow)this, y = (EWindow)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : C(x.item3, y.item3); }
-                    case 27: { EMerge x = (EMerge)this, y = (EMerge)that; return C(x.item, y.item); }
+                    case 0: { EId x = (EId)this, y = (EId)that; return Cmp(x.item, y.item); }
+                    case 1: { ELast x = (ELast)this, y = (ELast)that; return Cmp(x.item, y.item); }
+                    case 2: { EBoolLiteral x = (EBoolLiteral)this, y = (EBoolLiteral)that; return Cmp(x.item, y.item); }
+                    case 3: { ECharLiteral x = (ECharLiteral)this, y = (ECharLiteral)that; return Cmp(x.item, y.item); }
+                    case 4: { ENumLiteral x = (ENumLiteral)this, y = (ENumLiteral)that; return Cmp(x.item, y.item); }
+                    case 5: { EUnaryOp x = (EUnaryOp)this, y = (EUnaryOp)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 6: { EBinaryOp x = (EBinaryOp)this, y = (EBinaryOp)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : Cmp(x.item3, y.item3); }
+                    case 7: { EWhenClock x = (EWhenClock)this, y = (EWhenClock)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 8: { EWhenMatch x = (EWhenMatch)this, y = (EWhenMatch)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 9: { ECast x = (ECast)this, y = (ECast)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 10: { EGroup x = (EGroup)this, y = (EGroup)that; return Cmp(x.item, y.item); }
+                    case 11: { EGroupAdapt x = (EGroupAdapt)this, y = (EGroupAdapt)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 12: { EStaticProj x = (EStaticProj)this, y = (EStaticProj)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 13: { EMkGroup x = (EMkGroup)this, y = (EMkGroup)that; return Cmp(x.item, y.item); }
+                    case 14: { ESlice x = (ESlice)this, y = (ESlice)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : Cmp(x.item3, y.item3); }
+                    case 15: { EDynProj x = (EDynProj)this, y = (EDynProj)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : Cmp(x.item3, y.item3); }
+                    case 16: { EMkArray x = (EMkArray)this, y = (EMkArray)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this, y = (EMkArrayGroup)that; return Cmp(x.item, y.item); }
+                    case 18: { EMkStruct x = (EMkStruct)this, y = (EMkStruct)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 19: { EVariant x = (EVariant)this, y = (EVariant)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 20: { EMkCopy x = (EMkCopy)this, y = (EMkCopy)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 21: { EIfte x = (EIfte)this, y = (EIfte)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : Cmp(x.item3, y.item3); }
+                    case 22: { ECase x = (ECase)this, y = (ECase)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 23: { EOpCall x = (EOpCall)this, y = (EOpCall)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 24: { EPort x = (EPort)this, y = (EPort)that; return Cmp(x.item, y.item); }
+                    case 25: { EForward x = (EForward)this, y = (EForward)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : (c = Cmp(x.item3, y.item3)) != 0 ? c : (c = Cmp(x.item4, y.item4)) != 0 ? c : Cmp(x.item5, y.item5); }
+                    case 26: { EWindow x = (EWindow)this, y = (EWindow)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : Cmp(x.item3, y.item3); }
+                    case 27: { EMerge x = (EMerge)this, y = (EMerge)that; return Cmp(x.item, y.item); }
                     default: return 0;
                 }
             }
@@ -273,37 +273,37 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
                 switch (this.Tag)
                 {
-                    case 0: { EId x = (EId)this; return H(0, x.item); }
-                    case 1: { ELast x = (ELast)this; return H(1, x.item); }
-                    case 2: { EBoolLiteral x = (EBoolLiteral)this; return H(2, x.item); }
-                    case 3: { ECharLiteral x = (ECharLiteral)this; return H(3, x.item); }
-                    case 4: { ENumLiteral x = (ENumLiteral)this; return H(4, x.item); }
-                    case 5: { EUnaryOp x = (EUnaryOp)this; return H(H(5, x.item2), x.item1); }
-                    case 6: { EBinaryOp x = (EBinaryOp)this; return H(H(H(6, x.item3), x.item2), x.item1); }
-                    case 7: { EWhenClock x = (EWhenClock)this; return H(H(7, x.item2), x.item1); }
-                    case 8: { EWhenMatch x = (EWhenMatch)this; return H(H(8, x.item2), x.item1); }
-                    case 9: { ECast x = (ECast)this; return H(H(9, x.item2), x.item1); }
-                    case 10: { EGroup x = (EGroup)this; return H(10, x.item); }
-                    case 11: { EGroupAdapt x = (EGroupAdapt)this; return H(H(11, x.item2), x.item1); }
-                    case 12: { EStaticProj x = (EStaticProj)this; return H(H(12, x.item2), x.item1); }
-                    case 13: { EMkGroup x = (EMkGroup)this; return H(13, x.item); }
-                    case 14: { ESlice x = (ESlice)this; return H(H(H(14, x.item3), x.item2), x.item1); }
-                    case 15: { EDynProj x = (EDynProj)this; return H(H(H(15, x.item3), x.item2), x.item1); }
-                    case 16: { EMkArray x = (EMkArray)this; return H(H(16, x.item2), x.item1); }
-                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this; return H(17, x.item); }
-                    case 18: { EMkStruct x = (EMkStruct)this; return H(H(18, x.item2), x.item1); }
-                    case 19: { EVariant x = (EVariant)this; return H(H(19, x.item2), x.item1); }
-                    case 20: { EMkCopy x = (EMkCopy)this; return H(H(20, x.item2), x.item1); }
-                    case 21: { EIfte x = (EIfte)this; return H(H(H(21, x.item3), x.item2), x.item1); }
-                    case 22: { ECase x = (ECase)this; return H(H(22, x.item2), x.item1); }
-                    case 23: { EOpCall x = (EOpCall)this; return H(H(23, x.item2), x.item1); }
-                    case 24: { EPort x = (EPort)this; return H(24, x.item); }
-                    case 25: { EForward x = (EForward)this; return H(H(H(H(H(25, x.item5), x.item4), x.item3), x.item2), x.item1); }
-                    case 26: { EWindow x = (EWindow)this; return H(H(H(26, x.item3), x.item2), x.item1); }
-                    case 27: { EMerge x = (EMerge)this; return H(27, x.item); }
+                    case 0: { EId x = (EId)this; return Mix(0, x.item); }
+                    case 1: { ELast x = (ELast)this; return Mix(1, x.item); }
+                    case 2: { EBoolLiteral x = (EBoolLiteral)this; return Mix(2, x.item); }
+                    case 3: { ECharLiteral x = (ECharLiteral)this; return Mix(3, x.item); }
+                    case 4: { ENumLiteral x = (ENumLiteral)this; return Mix(4, x.item); }
+                    case 5: { EUnaryOp x = (EUnaryOp)this; return Mix(Mix(5, x.item2), x.item1); }
+                    case 6: { EBinaryOp x = (EBinaryOp)this; return Mix(Mix(Mix(6, x.item3), x.item2), x.item1); }
+                    case 7: { EWhenClock x = (EWhenClock)this; return Mix(Mix(7, x.item2), x.item1); }
+                    case 8: { EWhenMatch x = (EWhenMatch)this; return Mix(Mix(8, x.item2), x.item1); }
+                    case 9: { ECast x = (ECast)this; return Mix(Mix(9, x.item2), x.item1); }
+                    case 10: { EGroup x = (EGroup)this; return Mix(10, x.item); }
+                    case 11: { EGroupAdapt x = (EGroupAdapt)this; return Mix(Mix(11, x.item2), x.item1); }
+                    case 12: { EStaticProj x = (EStaticProj)this; return Mix(Mix(12, x.item2), x.item1); }
+                    case 13: { EMkGroup x = (EMkGroup)this; return Mix(13, x.item); }
+                    case 14: { ESlice x = (ESlice)this; return Mix(Mix(Mix(14, x.item3), x.item2), x.item1); }
+                    case 15: { EDynProj x = (EDynProj)this; return Mix(Mix(Mix(15, x.item3), x.item2), x.item1); }
+                    case 16: { EMkArray x = (EMkArray)this; return Mix(Mix(16, x.item2), x.item1); }
+                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this; return Mix(17, x.item); }
+                    case 18: { EMkStruct x = (EMkStruct)this; return Mix(Mix(18, x.item2), x.item1); }
+                    case 19: { EVariant x = (EVariant)this; return Mix(Mix(19, x.item2), x.item1); }
+                    case 20: { EMkCopy x = (EMkCopy)this; return Mix(Mix(20, x.item2), x.item1); }
+                    case 21: { EIfte x = (EIfte)this; return Mix(Mix(Mix(21, x.item3), x.item2), x.item1); }
+                    case 22: { ECase x = (ECase)this; return Mix(Mix(22, x.item2), x.item1); }
+                    case 23: { EOpCall x = (EOpCall)this; return Mix(Mix(23, x.item2), x.item1); }
+                    case 24: { EPort x = (EPort)this; return Mix(24, x.item); }
+                    case 25: { EForward x = (EForward)this; return Mix(Mix(Mix(Mix(Mix(25, x.item5), x.item4), x.item3), x.item2), x.item1); }
+                    case 26: { EWindow x = (EWindow)this; return Mix(Mix(Mix(26, x.item3), x.item2), x.item1); }
+                    case 27: { EMerge x = (EMerge)this; return Mix(27, x.item); }
                     default: return 0;
                 }
             }
@@ -316,37 +316,37 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { EId x = (EId)this, y = (EId)obj; return E(x.item, y.item); }
-                    case 1: { ELast x = (ELast)this, y = (ELast)obj; return E(x.item, y.item); }
-                    case 2: { EBoolLiteral x = (EBoolLiteral)this, y = (EBoolLiteral)obj; return E(x.item, y.item); }
-                    case 3: { ECharLiteral x = (ECharLiteral)this, y = (ECharLiteral)obj; return E(x.item, y.item); }
-                    case 4: { ENumLiteral x = (ENumLiteral)this, y = (ENumLiteral)obj; return E(x.item, y.item); }
-                    case 5: { EUnaryOp x = (EUnaryOp)this, y = (EUnaryOp)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 6: { EBinaryOp x = (EBinaryOp)this, y = (EBinaryOp)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 7: { EWhenClock x = (EWhenClock)this, y = (EWhenClock)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 8: { EWhenMatch x = (EWhenMatch)this, y = (EWhenMatch)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 9: { ECast x = (ECast)this, y = (ECast)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 10: { EGroup x = (EGroup)this, y = (EGroup)obj; return E(x.item, y.item); }
-                    case 11: { EGroupAdapt x = (EGroupAdapt)this, y = (EGroupAdapt)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 12: { EStaticProj x = (EStaticProj)this, y = (EStaticProj)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 13: { EMkGroup x = (EMkGroup)this, y = (EMkGroup)obj; return E(x.item, y.item); }
-                    case 14: { ESlice x = (ESlice)this, y = (ESlice)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 15: { EDynProj x = (EDynProj)this, y = (EDynProj)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 16: { EMkArray x = (EMkArray)this, y = (EMkArray)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this, y = (EMkArrayGroup)obj; return E(x.item, y.item); }
-                    case 18: { EMkStruct x = (EMkStruct)this, y = (EMkStruct)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 19: { EVariant x = (EVariant)this, y = (EVariant)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 20: { EMkCopy x = (EMkCopy)this, y = (EMkCopy)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 21: { EIfte x = (EIfte)this, y = (EIfte)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 22: { ECase x = (ECase)this, y = (ECase)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 23: { EOpCall x = (EOpCall)this, y = (EOpCall)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 24: { EPort x = (EPort)this, y = (EPort)obj; return E(x.item, y.item); }
-                    case 25: { EForward x = (EForward)this, y = (EForward)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4) && E(x.item5, y.item5); }
-                    case 26: { EWindow x = (EWindow)this, y = (EWindow)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 27: { EMerge x = (EMerge)this, y = (EMerge)obj; return E(x.item, y.item); }
+                    case 0: { EId x = (EId)this, y = (EId)obj; return Eq(x.item, y.item); }
+                    case 1: { ELast x = (ELast)this, y = (ELast)obj; return Eq(x.item, y.item); }
+                    case 2: { EBoolLiteral x = (EBoolLiteral)this, y = (EBoolLiteral)obj; return Eq(x.item, y.item); }
+                    case 3: { ECharLiteral x = (ECharLiteral)this, y = (ECharLiteral)obj; return Eq(x.item, y.item); }
+                    case 4: { ENumLiteral x = (ENumLiteral)this, y = (ENumLiteral)obj; return Eq(x.item, y.item); }
+                    case 5: { EUnaryOp x = (EUnaryOp)this, y = (EUnaryOp)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 6: { EBinaryOp x = (EBinaryOp)this, y = (EBinaryOp)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3); }
+                    case 7: { EWhenClock x = (EWhenClock)this, y = (EWhenClock)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 8: { EWhenMatch x = (EWhenMatch)this, y = (EWhenMatch)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 9: { ECast x = (ECast)this, y = (ECast)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 10: { EGroup x = (EGroup)this, y = (EGroup)obj; return Eq(x.item, y.item); }
+                    case 11: { EGroupAdapt x = (EGroupAdapt)this, y = (EGroupAdapt)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 12: { EStaticProj x = (EStaticProj)this, y = (EStaticProj)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 13: { EMkGroup x = (EMkGroup)this, y = (EMkGroup)obj; return Eq(x.item, y.item); }
+                    case 14: { ESlice x = (ESlice)this, y = (ESlice)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3); }
+                    case 15: { EDynProj x = (EDynProj)this, y = (EDynProj)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3); }
+                    case 16: { EMkArray x = (EMkArray)this, y = (EMkArray)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this, y = (EMkArrayGroup)obj; return Eq(x.item, y.item); }
+                    case 18: { EMkStruct x = (EMkStruct)this, y = (EMkStruct)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 19: { EVariant x = (EVariant)this, y = (EVariant)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 20: { EMkCopy x = (EMkCopy)this, y = (EMkCopy)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 21: { EIfte x = (EIfte)this, y = (EIfte)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3); }
+                    case 22: { ECase x = (ECase)this, y = (ECase)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 23: { EOpCall x = (EOpCall)this, y = (EOpCall)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 24: { EPort x = (EPort)this, y = (EPort)obj; return Eq(x.item, y.item); }
+                    case 25: { EForward x = (EForward)this, y = (EForward)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3) && Eq(x.item4, y.item4) && Eq(x.item5, y.item5); }
+                    case 26: { EWindow x = (EWindow)this, y = (EWindow)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3); }
+                    case 27: { EMerge x = (EMerge)this, y = (EMerge)obj; return Eq(x.item, y.item); }
                     default: return false;
                 }
             }
@@ -363,37 +363,37 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
                 switch (this.Tag)
                 {
-                    case 0: { EId x = (EId)this, y = (EId)obj; return E(x.item, y.item); }
-                    case 1: { ELast x = (ELast)this, y = (ELast)obj; return E(x.item, y.item); }
-                    case 2: { EBoolLiteral x = (EBoolLiteral)this, y = (EBoolLiteral)obj; return E(x.item, y.item); }
-                    case 3: { ECharLiteral x = (ECharLiteral)this, y = (ECharLiteral)obj; return E(x.item, y.item); }
-                    case 4: { ENumLiteral x = (ENumLiteral)this, y = (ENumLiteral)obj; return E(x.item, y.item); }
-                    case 5: { EUnaryOp x = (EUnaryOp)this, y = (EUnaryOp)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 6: { EBinaryOp x = (EBinaryOp)this, y = (EBinaryOp)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 7: { EWhenClock x = (EWhenClock)this, y = (EWhenClock)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 8: { EWhenMatch x = (EWhenMatch)this, y = (EWhenMatch)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 9: { ECast x = (ECast)this, y = (ECast)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 10: { EGroup x = (EGroup)this, y = (EGroup)obj; return E(x.item, y.item); }
-                    case 11: { EGroupAdapt x = (EGroupAdapt)this, y = (EGroupAdapt)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 12: { EStaticProj x = (EStaticProj)this, y = (EStaticProj)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 13: { EMkGroup x = (EMkGroup)this, y = (EMkGroup)obj; return E(x.item, y.item); }
-                    case 14: { ESlice x = (ESlice)this, y = (ESlice)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 15: { EDynProj x = (EDynProj)this, y = (EDynProj)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 16: { EMkArray x = (EMkArray)this, y = (EMkArray)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this, y = (EMkArrayGroup)obj; return E(x.item, y.item); }
-                    case 18: { EMkStruct x = (EMkStruct)this, y = (EMkStruct)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 19: { EVariant x = (EVariant)this, y = (EVariant)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 20: { EMkCopy x = (EMkCopy)this, y = (EMkCopy)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 21: { EIfte x = (EIfte)this, y = (EIfte)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 22: { ECase x = (ECase)this, y = (ECase)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 23: { EOpCall x = (EOpCall)this, y = (EOpCall)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 24: { EPort x = (EPort)this, y = (EPort)obj; return E(x.item, y.item); }
-                    case 25: { EForward x = (EForward)this, y = (EForward)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4) && E(x.item5, y.item5); }
-                    case 26: { EWindow x = (EWindow)this, y = (EWindow)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3); }
-                    case 27: { EMerge x = (EMerge)this, y = (EMerge)obj; return E(x.item, y.item); }
+                    case 0: { EId x = (EId)this, y = (EId)obj; return EqER(x.item, y.item); }
+                    case 1: { ELast x = (ELast)this, y = (ELast)obj; return EqER(x.item, y.item); }
+                    case 2: { EBoolLiteral x = (EBoolLiteral)this, y = (EBoolLiteral)obj; return EqER(x.item, y.item); }
+                    case 3: { ECharLiteral x = (ECharLiteral)this, y = (ECharLiteral)obj; return EqER(x.item, y.item); }
+                    case 4: { ENumLiteral x = (ENumLiteral)this, y = (ENumLiteral)obj; return EqER(x.item, y.item); }
+                    case 5: { EUnaryOp x = (EUnaryOp)this, y = (EUnaryOp)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 6: { EBinaryOp x = (EBinaryOp)this, y = (EBinaryOp)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3); }
+                    case 7: { EWhenClock x = (EWhenClock)this, y = (EWhenClock)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 8: { EWhenMatch x = (EWhenMatch)this, y = (EWhenMatch)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 9: { ECast x = (ECast)this, y = (ECast)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 10: { EGroup x = (EGroup)this, y = (EGroup)obj; return EqER(x.item, y.item); }
+                    case 11: { EGroupAdapt x = (EGroupAdapt)this, y = (EGroupAdapt)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 12: { EStaticProj x = (EStaticProj)this, y = (EStaticProj)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 13: { EMkGroup x = (EMkGroup)this, y = (EMkGroup)obj; return EqER(x.item, y.item); }
+                    case 14: { ESlice x = (ESlice)this, y = (ESlice)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3); }
+                    case 15: { EDynProj x = (EDynProj)this, y = (EDynProj)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3); }
+                    case 16: { EMkArray x = (EMkArray)this, y = (EMkArray)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 17: { EMkArrayGroup x = (EMkArrayGroup)this, y = (EMkArrayGroup)obj; return EqER(x.item, y.item); }
+                    case 18: { EMkStruct x = (EMkStruct)this, y = (EMkStruct)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 19: { EVariant x = (EVariant)this, y = (EVariant)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 20: { EMkCopy x = (EMkCopy)this, y = (EMkCopy)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 21: { EIfte x = (EIfte)this, y = (EIfte)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3); }
+                    case 22: { ECase x = (ECase)this, y = (ECase)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 23: { EOpCall x = (EOpCall)this, y = (EOpCall)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 24: { EPort x = (EPort)this, y = (EPort)obj; return EqER(x.item, y.item); }
+                    case 25: { EForward x = (EForward)this, y = (EForward)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3) && EqER(x.item4, y.item4) && EqER(x.item5, y.item5); }
+                    case 26: { EWindow x = (EWindow)this, y = (EWindow)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3); }
+                    case 27: { EMerge x = (EMerge)this, y = (EMerge)obj; return EqER(x.item, y.item); }
                     default: return false;
                 }
             }

@@ -61,13 +61,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return 1;
                 if (this.Tag != that.Tag)
                     return this.Tag - that.Tag;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 int c;
                 switch (this.Tag)
                 {
-                    case 0: { FDim x = (FDim)this, y = (FDim)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 1: { FDimWith x = (FDimWith)this, y = (FDimWith)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : (c = C(x.item3, y.item3)) != 0 ? c : C(x.item4, y.item4); }
-                    case 2: { FRaw x = (FRaw)this, y = (FRaw)that; return C(x.item, y.item); }
+                    case 0: { FDim x = (FDim)this, y = (FDim)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 1: { FDimWith x = (FDimWith)this, y = (FDimWith)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : (c = Cmp(x.item3, y.item3)) != 0 ? c : Cmp(x.item4, y.item4); }
+                    case 2: { FRaw x = (FRaw)this, y = (FRaw)that; return Cmp(x.item, y.item); }
                     default: return 0;
                 }
             }
@@ -80,12 +80,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
                 switch (this.Tag)
                 {
-                    case 0: { FDim x = (FDim)this; return H(H(0, x.item2), x.item1); }
-                    case 1: { FDimWith x = (FDimWith)this; return H(H(H(H(1, x.item4), x.item3), x.item2), x.item1); }
-                    case 2: { FRaw x = (FRaw)this; return H(2, x.item); }
+                    case 0: { FDim x = (FDim)this; return Mix(Mix(0, x.item2), x.item1); }
+                    case 1: { FDimWith x = (FDimWith)this; return Mix(Mix(Mix(Mix(1, x.item4), x.item3), x.item2), x.item1); }
+                    case 2: { FRaw x = (FRaw)this; return Mix(2, x.item); }
                     default: return 0;
                 }
             }
@@ -98,12 +98,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { FDim x = (FDim)this, y = (FDim)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 1: { FDimWith x = (FDimWith)this, y = (FDimWith)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 2: { FRaw x = (FRaw)this, y = (FRaw)obj; return E(x.item, y.item); }
+                    case 0: { FDim x = (FDim)this, y = (FDim)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 1: { FDimWith x = (FDimWith)this, y = (FDimWith)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3) && Eq(x.item4, y.item4); }
+                    case 2: { FRaw x = (FRaw)this, y = (FRaw)obj; return Eq(x.item, y.item); }
                     default: return false;
                 }
             }
@@ -120,12 +120,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
                 switch (this.Tag)
                 {
-                    case 0: { FDim x = (FDim)this, y = (FDim)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 1: { FDimWith x = (FDimWith)this, y = (FDimWith)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 2: { FRaw x = (FRaw)this, y = (FRaw)obj; return E(x.item, y.item); }
+                    case 0: { FDim x = (FDim)this, y = (FDim)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 1: { FDimWith x = (FDimWith)this, y = (FDimWith)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3) && EqER(x.item4, y.item4); }
+                    case 2: { FRaw x = (FRaw)this, y = (FRaw)obj; return EqER(x.item, y.item); }
                     default: return false;
                 }
             }

@@ -30,12 +30,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return 1;
                 if (this.Tag != that.Tag)
                     return this.Tag - that.Tag;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { LhsEmpty x = (LhsEmpty)this, y = (LhsEmpty)that; return C(x.item, y.item); }
-                    case 1: { LhsOfItems x = (LhsOfItems)this, y = (LhsOfItems)that; return C(x.item, y.item); }
-                    case 2: { LhsWithRest x = (LhsWithRest)this, y = (LhsWithRest)that; return C(x.item, y.item); }
+                    case 0: { LhsEmpty x = (LhsEmpty)this, y = (LhsEmpty)that; return Cmp(x.item, y.item); }
+                    case 1: { LhsOfItems x = (LhsOfItems)this, y = (LhsOfItems)that; return Cmp(x.item, y.item); }
+                    case 2: { LhsWithRest x = (LhsWithRest)this, y = (LhsWithRest)that; return Cmp(x.item, y.item); }
                     default: return 0;
                 }
             }
@@ -48,12 +48,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
                 switch (this.Tag)
                 {
-                    case 0: { LhsEmpty x = (LhsEmpty)this; return H(0, x.item); }
-                    case 1: { LhsOfItems x = (LhsOfItems)this; return H(1, x.item); }
-                    case 2: { LhsWithRest x = (LhsWithRest)this; return H(2, x.item); }
+                    case 0: { LhsEmpty x = (LhsEmpty)this; return Mix(0, x.item); }
+                    case 1: { LhsOfItems x = (LhsOfItems)this; return Mix(1, x.item); }
+                    case 2: { LhsWithRest x = (LhsWithRest)this; return Mix(2, x.item); }
                     default: return 0;
                 }
             }
@@ -66,12 +66,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { LhsEmpty x = (LhsEmpty)this, y = (LhsEmpty)obj; return E(x.item, y.item); }
-                    case 1: { LhsOfItems x = (LhsOfItems)this, y = (LhsOfItems)obj; return E(x.item, y.item); }
-                    case 2: { LhsWithRest x = (LhsWithRest)this, y = (LhsWithRest)obj; return E(x.item, y.item); }
+                    case 0: { LhsEmpty x = (LhsEmpty)this, y = (LhsEmpty)obj; return Eq(x.item, y.item); }
+                    case 1: { LhsOfItems x = (LhsOfItems)this, y = (LhsOfItems)obj; return Eq(x.item, y.item); }
+                    case 2: { LhsWithRest x = (LhsWithRest)this, y = (LhsWithRest)obj; return Eq(x.item, y.item); }
                     default: return false;
                 }
             }
@@ -88,12 +88,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
                 switch (this.Tag)
                 {
-                    case 0: { LhsEmpty x = (LhsEmpty)this, y = (LhsEmpty)obj; return E(x.item, y.item); }
-                    case 1: { LhsOfItems x = (LhsOfItems)this, y = (LhsOfItems)obj; return E(x.item, y.item); }
-                    case 2: { LhsWithRest x = (LhsWithRest)this, y = (LhsWithRest)obj; return E(x.item, y.item); }
+                    case 0: { LhsEmpty x = (LhsEmpty)this, y = (LhsEmpty)obj; return EqER(x.item, y.item); }
+                    case 1: { LhsOfItems x = (LhsOfItems)this, y = (LhsOfItems)obj; return EqER(x.item, y.item); }
+                    case 2: { LhsWithRest x = (LhsWithRest)this, y = (LhsWithRest)obj; return EqER(x.item, y.item); }
                     default: return false;
                 }
             }

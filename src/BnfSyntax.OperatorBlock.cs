@@ -31,9 +31,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return that == null ? 0 : -1;
                 if (that == null)
                     return 1;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 int c;
-                return (c = C(this.OBCalled, that.OBCalled)) != 0 ? c : C(this.OBPragmas, that.OBPragmas);
+                return (c = Cmp(this.OBCalled, that.OBCalled)) != 0 ? c : Cmp(this.OBPragmas, that.OBPragmas);
             }
 
             /// <summary>
@@ -44,8 +44,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
-                return H(H(0, this.OBPragmas), this.OBCalled);
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                return Mix(Mix(0, this.OBPragmas), this.OBCalled);
             }
 
             public sealed override int GetHashCode() => this.GetHashCode(LanguagePrimitives.GenericEqualityComparer);
@@ -56,8 +56,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
-                return E(this.OBCalled, obj.OBCalled) && E(this.OBPragmas, obj.OBPragmas);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                return Eq(this.OBCalled, obj.OBCalled) && Eq(this.OBPragmas, obj.OBPragmas);
             }
 
             public bool Equals(object obj, IEqualityComparer comp) => obj is OperatorBlock that && this.Equals(that, comp);
@@ -68,8 +68,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
-                return E(this.OBCalled, obj.OBCalled) && E(this.OBPragmas, obj.OBPragmas);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                return EqER(this.OBCalled, obj.OBCalled) && EqER(this.OBPragmas, obj.OBPragmas);
             }
 
             public sealed override bool Equals(object obj) => obj is OperatorBlock that && this.Equals(that);

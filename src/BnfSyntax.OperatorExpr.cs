@@ -70,20 +70,20 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return 1;
                 if (this.Tag != that.Tag)
                     return this.Tag - that.Tag;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 int c;
                 switch (this.Tag)
                 {
-                    case 0: { OIterator x = (OIterator)this, y = (OIterator)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 1: { OActivateClock x = (OActivateClock)this, y = (OActivateClock)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 2: { OActivateCondition x = (OActivateCondition)this, y = (OActivateCondition)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : (c = C(x.item3, y.item3)) != 0 ? c : C(x.item4, y.item4); }
-                    case 3: { ORestart x = (ORestart)this, y = (ORestart)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this, y = (OLambdaDataDef)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : (c = C(x.item3, y.item3)) != 0 ? c : C(x.item4, y.item4); }
-                    case 5: { OLambdaScopes x = (OLambdaScopes)this, y = (OLambdaScopes)that; return (c = C(x.item1, y.item1)) != 0 ? c : (c = C(x.item2, y.item2)) != 0 ? c : (c = C(x.item3, y.item3)) != 0 ? c : C(x.item4, y.item4); }
-                    case 6: { OPartial x = (OPartial)this, y = (OPartial)that; return (c = C(x.item1, y.item1)) != 0 ? c : C(x.item2, y.item2); }
-                    case 7: { ONary x = (ONary)this, y = (ONary)that; return C(x.item, y.item); }
-                    case 8: { OSource x = (OSource)this, y = (OSource)that; return C(x.item, y.item); }
-                    case 9: { OOracle x = (OOracle)this, y = (OOracle)that; return C(x.item, y.item); }
+                    case 0: { OIterator x = (OIterator)this, y = (OIterator)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 1: { OActivateClock x = (OActivateClock)this, y = (OActivateClock)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 2: { OActivateCondition x = (OActivateCondition)this, y = (OActivateCondition)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : (c = Cmp(x.item3, y.item3)) != 0 ? c : Cmp(x.item4, y.item4); }
+                    case 3: { ORestart x = (ORestart)this, y = (ORestart)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this, y = (OLambdaDataDef)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : (c = Cmp(x.item3, y.item3)) != 0 ? c : Cmp(x.item4, y.item4); }
+                    case 5: { OLambdaScopes x = (OLambdaScopes)this, y = (OLambdaScopes)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : (c = Cmp(x.item2, y.item2)) != 0 ? c : (c = Cmp(x.item3, y.item3)) != 0 ? c : Cmp(x.item4, y.item4); }
+                    case 6: { OPartial x = (OPartial)this, y = (OPartial)that; return (c = Cmp(x.item1, y.item1)) != 0 ? c : Cmp(x.item2, y.item2); }
+                    case 7: { ONary x = (ONary)this, y = (ONary)that; return Cmp(x.item, y.item); }
+                    case 8: { OSource x = (OSource)this, y = (OSource)that; return Cmp(x.item, y.item); }
+                    case 9: { OOracle x = (OOracle)this, y = (OOracle)that; return Cmp(x.item, y.item); }
                     default: return 0;
                 }
             }
@@ -96,19 +96,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
                 switch (this.Tag)
                 {
-                    case 0: { OIterator x = (OIterator)this; return H(H(0, x.item2), x.item1); }
-                    case 1: { OActivateClock x = (OActivateClock)this; return H(H(1, x.item2), x.item1); }
-                    case 2: { OActivateCondition x = (OActivateCondition)this; return H(H(H(H(2, x.item4), x.item3), x.item2), x.item1); }
-                    case 3: { ORestart x = (ORestart)this; return H(H(3, x.item2), x.item1); }
-                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this; return H(H(H(H(4, x.item4), x.item3), x.item2), x.item1); }
-                    case 5: { OLambdaScopes x = (OLambdaScopes)this; return H(H(H(H(5, x.item4), x.item3), x.item2), x.item1); }
-                    case 6: { OPartial x = (OPartial)this; return H(H(6, x.item2), x.item1); }
-                    case 7: { ONary x = (ONary)this; return H(7, x.item); }
-                    case 8: { OSource x = (OSource)this; return H(8, x.item); }
-                    case 9: { OOracle x = (OOracle)this; return H(9, x.item); }
+                    case 0: { OIterator x = (OIterator)this; return Mix(Mix(0, x.item2), x.item1); }
+                    case 1: { OActivateClock x = (OActivateClock)this; return Mix(Mix(1, x.item2), x.item1); }
+                    case 2: { OActivateCondition x = (OActivateCondition)this; return Mix(Mix(Mix(Mix(2, x.item4), x.item3), x.item2), x.item1); }
+                    case 3: { ORestart x = (ORestart)this; return Mix(Mix(3, x.item2), x.item1); }
+                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this; return Mix(Mix(Mix(Mix(4, x.item4), x.item3), x.item2), x.item1); }
+                    case 5: { OLambdaScopes x = (OLambdaScopes)this; return Mix(Mix(Mix(Mix(5, x.item4), x.item3), x.item2), x.item1); }
+                    case 6: { OPartial x = (OPartial)this; return Mix(Mix(6, x.item2), x.item1); }
+                    case 7: { ONary x = (ONary)this; return Mix(7, x.item); }
+                    case 8: { OSource x = (OSource)this; return Mix(8, x.item); }
+                    case 9: { OOracle x = (OOracle)this; return Mix(9, x.item); }
                     default: return 0;
                 }
             }
@@ -121,19 +121,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { OIterator x = (OIterator)this, y = (OIterator)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 1: { OActivateClock x = (OActivateClock)this, y = (OActivateClock)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 2: { OActivateCondition x = (OActivateCondition)this, y = (OActivateCondition)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 3: { ORestart x = (ORestart)this, y = (ORestart)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this, y = (OLambdaDataDef)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 5: { OLambdaScopes x = (OLambdaScopes)this, y = (OLambdaScopes)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 6: { OPartial x = (OPartial)this, y = (OPartial)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 7: { ONary x = (ONary)this, y = (ONary)obj; return E(x.item, y.item); }
-                    case 8: { OSource x = (OSource)this, y = (OSource)obj; return E(x.item, y.item); }
-                    case 9: { OOracle x = (OOracle)this, y = (OOracle)obj; return E(x.item, y.item); }
+                    case 0: { OIterator x = (OIterator)this, y = (OIterator)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 1: { OActivateClock x = (OActivateClock)this, y = (OActivateClock)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 2: { OActivateCondition x = (OActivateCondition)this, y = (OActivateCondition)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3) && Eq(x.item4, y.item4); }
+                    case 3: { ORestart x = (ORestart)this, y = (ORestart)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this, y = (OLambdaDataDef)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3) && Eq(x.item4, y.item4); }
+                    case 5: { OLambdaScopes x = (OLambdaScopes)this, y = (OLambdaScopes)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2) && Eq(x.item3, y.item3) && Eq(x.item4, y.item4); }
+                    case 6: { OPartial x = (OPartial)this, y = (OPartial)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 7: { ONary x = (ONary)this, y = (ONary)obj; return Eq(x.item, y.item); }
+                    case 8: { OSource x = (OSource)this, y = (OSource)obj; return Eq(x.item, y.item); }
+                    case 9: { OOracle x = (OOracle)this, y = (OOracle)obj; return Eq(x.item, y.item); }
                     default: return false;
                 }
             }
@@ -150,19 +150,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
                 switch (this.Tag)
                 {
-                    case 0: { OIterator x = (OIterator)this, y = (OIterator)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 1: { OActivateClock x = (OActivateClock)this, y = (OActivateClock)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 2: { OActivateCondition x = (OActivateCondition)this, y = (OActivateCondition)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 3: { ORestart x = (ORestart)this, y = (ORestart)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this, y = (OLambdaDataDef)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 5: { OLambdaScopes x = (OLambdaScopes)this, y = (OLambdaScopes)obj; return E(x.item1, y.item1) && E(x.item2, y.item2) && E(x.item3, y.item3) && E(x.item4, y.item4); }
-                    case 6: { OPartial x = (OPartial)this, y = (OPartial)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 7: { ONary x = (ONary)this, y = (ONary)obj; return E(x.item, y.item); }
-                    case 8: { OSource x = (OSource)this, y = (OSource)obj; return E(x.item, y.item); }
-                    case 9: { OOracle x = (OOracle)this, y = (OOracle)obj; return E(x.item, y.item); }
+                    case 0: { OIterator x = (OIterator)this, y = (OIterator)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 1: { OActivateClock x = (OActivateClock)this, y = (OActivateClock)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 2: { OActivateCondition x = (OActivateCondition)this, y = (OActivateCondition)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3) && EqER(x.item4, y.item4); }
+                    case 3: { ORestart x = (ORestart)this, y = (ORestart)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 4: { OLambdaDataDef x = (OLambdaDataDef)this, y = (OLambdaDataDef)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3) && EqER(x.item4, y.item4); }
+                    case 5: { OLambdaScopes x = (OLambdaScopes)this, y = (OLambdaScopes)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2) && EqER(x.item3, y.item3) && EqER(x.item4, y.item4); }
+                    case 6: { OPartial x = (OPartial)this, y = (OPartial)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 7: { ONary x = (ONary)this, y = (ONary)obj; return EqER(x.item, y.item); }
+                    case 8: { OSource x = (OSource)this, y = (OSource)obj; return EqER(x.item, y.item); }
+                    case 9: { OOracle x = (OOracle)this, y = (OOracle)obj; return EqER(x.item, y.item); }
                     default: return false;
                 }
             }

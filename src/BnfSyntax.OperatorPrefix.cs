@@ -91,14 +91,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return 1;
                 if (this.Tag != that.Tag)
                     return this.Tag - that.Tag;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { OPathId x = (OPathId)this, y = (OPathId)that; return C(x.item, y.item); }
-                    case 1: { OPrefixPrimitive x = (OPrefixPrimitive)this, y = (OPrefixPrimitive)that; return C(x.item, y.item); }
-                    case 2: { OOperatorExpr x = (OOperatorExpr)this, y = (OOperatorExpr)that; return C(x.item, y.item); }
-                    case 3: { ORawPrefix x = (ORawPrefix)this, y = (ORawPrefix)that; return C(x.item, y.item); }
-                    case 4: { ORawOpExpr x = (ORawOpExpr)this, y = (ORawOpExpr)that; return C(x.item, y.item); }
+                    case 0: { OPathId x = (OPathId)this, y = (OPathId)that; return Cmp(x.item, y.item); }
+                    case 1: { OPrefixPrimitive x = (OPrefixPrimitive)this, y = (OPrefixPrimitive)that; return Cmp(x.item, y.item); }
+                    case 2: { OOperatorExpr x = (OOperatorExpr)this, y = (OOperatorExpr)that; return Cmp(x.item, y.item); }
+                    case 3: { ORawPrefix x = (ORawPrefix)this, y = (ORawPrefix)that; return Cmp(x.item, y.item); }
+                    case 4: { ORawOpExpr x = (ORawOpExpr)this, y = (ORawOpExpr)that; return Cmp(x.item, y.item); }
                     default: return 0;
                 }
             }
@@ -111,14 +111,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
                 switch (this.Tag)
                 {
-                    case 0: { OPathId x = (OPathId)this; return H(0, x.item); }
-                    case 1: { OPrefixPrimitive x = (OPrefixPrimitive)this; return H(1, x.item); }
-                    case 2: { OOperatorExpr x = (OOperatorExpr)this; return H(2, x.item); }
-                    case 3: { ORawPrefix x = (ORawPrefix)this; return H(3, x.item); }
-                    case 4: { ORawOpExpr x = (ORawOpExpr)this; return H(4, x.item); }
+                    case 0: { OPathId x = (OPathId)this; return Mix(0, x.item); }
+                    case 1: { OPrefixPrimitive x = (OPrefixPrimitive)this; return Mix(1, x.item); }
+                    case 2: { OOperatorExpr x = (OOperatorExpr)this; return Mix(2, x.item); }
+                    case 3: { ORawPrefix x = (ORawPrefix)this; return Mix(3, x.item); }
+                    case 4: { ORawOpExpr x = (ORawOpExpr)this; return Mix(4, x.item); }
                     default: return 0;
                 }
             }
@@ -131,14 +131,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { OPathId x = (OPathId)this, y = (OPathId)obj; return E(x.item, y.item); }
-                    case 1: { OPrefixPrimitive x = (OPrefixPrimitive)this, y = (OPrefixPrimitive)obj; return E(x.item, y.item); }
-                    case 2: { OOperatorExpr x = (OOperatorExpr)this, y = (OOperatorExpr)obj; return E(x.item, y.item); }
-                    case 3: { ORawPrefix x = (ORawPrefix)this, y = (ORawPrefix)obj; return E(x.item, y.item); }
-                    case 4: { ORawOpExpr x = (ORawOpExpr)this, y = (ORawOpExpr)obj; return E(x.item, y.item); }
+                    case 0: { OPathId x = (OPathId)this, y = (OPathId)obj; return Eq(x.item, y.item); }
+                    case 1: { OPrefixPrimitive x = (OPrefixPrimitive)this, y = (OPrefixPrimitive)obj; return Eq(x.item, y.item); }
+                    case 2: { OOperatorExpr x = (OOperatorExpr)this, y = (OOperatorExpr)obj; return Eq(x.item, y.item); }
+                    case 3: { ORawPrefix x = (ORawPrefix)this, y = (ORawPrefix)obj; return Eq(x.item, y.item); }
+                    case 4: { ORawOpExpr x = (ORawOpExpr)this, y = (ORawOpExpr)obj; return Eq(x.item, y.item); }
                     default: return false;
                 }
             }

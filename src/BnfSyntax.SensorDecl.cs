@@ -39,9 +39,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return that == null ? 0 : -1;
                 if (that == null)
                     return 1;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 int c;
-                return (c = C(this.SensorId, that.SensorId)) != 0 ? c : (c = C(this.SensorType, that.SensorType)) != 0 ? c : C(this.SensorSP, that.SensorSP);
+                return (c = Cmp(this.SensorId, that.SensorId)) != 0 ? c : (c = Cmp(this.SensorType, that.SensorType)) != 0 ? c : Cmp(this.SensorSP, that.SensorSP);
             }
 
             /// <summary>
@@ -52,8 +52,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
-                return H(H(H(0, this.SensorSP), this.SensorType), this.SensorId);
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                return Mix(Mix(Mix(0, this.SensorSP), this.SensorType), this.SensorId);
             }
 
             public sealed override int GetHashCode() => this.GetHashCode(LanguagePrimitives.GenericEqualityComparer);
@@ -64,8 +64,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
-                return E(this.SensorId, obj.SensorId) && E(this.SensorType, obj.SensorType) && E(this.SensorSP, obj.SensorSP);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                return Eq(this.SensorId, obj.SensorId) && Eq(this.SensorType, obj.SensorType) && Eq(this.SensorSP, obj.SensorSP);
             }
 
             public bool Equals(object obj, IEqualityComparer comp) => obj is SensorDecl that && this.Equals(that, comp);
@@ -76,8 +76,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
-                return E(this.SensorId, obj.SensorId) && E(this.SensorType, obj.SensorType) && E(this.SensorSP, obj.SensorSP);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                return EqER(this.SensorId, obj.SensorId) && EqER(this.SensorType, obj.SensorType) && EqER(this.SensorSP, obj.SensorSP);
             }
 
             public sealed override bool Equals(object obj) => obj is SensorDecl that && this.Equals(that);

@@ -88,9 +88,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return that == null ? 0 : -1;
                 if (that == null)
                     return 1;
-                int C<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
+                int Cmp<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, a, b);
                 int c;
-                return (c = C(this.IsFinal, that.IsFinal)) != 0 ? c : (c = C(this.NameId, that.NameId)) != 0 ? c : (c = C(this.LabelPosition, that.LabelPosition)) != 0 ? c : (c = C(this.Arrows, that.Arrows)) != 0 ? c : (c = C(this.Scope, that.Scope)) != 0 ? c : (c = C(this.FallbackArrows, that.FallbackArrows)) != 0 ? c : C(this.Tags, that.Tags);
+                return (c = Cmp(this.IsFinal, that.IsFinal)) != 0 ? c : (c = Cmp(this.NameId, that.NameId)) != 0 ? c : (c = Cmp(this.LabelPosition, that.LabelPosition)) != 0 ? c : (c = Cmp(this.Arrows, that.Arrows)) != 0 ? c : (c = Cmp(this.Scope, that.Scope)) != 0 ? c : (c = Cmp(this.FallbackArrows, that.FallbackArrows)) != 0 ? c : Cmp(this.Tags, that.Tags);
             }
 
             /// <summary>
@@ -101,8 +101,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
-                return H(H(H(H(H(H(H(0, this.Tags), this.FallbackArrows), this.Scope), this.Arrows), this.LabelPosition), this.NameId), this.IsFinal);
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                return Mix(Mix(Mix(Mix(Mix(Mix(Mix(0, this.Tags), this.FallbackArrows), this.Scope), this.Arrows), this.LabelPosition), this.NameId), this.IsFinal);
             }
 
             public sealed override int GetHashCode() => this.GetHashCode(LanguagePrimitives.GenericEqualityComparer);

@@ -25,11 +25,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this == null)
                     return 0;
-                int H<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
                 switch (this.Tag)
                 {
-                    case 0: { TSList x = (TSList)this; return H(H(0, x.item2), x.item1); }
-                    case 1: { TSRaw x = (TSRaw)this; return H(1, x.item); }
+                    case 0: { TSList x = (TSList)this; return Mix(Mix(0, x.item2), x.item1); }
+                    case 1: { TSRaw x = (TSRaw)this; return Mix(1, x.item); }
                     default: return 0;
                 }
             }
@@ -42,11 +42,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
+                bool Eq<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, a, b);
                 switch (this.Tag)
                 {
-                    case 0: { TSList x = (TSList)this, y = (TSList)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 1: { TSRaw x = (TSRaw)this, y = (TSRaw)obj; return E(x.item, y.item); }
+                    case 0: { TSList x = (TSList)this, y = (TSList)obj; return Eq(x.item1, y.item1) && Eq(x.item2, y.item2); }
+                    case 1: { TSRaw x = (TSRaw)this, y = (TSRaw)obj; return Eq(x.item, y.item); }
                     default: return false;
                 }
             }
@@ -63,11 +63,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     return obj == null;
                 if (obj == null || this.Tag != obj.Tag)
                     return false;
-                bool E<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
+                bool EqER<T>(T a, T b) => LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(a, b);
                 switch (this.Tag)
                 {
-                    case 0: { TSList x = (TSList)this, y = (TSList)obj; return E(x.item1, y.item1) && E(x.item2, y.item2); }
-                    case 1: { TSRaw x = (TSRaw)this, y = (TSRaw)obj; return E(x.item, y.item); }
+                    case 0: { TSList x = (TSList)this, y = (TSList)obj; return EqER(x.item1, y.item1) && EqER(x.item2, y.item2); }
+                    case 1: { TSRaw x = (TSRaw)this, y = (TSRaw)obj; return EqER(x.item, y.item); }
                     default: return false;
                 }
             }
