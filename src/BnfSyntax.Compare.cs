@@ -134,14 +134,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             if (@this.Tag != obj.Tag)
                 return @this.Tag - obj.Tag;
             int c;
-            if (@this is Activate.ActivateIf x)
+            if (@this is Activate.ActivateIf thisIf)
             {
-                var y = (Activate.ActivateIf)obj;
-                return (c = Cmp(comp, x.item1, y.item1)) != 0 ? c : Cmp(comp, x.item2, y.item2);
+                var thatIf = (Activate.ActivateIf)obj;
+                return (c = Cmp(comp, thisIf.item1, thatIf.item1)) != 0 ? c : Cmp(comp, thisIf.item2, thatIf.item2);
             }
-            var w = (Activate.ActivateWhen)@this;
-            var v = (Activate.ActivateWhen)obj;
-            return (c = Cmp(comp, w.item1, v.item1)) != 0 ? c : Cmp(comp, w.item2, v.item2);
+            var thisWhen = (Activate.ActivateWhen)@this;
+            var thatWhen = (Activate.ActivateWhen)obj;
+            return (c = Cmp(comp, thisWhen.item1, thatWhen.item1)) != 0 ? c : Cmp(comp, thisWhen.item2, thatWhen.item2);
         }
 
         /// <summary>Modifier payload ordering (same case on both sides), generic comparer.</summary>
@@ -151,14 +151,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         internal static int CompareModifiersWith(IComparer comp, Modifier @this, Modifier obj, Unit unitVar)
         {
             int c;
-            if (@this is Modifier.ModifierList x)
+            if (@this is Modifier.ModifierList thisList)
             {
-                var y = (Modifier.ModifierList)obj;
-                return (c = Cmp(comp, x.item1, y.item1)) != 0 ? c : (c = Cmp(comp, x.item2, y.item2)) != 0 ? c : Cmp(comp, x.item3, y.item3);
+                var thatList = (Modifier.ModifierList)obj;
+                return (c = Cmp(comp, thisList.item1, thatList.item1)) != 0 ? c : (c = Cmp(comp, thisList.item2, thatList.item2)) != 0 ? c : Cmp(comp, thisList.item3, thatList.item3);
             }
-            var w = (Modifier.ModifierRaw)@this;
-            var v = (Modifier.ModifierRaw)obj;
-            return (c = Cmp(comp, w.item1, v.item1)) != 0 ? c : Cmp(comp, w.item2, v.item2);
+            var thisRaw = (Modifier.ModifierRaw)@this;
+            var thatRaw = (Modifier.ModifierRaw)obj;
+            return (c = Cmp(comp, thisRaw.item1, thatRaw.item1)) != 0 ? c : Cmp(comp, thisRaw.item2, thatRaw.item2);
         }
 
         /// <summary>Modifier equality with comp: same case and equal fields.</summary>
@@ -166,14 +166,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
             if (@this.Tag != obj.Tag)
                 return false;
-            if (@this is Modifier.ModifierList x)
+            if (@this is Modifier.ModifierList thisList)
             {
-                var y = (Modifier.ModifierList)obj;
-                return Eq(comp, x.item1, y.item1) && Eq(comp, x.item2, y.item2) && Eq(comp, x.item3, y.item3);
+                var thatList = (Modifier.ModifierList)obj;
+                return Eq(comp, thisList.item1, thatList.item1) && Eq(comp, thisList.item2, thatList.item2) && Eq(comp, thisList.item3, thatList.item3);
             }
-            var w = (Modifier.ModifierRaw)@this;
-            var v = (Modifier.ModifierRaw)obj;
-            return Eq(comp, w.item1, v.item1) && Eq(comp, w.item2, v.item2);
+            var thisRaw = (Modifier.ModifierRaw)@this;
+            var thatRaw = (Modifier.ModifierRaw)obj;
+            return Eq(comp, thisRaw.item1, thatRaw.item1) && Eq(comp, thisRaw.item2, thatRaw.item2);
         }
 
         /// <summary>ScopeDefinition payload ordering (same case on both sides), generic comparer.</summary>
@@ -185,12 +185,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             if (@this.Tag != obj.Tag)
                 return @this.Tag - obj.Tag;
             int c;
-            if (@this is ScopeDefinition.SDEquation x)
-                return Cmp(comp, x.item, ((ScopeDefinition.SDEquation)obj).item);
-            if (@this is ScopeDefinition.SDSections w)
+            if (@this is ScopeDefinition.SDEquation thisEquation)
+                return Cmp(comp, thisEquation.item, ((ScopeDefinition.SDEquation)obj).item);
+            if (@this is ScopeDefinition.SDSections thisSections)
             {
-                var v = (ScopeDefinition.SDSections)obj;
-                return (c = Cmp(comp, w.item1, v.item1)) != 0 ? c : (c = Cmp(comp, w.item2, v.item2)) != 0 ? c : Cmp(comp, w.item3, v.item3);
+                var thatSections = (ScopeDefinition.SDSections)obj;
+                return (c = Cmp(comp, thisSections.item1, thatSections.item1)) != 0 ? c : (c = Cmp(comp, thisSections.item2, thatSections.item2)) != 0 ? c : Cmp(comp, thisSections.item3, thatSections.item3);
             }
             return 0;
         }
