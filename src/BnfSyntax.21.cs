@@ -25,7 +25,7 @@ public static partial class BnfSyntax
         /// branch is consulted only when the lists compare equal. A null instance sorts before any
         /// non-null one, and two nulls compare equal.
         /// </summary>
-        public int CompareTo(IfActivation obj) { if (this != null) { if (obj != null) { int num = 0; num = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(this.ifThenElifBranches, obj.ifThenElifBranches); if (num < 0) { return num; } else { if (num > 0) { return num; } else { return Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(this.elseBranch, obj.elseBranch); } } } else { return 1; } } else { if (obj != null) { return -1; } else { return 0; } } }
+        public int CompareTo(IfActivation obj) { if (this != null) { if (obj != null) { int listOrder = 0; listOrder = Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(this.ifThenElifBranches, obj.ifThenElifBranches); if (listOrder < 0) { return listOrder; } else { if (listOrder > 0) { return listOrder; } else { return Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(this.elseBranch, obj.elseBranch); } } } else { return 1; } } else { if (obj != null) { return -1; } else { return 0; } } }
         /// <summary>
         /// Delegates to the typed overload; a non-IfActivation argument throws InvalidCastException
         /// rather than returning a value.
@@ -35,14 +35,14 @@ public static partial class BnfSyntax
         /// Same ordering as the typed CompareTo, but each field goes through the supplied comparer.
         /// The cast throws InvalidCastException if obj is not an IfActivation.
         /// </summary>
-        public int CompareTo(object obj, System.Collections.IComparer comp) { BnfSyntax.IfActivation _other = (BnfSyntax.IfActivation)obj; if (this != null) { if ((BnfSyntax.IfActivation)obj != null) { int num = 0; num = comp.Compare(this.ifThenElifBranches, _other.ifThenElifBranches); if (num < 0) { return num; } else { if (num > 0) { return num; } else { return comp.Compare(this.elseBranch, _other.elseBranch); } } } else { return 1; } } else { if ((BnfSyntax.IfActivation)obj != null) { return -1; } else { return 0; } } }
+        public int CompareTo(object obj, System.Collections.IComparer comp) { BnfSyntax.IfActivation other = (BnfSyntax.IfActivation)obj; if (this != null) { if ((BnfSyntax.IfActivation)obj != null) { int listOrder = 0; listOrder = comp.Compare(this.ifThenElifBranches, other.ifThenElifBranches); if (listOrder < 0) { return listOrder; } else { if (listOrder > 0) { return listOrder; } else { return comp.Compare(this.elseBranch, other.elseBranch); } } } else { return 1; } } else { if ((BnfSyntax.IfActivation)obj != null) { return -1; } else { return 0; } } }
         /// <summary>
         /// Fields are folded in the order else branch then condition list, each step computing
         /// -1640531527 + (fieldHash + (acc &lt;&lt; 6) + (acc &gt;&gt; 2)) with wrapping int
         /// arithmetic. Starting from acc = 0, the first step is simply -1640531527 + hash(else).
         /// Changing the order changes every hash value.
         /// </summary>
-        public int GetHashCode(System.Collections.IEqualityComparer comp) { if (this != null) { int num2 = 0; num2 = -1640531527 + (comp.GetHashCode(this.elseBranch) + ((num2 << 6) + (num2 >> 2))); num2 = -1640531527 + (comp.GetHashCode(this.ifThenElifBranches) + ((num2 << 6) + (num2 >> 2))); return num2; } else { return 0; } }
+        public int GetHashCode(System.Collections.IEqualityComparer comp) { if (this != null) { int hash = 0; hash = -1640531527 + (comp.GetHashCode(this.elseBranch) + ((hash << 6) + (hash >> 2))); hash = -1640531527 + (comp.GetHashCode(this.ifThenElifBranches) + ((hash << 6) + (hash >> 2))); return hash; } else { return 0; } }
         public sealed override int GetHashCode() => GetHashCode(Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
         /// <summary>
         /// Equal only when both the condition list and the else branch match under the given
@@ -52,13 +52,13 @@ public static partial class BnfSyntax
         /// <summary>
         /// Any object that is not an IfActivation, including null, is unequal.
         /// </summary>
-        public bool Equals(object obj, System.Collections.IEqualityComparer comp) { var _obj = obj as BnfSyntax.IfActivation; if (_obj != null) { return Equals(_obj, comp); } else { return false; } }
+        public bool Equals(object obj, System.Collections.IEqualityComparer comp) { var other = obj as BnfSyntax.IfActivation; if (other != null) { return Equals(other, comp); } else { return false; } }
         /// <summary>
         /// Uses F# ER equality for both fields, so the condition list is compared element by
         /// element through its tuples before the else branch is checked.
         /// </summary>
         public bool Equals(IfActivation obj) { if (this != null) { if (obj != null) { if (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<Microsoft.FSharp.Collections.FSharpList<System.Tuple<ExprOrRaw, IfteBranch>>>(this.ifThenElifBranches, obj.ifThenElifBranches)) { return (Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<IfteBranch>(this.elseBranch, obj.elseBranch)); } else { return false; } } else { return false; } } else { if (obj != null) { return false; } else { return true; } } }
-        public sealed override bool Equals(object obj) { var _obj = obj as BnfSyntax.IfActivation; if (_obj != null) { return Equals(_obj); } else { return false; } }
+        public sealed override bool Equals(object obj) { var other = obj as BnfSyntax.IfActivation; if (other != null) { return Equals(other); } else { return false; } }
     }
     [System.Serializable]
     [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto, CharSet = System.Runtime.InteropServices.CharSet.Auto)]
@@ -87,33 +87,33 @@ public static partial class BnfSyntax
         /// <summary>
         /// Union cases are ordered by tag first, so every IfteDataDef (tag 0) sorts before every
         /// IfteBlock (tag 1); only when both sides share a case are their items compared. With
-        /// exactly two cases the tag difference num - num2 is always -1, 0 or 1.
+        /// exactly two cases the tag difference tag - otherTag is always -1, 0 or 1.
         /// </summary>
-        public int CompareTo(IfteBranch obj) { if (this != null) { if (obj != null) { int num = 0; int num2 = 0; num = ((this is IfteBlock) ? 1 : 0);num2 = ((obj is IfteBlock) ? 1 : 0); if (num == num2) { if (this is IfteDataDef) { var x = (IfteDataDef)this; var y = (IfteDataDef)obj; return Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(x.item, y.item); } else { var x = (IfteBlock)this; var y = (IfteBlock)obj; return Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(x.item, y.item); } } else { return num - num2; } } else { return 1; } } else { if (obj != null) { return -1; } else { return 0; } } }
+        public int CompareTo(IfteBranch obj) { if (this != null) { if (obj != null) { int tag = 0; int otherTag = 0; tag = ((this is IfteBlock) ? 1 : 0);otherTag = ((obj is IfteBlock) ? 1 : 0); if (tag == otherTag) { if (this is IfteDataDef) { var x = (IfteDataDef)this; var y = (IfteDataDef)obj; return Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(x.item, y.item); } else { var x = (IfteBlock)this; var y = (IfteBlock)obj; return Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer.Compare(x.item, y.item); } } else { return tag - otherTag; } } else { return 1; } } else { if (obj != null) { return -1; } else { return 0; } } }
         public int CompareTo(object obj) => CompareTo((IfteBranch)obj);
         /// <summary>
         /// Same tag-then-item ordering as the typed CompareTo, with item comparison delegated to
         /// the supplied comparer.
         /// </summary>
-        public int CompareTo(object obj, System.Collections.IComparer comp) { BnfSyntax.IfteBranch _other = (BnfSyntax.IfteBranch)obj; if (this != null) { if ((BnfSyntax.IfteBranch)obj != null) { int num = 0; int num2 = 0; num = ((this is IfteBlock) ? 1 : 0);num2 = ((_other is IfteBlock) ? 1 : 0); if (num == num2) { if (this is IfteDataDef) { var x = (IfteDataDef)this; var y = (IfteDataDef)_other; return comp.Compare(x.item, y.item); } else { var x = (IfteBlock)this; var y = (IfteBlock)_other; return comp.Compare(x.item, y.item); } } else { return num - num2; } } else { return 1; } } else { if ((BnfSyntax.IfteBranch)obj != null) { return -1; } else { return 0; } } }
+        public int CompareTo(object obj, System.Collections.IComparer comp) { BnfSyntax.IfteBranch other = (BnfSyntax.IfteBranch)obj; if (this != null) { if ((BnfSyntax.IfteBranch)obj != null) { int tag = 0; int otherTag = 0; tag = ((this is IfteBlock) ? 1 : 0);otherTag = ((other is IfteBlock) ? 1 : 0); if (tag == otherTag) { if (this is IfteDataDef) { var x = (IfteDataDef)this; var y = (IfteDataDef)other; return comp.Compare(x.item, y.item); } else { var x = (IfteBlock)this; var y = (IfteBlock)other; return comp.Compare(x.item, y.item); } } else { return tag - otherTag; } } else { return 1; } } else { if ((BnfSyntax.IfteBranch)obj != null) { return -1; } else { return 0; } } }
         /// <summary>
         /// The seed is the case tag (0 or 1) mixed with the item's hash, so a data definition and a
         /// block whose items hash alike still tend to produce different codes. A null receiver
         /// hashes to 0.
         /// </summary>
-        public int GetHashCode(System.Collections.IEqualityComparer comp) { if (this != null) { int num = 0; if (this is IfteDataDef) { var x = (IfteDataDef)this; num = 0; num = -1640531527 + (comp.GetHashCode(x.item) + ((num << 6) + (num >> 2))); return num; } else { var x = (IfteBlock)this; num = 1; num = -1640531527 + (comp.GetHashCode(x.item) + ((num << 6) + (num >> 2))); return num; } } else { return 0; } }
+        public int GetHashCode(System.Collections.IEqualityComparer comp) { if (this != null) { int hash = 0; if (this is IfteDataDef) { var x = (IfteDataDef)this; hash = 0; hash = -1640531527 + (comp.GetHashCode(x.item) + ((hash << 6) + (hash >> 2))); return hash; } else { var x = (IfteBlock)this; hash = 1; hash = -1640531527 + (comp.GetHashCode(x.item) + ((hash << 6) + (hash >> 2))); return hash; } } else { return 0; } }
         public sealed override int GetHashCode() => GetHashCode(Microsoft.FSharp.Core.LanguagePrimitives.GenericEqualityComparer);
         /// <summary>
         /// Cases must match before items are compared; a data definition never equals a block, even
         /// if their items would compare equal.
         /// </summary>
         public bool Equals(IfteBranch obj, System.Collections.IEqualityComparer comp) { if (this != null) { if (obj != null) { if ((this is IfteBlock) == (obj is IfteBlock)) { if (this is IfteDataDef) { var x = (IfteDataDef)this; var y = (IfteDataDef)obj; return x.item.Equals(y.item, comp); } else { var x = (IfteBlock)this; var y = (IfteBlock)obj; return x.item.Equals(y.item, comp); } } else { return false; } } else { return false; } } else { if (obj != null) { return false; } else { return true; } } }
-        public bool Equals(object obj, System.Collections.IEqualityComparer comp) { var _obj = obj as BnfSyntax.IfteBranch; if (_obj != null) { return Equals(_obj, comp); } else { return false; } }
+        public bool Equals(object obj, System.Collections.IEqualityComparer comp) { var other = obj as BnfSyntax.IfteBranch; if (other != null) { return Equals(other, comp); } else { return false; } }
         /// <summary>
         /// Same case-then-item rule as the comparer overload, using each item's own Equals.
         /// </summary>
         public bool Equals(IfteBranch obj) { if (this != null) { if (obj != null) { if ((this is IfteBlock) == (obj is IfteBlock)) { if (this is IfteDataDef) { var x = (IfteDataDef)this; var y = (IfteDataDef)obj; return x.item.Equals(y.item); } else { var x = (IfteBlock)this; var y = (IfteBlock)obj; return x.item.Equals(y.item); } } else { return false; } } else { return false; } } else { if (obj != null) { return false; } else { return true; } } }
-        public sealed override bool Equals(object obj) { var _obj = obj as BnfSyntax.IfteBranch; if (_obj != null) { return Equals(_obj); } else { return false; } }
+        public sealed override bool Equals(object obj) { var other = obj as BnfSyntax.IfteBranch; if (other != null) { return Equals(other); } else { return false; } }
         [System.Serializable]
         [System.Runtime.CompilerServices.SpecialName]
         [System.Diagnostics.DebuggerTypeProxy(typeof(IfteDataDefAccessor))]

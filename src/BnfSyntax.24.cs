@@ -90,31 +90,31 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    int num = ((this is ConnPort) ? (1) : (0));
-                    int num2 = ((obj is ConnPort) ? (1) : (0));
-                    if (num == num2)
+                    int tag = ((this is ConnPort) ? (1) : (0));
+                    int otherTag = ((obj is ConnPort) ? (1) : (0));
+                    if (tag == otherTag)
                     {
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)obj;
+                            ConnPort otherPort = (ConnPort)obj;
                             // A port compares by instance id first; the optional group adaptation
                             // decides only when the ids are equal.
-                            int num3 = LanguagePrimitives.GenericComparer.Compare(connPort.item1, connPort2.item1);
-                            if (num3 < 0)
+                            int idOrder = LanguagePrimitives.GenericComparer.Compare(connPort.item1, otherPort.item1);
+                            if (idOrder < 0)
                             {
-                                return num3;
+                                return idOrder;
                             }
-                            else if (num3 > 0)
+                            else if (idOrder > 0)
                             {
-                                return num3;
+                                return idOrder;
                             }
                             else
                             {
                                 // An absent adaptation (None is null) is handled by the F# generic
                                 // comparer, so a port without an adaptation can be ordered against
                                 // one that has it.
-                                return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, connPort.item2, connPort2.item2);
+                                return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, connPort.item2, otherPort.item2);
                             }
 
                         }
@@ -128,7 +128,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         // When the cases differ, the result is ordered by tag, so the empty case
                         // (tag 0) sorts before every port (tag 1). The subtraction can only give
                         // -1 or 1.
-                        return num - num2;
+                        return tag - otherTag;
                     }
 
                 }
@@ -149,10 +149,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 // A non-Connection argument throws InvalidCastException here, while null passes
                 // through and sorts after this instance.
-                Connection connection = (Connection)obj;
+                Connection other = (Connection)obj;
                 if (this == null)
                 {
-                    return (connection == null) ? (0) : (-1);
+                    return (other == null) ? (0) : (-1);
                 }
                 else if ((Connection)obj == null)
                 {
@@ -160,26 +160,26 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 else
                 {
-                    int num = ((this is ConnPort) ? (1) : (0));
-                    int num2 = ((connection is ConnPort) ? (1) : (0));
-                    if (num == num2)
+                    int tag = ((this is ConnPort) ? (1) : (0));
+                    int otherTag = ((other is ConnPort) ? (1) : (0));
+                    if (tag == otherTag)
                     {
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)connection;
-                            int num3 = connPort.item1.CompareTo(connPort2.item1, comp);
-                            if (num3 < 0)
+                            ConnPort otherPort = (ConnPort)other;
+                            int idOrder = connPort.item1.CompareTo(otherPort.item1, comp);
+                            if (idOrder < 0)
                             {
-                                return num3;
+                                return idOrder;
                             }
-                            else if (num3 > 0)
+                            else if (idOrder > 0)
                             {
-                                return num3;
+                                return idOrder;
                             }
                             else
                             {
-                                return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, connPort.item2, connPort2.item2);
+                                return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, connPort.item2, otherPort.item2);
                             }
 
                         }
@@ -188,7 +188,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     }
                     else
                     {
-                        return num - num2;
+                        return tag - otherTag;
                     }
 
                 }
@@ -202,19 +202,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this != null)
                 {
-                    int num = 0;
+                    int hash = 0;
                     ConnPort connPort;
                     if (this is ConnPort)
                     {
                         connPort = (ConnPort)this;
-                        num = 1;
+                        hash = 1;
                         // Hashing starts at 1 for the port case, then folds in Item2 before Item1;
                         // each step adds the golden-ratio constant -1640531527 plus a shifted mix
                         // of the running value. For example, after the first step with a zero
-                        // option hash, num is -1640531527 + (0 + (64 + 0)) = -1640531463.
-                        num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, connPort.item2) + ((num << 6) + (num >> 2)));
-                        num = -1640531527 + (connPort.item1.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-                        return num;
+                        // option hash, hash is -1640531527 + (0 + (64 + 0)) = -1640531463.
+                        hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, connPort.item2) + ((hash << 6) + (hash >> 2)));
+                        hash = -1640531527 + (connPort.item1.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                        return hash;
                     }
                     // Only the empty case reaches this line, so it always returns 0. That matches
                     // the tag, and every empty connection hashes alike.
@@ -241,19 +241,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     {
                         return false;
                     }
-                    int num = ((this is ConnPort) ? (1) : (0));
-                    int num2 = ((obj is ConnPort) ? (1) : (0));
-                    if (num == num2)
+                    int tag = ((this is ConnPort) ? (1) : (0));
+                    int otherTag = ((obj is ConnPort) ? (1) : (0));
+                    if (tag == otherTag)
                     {
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)obj;
-                            InstanceId instanceId = connPort.item1;
-                            InstanceId obj2 = connPort2.item1;
+                            ConnPort otherPort = (ConnPort)obj;
+                            InstanceId id = connPort.item1;
+                            InstanceId otherId = otherPort.item1;
                             // Item1 is compared first, so the option comparison runs only when the
                             // ids already match.
-                            return instanceId.Equals(obj2, comp) && LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, connPort.item2, connPort2.item2);
+                            return id.Equals(otherId, comp) && LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic(comp, connPort.item2, otherPort.item2);
                         }
                         return true;
                     }
@@ -282,18 +282,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     {
                         return false;
                     }
-                    int num = ((this is ConnPort) ? (1) : (0));
-                    int num2 = ((obj is ConnPort) ? (1) : (0));
-                    if (num == num2)
+                    int tag = ((this is ConnPort) ? (1) : (0));
+                    int otherTag = ((obj is ConnPort) ? (1) : (0));
+                    if (tag == otherTag)
                     {
                         if (this is ConnPort)
                         {
                             ConnPort connPort = (ConnPort)this;
-                            ConnPort connPort2 = (ConnPort)obj;
+                            ConnPort otherPort = (ConnPort)obj;
                             // This path uses ER (equivalence-relation) equality for the option,
                             // under which NaN equals NaN, so equal values keep the same hash. The
                             // comparer overload can differ when given a custom comparer.
-                            return connPort.item1.Equals(connPort2.item1) && LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(connPort.item2, connPort2.item2);
+                            return connPort.item1.Equals(otherPort.item1) && LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic(connPort.item2, otherPort.item2);
                         }
                         return true;
                     }

@@ -132,15 +132,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                     {
                         // Ordering and equality depend only on the tag, because the cases carry no
                         // data. GByName < GByPos < GNoOp < GNorm, with tags 0 to 3.
-                        int num = this._tag;
-                        int num2 = obj._tag;
-                        if (num == num2)
+                        int tag = this._tag;
+                        int otherTag = obj._tag;
+                        if (tag == otherTag)
                         {
                             return 0;
                         }
                         // The tags lie in 0 to 3, so this difference stays within -3 to 3 and
                         // cannot overflow.
-                        return num - num2;
+                        return tag - otherTag;
                     }
                     // A non-null value sorts after null, so null comes first in any ascending
                     // order.
@@ -167,13 +167,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int num = this._tag;
-                        int num2 = other._tag;
-                        if (num == num2)
+                        int tag = this._tag;
+                        int otherTag = other._tag;
+                        if (tag == otherTag)
                         {
                             return 0;
                         }
-                        return num - num2;
+                        return tag - otherTag;
                     }
                     return 1;
                 }
@@ -208,9 +208,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int num = this._tag;
-                        int num2 = obj._tag;
-                        return num == num2;
+                        int tag = this._tag;
+                        int otherTag = obj._tag;
+                        return tag == otherTag;
                     }
                     return false;
                 }
@@ -219,12 +219,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(object obj, global::System.Collections.IEqualityComparer comp)
             {
-                GroupOperation q = this;
                 // A non-GroupOperation argument, or null, gives false here and does not throw.
-                GroupOperation x = obj as GroupOperation;
-                if (x != null)
+                GroupOperation other = obj as GroupOperation;
+                if (other != null)
                 {
-                    return q.Equals(x, comp);
+                    return this.Equals(other, comp);
                 }
                 return false;
             }
@@ -234,9 +233,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int num = this._tag;
-                        int num2 = obj._tag;
-                        return num == num2;
+                        int tag = this._tag;
+                        int otherTag = obj._tag;
+                        return tag == otherTag;
                     }
                     return false;
                 }
@@ -246,10 +245,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
             public override bool Equals(object obj)
             {
-                GroupOperation x = obj as GroupOperation;
-                if (x != null)
+                GroupOperation other = obj as GroupOperation;
+                if (other != null)
                 {
-                    return this.Equals(x);
+                    return this.Equals(other);
                 }
                 return false;
             }
@@ -478,35 +477,29 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         // CallOperatorExpr are the only subclasses, which the internal constructor
                         // enforces. A third case would be wrongly treated as CallOperator and then
                         // fail at the cast below.
-                        int num = this is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        int num2 = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        if (num == num2)
+                        int tag = this is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        int otherTag = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        if (tag == otherTag)
                         {
                             // Both sides share the same case at this point, so the cast of obj
                             // below cannot fail.
                             if (this is CalledOperator.CallOperator)
                             {
                                 CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
+                                CalledOperator.CallOperator otherCallOperator = (CalledOperator.CallOperator)obj;
                                 // This overload uses the generic comparer for the payload. The
                                 // IStructuralComparable overload uses the comparer passed in by
                                 // the caller instead.
-                                global::System.Collections.IComparer genericComparer = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                                Operator item = callOperator.item;
-                                Operator item2 = callOperator2.item;
-                                return item.CompareTo(item2, genericComparer);
+                                return callOperator.item.CompareTo(otherCallOperator.item, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
                             }
                             CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
-                            global::System.Collections.IComparer genericComparer2 = global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer;
-                            OperatorExprWithSP item3 = callOperatorExpr.item;
-                            OperatorExprWithSP item4 = callOperatorExpr2.item;
-                            return item3.CompareTo(item4, genericComparer2);
+                            CalledOperator.CallOperatorExpr otherCallOperatorExpr = (CalledOperator.CallOperatorExpr)obj;
+                            return callOperatorExpr.item.CompareTo(otherCallOperatorExpr.item, global::Microsoft.FSharp.Core.LanguagePrimitives.GenericComparer);
                         }
-                        // The cases differ here, and num - num2 can only be -1 or 1. So every
+                        // The cases differ here, and tag - otherTag can only be -1 or 1. So every
                         // CallOperator sorts before every CallOperatorExpr, whatever the payloads
                         // hold.
-                        return num - num2;
+                        return tag - otherTag;
                     }
                     return 1;
                 }
@@ -534,25 +527,21 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         // This is the same ordering rule as the typed CompareTo: the case comes
                         // first, then the payload. The caller's comparer is passed down to the
                         // payload so nested structural comparison stays consistent.
-                        int num = this is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        int num2 = other is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        if (num == num2)
+                        int tag = this is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        int otherTag = other is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        if (tag == otherTag)
                         {
                             if (this is CalledOperator.CallOperator)
                             {
                                 CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
-                                Operator item = callOperator.item;
-                                Operator item2 = callOperator2.item;
-                                return item.CompareTo(item2, comp);
+                                CalledOperator.CallOperator otherCallOperator = (CalledOperator.CallOperator)obj;
+                                return callOperator.item.CompareTo(otherCallOperator.item, comp);
                             }
                             CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
-                            OperatorExprWithSP item3 = callOperatorExpr.item;
-                            OperatorExprWithSP item4 = callOperatorExpr2.item;
-                            return item3.CompareTo(item4, comp);
+                            CalledOperator.CallOperatorExpr otherCallOperatorExpr = (CalledOperator.CallOperatorExpr)obj;
+                            return callOperatorExpr.item.CompareTo(otherCallOperatorExpr.item, comp);
                         }
-                        return num - num2;
+                        return tag - otherTag;
                     }
                     return 1;
                 }
@@ -568,28 +557,28 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // A null receiver hashes to 0, the same as for a null in the other members.
                 if (this != null)
                 {
-                    int num = 0;
+                    int hash = 0;
                     if (this is CalledOperator.CallOperator)
                     {
                         CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
-                        num = 0;
+                        hash = 0;
                         // Hash mixing for the CallOperator case: the seed starts at the case tag
                         // 0, so the term (0 << 6) + (0 >> 2) is 0 and the result is -1640531527
                         // plus the hash of the item. Keep this formula in step with Equals,
                         // because two values that are equal must give the same hash.
-                        num = -1640531527 + (callOperator.item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+                        hash = -1640531527 + (callOperator.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
                     }
                     else
                     {
                         CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
-                        num = 1;
+                        hash = 1;
                         // The CallOperatorExpr case starts from tag 1, so (1 << 6) + (1 >> 2) = 64
                         // + 0 = 64 is mixed in. Two items with the same hash then still land 64
                         // apart across the two cases, which keeps the cases from colliding by
                         // default.
-                        num = -1640531527 + (callOperatorExpr.item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+                        hash = -1640531527 + (callOperatorExpr.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
                     }
-                    return num;
+                    return hash;
                 }
                 return 0;
             }
@@ -606,23 +595,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int num = this is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        int num2 = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        if (num == num2)
+                        int tag = this is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        int otherTag = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        if (tag == otherTag)
                         {
                             if (this is CalledOperator.CallOperator)
                             {
                                 CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
-                                Operator item = callOperator.item;
-                                Operator item2 = callOperator2.item;
-                                return item.Equals(item2, comp);
+                                CalledOperator.CallOperator otherCallOperator = (CalledOperator.CallOperator)obj;
+                                return callOperator.item.Equals(otherCallOperator.item, comp);
                             }
                             CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
-                            OperatorExprWithSP item3 = callOperatorExpr.item;
-                            OperatorExprWithSP item4 = callOperatorExpr2.item;
-                            return item3.Equals(item4, comp);
+                            CalledOperator.CallOperatorExpr otherCallOperatorExpr = (CalledOperator.CallOperatorExpr)obj;
+                            return callOperatorExpr.item.Equals(otherCallOperatorExpr.item, comp);
                         }
                         // Values from different cases are never equal, even if their payloads
                         // would compare equal.
@@ -638,11 +623,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public bool Equals(object obj, global::System.Collections.IEqualityComparer comp)
             {
-                CalledOperator q = this;
-                CalledOperator x = obj as CalledOperator;
-                if (x != null)
+                CalledOperator other = obj as CalledOperator;
+                if (other != null)
                 {
-                    return q.Equals(x, comp);
+                    return this.Equals(other, comp);
                 }
                 return false;
             }
@@ -653,22 +637,22 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     if (obj != null)
                     {
-                        int num = this is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        int num2 = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
-                        if (num == num2)
+                        int tag = this is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        int otherTag = obj is CalledOperator.CallOperatorExpr ? 1 : 0;
+                        if (tag == otherTag)
                         {
                             if (this is CalledOperator.CallOperator)
                             {
                                 CalledOperator.CallOperator callOperator = (CalledOperator.CallOperator)this;
-                                CalledOperator.CallOperator callOperator2 = (CalledOperator.CallOperator)obj;
+                                CalledOperator.CallOperator otherCallOperator = (CalledOperator.CallOperator)obj;
                                 // The plain Equals uses the payload's own Equals, while the
                                 // overload that takes a comparer passes comp through. Keep both
                                 // agreeing with GetHashCode.
-                                return callOperator.item.Equals(callOperator2.item);
+                                return callOperator.item.Equals(otherCallOperator.item);
                             }
                             CalledOperator.CallOperatorExpr callOperatorExpr = (CalledOperator.CallOperatorExpr)this;
-                            CalledOperator.CallOperatorExpr callOperatorExpr2 = (CalledOperator.CallOperatorExpr)obj;
-                            return callOperatorExpr.item.Equals(callOperatorExpr2.item);
+                            CalledOperator.CallOperatorExpr otherCallOperatorExpr = (CalledOperator.CallOperatorExpr)obj;
+                            return callOperatorExpr.item.Equals(otherCallOperatorExpr.item);
                         }
                         return false;
                     }
@@ -682,10 +666,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 // A non-CalledOperator argument, or null, gives false rather than throwing, which
                 // differs from CompareTo(object).
-                CalledOperator x = obj as CalledOperator;
-                if (x != null)
+                CalledOperator other = obj as CalledOperator;
+                if (other != null)
                 {
-                    return this.Equals(x);
+                    return this.Equals(other);
                 }
                 return false;
             }
