@@ -25,7 +25,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                {
                   return 0;
                }
-               return ((Int32)(-1));
+               return -1;
             }
             if (((TestHarness)obj) == null)
             {
@@ -90,10 +90,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             // Each step computes hash = -1640531527 + fieldHash + (hash << 6) + (hash >> 2) in
             // unchecked int arithmetic, so overflow wraps instead of throwing. For example, a
             // prior hash of 8 adds 512 + 2 = 514 before the constant and field hash.
-            hash = (Int32)(-1640531527 + (Position.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
-            hash = (Int32)(-1640531527 + (Scope.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
-            hash = (Int32)(-1640531527 + (Pragmas.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
-            hash = (Int32)(-1640531527 + (Name.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
+            hash = -1640531527 + (Position.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (Scope.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (Pragmas.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (Name.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             return hash;
          }
 
@@ -103,7 +103,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
          /// </summary>
          public sealed override int GetHashCode()
          {
-            return (Int32)(GetHashCode(LanguagePrimitives.GenericEqualityComparer));
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
          }
 
          /// <summary>
@@ -130,7 +130,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                            SourcePosition.PositionSpan thisPosition = this.Position;
                            SourcePosition.PositionSpan otherPosition = obj.Position;
-                           return (Boolean)(thisPosition.Equals(otherPosition, comp));
+                           return thisPosition.Equals(otherPosition, comp);
                         }
                         return false;
                      }
@@ -151,7 +151,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             TestHarness other = obj as TestHarness;
             if (other != null)
             {
-               return (Boolean)(self.Equals(other, comp));
+               return self.Equals(other, comp);
             }
             return false;
          }
@@ -164,11 +164,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                {
                   if (this.Name.Equals(obj.Name))
                   {
-                     if ((Boolean)(LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<string>>(this.Pragmas, obj.Pragmas)))
+                     if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<string>>(this.Pragmas, obj.Pragmas))
                      {
                         if (this.Scope.Equals(obj.Scope))
                         {
-                           return (Boolean)(this.Position.Equals(obj.Position));
+                           return this.Position.Equals(obj.Position);
                         }
                         return false;
                      }
@@ -185,7 +185,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             TestHarness other = obj as TestHarness;
             if (other != null)
             {
-               return (Boolean)(Equals(other));
+               return Equals(other);
             }
             return false;
          }
@@ -317,7 +317,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
          /// </summary>
          public int CompareTo(object obj)
          {
-            return (Int32)(CompareTo((TestSource)obj));
+            return CompareTo((TestSource)obj);
          }
 
          /// <summary>
@@ -333,7 +333,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                {
                   return 0;
                }
-               return ((Int32)(-1));
+               return -1;
             }
             if (((TestSource)obj) == null)
             {
@@ -392,16 +392,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                return 0;
             }
             Int32 hash = 0;
-            hash = (Int32)(-1640531527 + (SourceSpan.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
-            hash = (Int32)(-1640531527 + (DataIdentifier.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
-            hash = (Int32)(-1640531527 + (SourcePragmas.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
-            hash = (Int32)(-1640531527 + (SourceId.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
+            hash = -1640531527 + (SourceSpan.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (DataIdentifier.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (SourcePragmas.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (SourceId.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             return hash;
          }
 
          public sealed override int GetHashCode()
          {
-            return (Int32)(GetHashCode(LanguagePrimitives.GenericEqualityComparer));
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
          }
 
          /// <summary>
@@ -428,7 +428,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                         {
                            SourcePosition.PositionSpan thisSpan = this.SourceSpan;
                            SourcePosition.PositionSpan otherSpan = obj.SourceSpan;
-                           return (Boolean)(thisSpan.Equals(otherSpan, comp));
+                           return thisSpan.Equals(otherSpan, comp);
                         }
                         return false;
                      }
@@ -446,7 +446,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             TestSource other = obj as TestSource;
             if (other != null)
             {
-               return (Boolean)(self.Equals(other, comp));
+               return self.Equals(other, comp);
             }
             return false;
          }
@@ -463,11 +463,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                {
                   if (this.SourceId.Equals(obj.SourceId))
                   {
-                     if ((Boolean)(LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<string>>(this.SourcePragmas, obj.SourcePragmas)))
+                     if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<string>>(this.SourcePragmas, obj.SourcePragmas))
                      {
                         if (this.DataIdentifier.Equals(obj.DataIdentifier))
                         {
-                           return (Boolean)(this.SourceSpan.Equals(obj.SourceSpan));
+                           return this.SourceSpan.Equals(obj.SourceSpan);
                         }
                         return false;
                      }
@@ -484,7 +484,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             TestSource other = obj as TestSource;
             if (other != null)
             {
-               return (Boolean)(Equals(other));
+               return Equals(other);
             }
             return false;
          }
@@ -566,7 +566,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
          public int CompareTo(object obj)
          {
-            return (Int32)(CompareTo((Module)obj));
+            return CompareTo((Module)obj);
          }
 
          public int CompareTo(object obj, System.Collections.IComparer comp)
@@ -578,7 +578,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                {
                   return 0;
                }
-               return ((Int32)(-1));
+               return -1;
             }
             if (((Module)obj) == null)
             {
@@ -610,14 +610,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Int32 hash = 0;
             // The flag enters the hash as 0 or 1 before the declarations are folded in. With a
             // starting hash of 0, this step gives -1640531527 + 1 for an interface module.
-            hash = (Int32)(-1640531527 + ((InterfaceFlag ? 1 : 0) + ((hash << 6) + (hash >> 2))));
-            hash = (Int32)(-1640531527 + (DeclarationList.GetHashCode(comp) + ((hash << 6) + (hash >> 2))));
+            hash = -1640531527 + ((InterfaceFlag ? 1 : 0) + ((hash << 6) + (hash >> 2)));
+            hash = -1640531527 + (DeclarationList.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
             return hash;
          }
 
          public sealed override int GetHashCode()
          {
-            return (Int32)(GetHashCode(LanguagePrimitives.GenericEqualityComparer));
+            return GetHashCode(LanguagePrimitives.GenericEqualityComparer);
          }
 
          /// <summary>
@@ -649,7 +649,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Module other = obj as Module;
             if (other != null)
             {
-               return (Boolean)(self.Equals(other, comp));
+               return self.Equals(other, comp);
             }
             return false;
          }
@@ -662,7 +662,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                {
                   // Declarations are compared with F# structural equality, which walks every
                   // Declaration in the list.
-                  if ((Boolean)(LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Declaration>>(this.DeclarationList, obj.DeclarationList)))
+                  if (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpList<Declaration>>(this.DeclarationList, obj.DeclarationList))
                   {
                      return this.InterfaceFlag == obj.InterfaceFlag;
                   }
@@ -678,7 +678,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             Module other = obj as Module;
             if (other != null)
             {
-               return (Boolean)(Equals(other));
+               return Equals(other);
             }
             return false;
          }
