@@ -18,7 +18,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
          {
             // A non-TestHarness argument makes this cast throw InvalidCastException rather than
             // return an ordering.
-            TestHarness obj2 = (TestHarness)obj;
+            TestHarness other = (TestHarness)obj;
             if ((this == null))
             {
                if (((TestHarness)obj) == null)
@@ -31,48 +31,48 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                return 1;
             }
-            Int32 num;
+            Int32 nameOrder;
             StringWithSourcePosition thisName = this.Name;
-            StringWithSourcePosition otherName = obj2.Name;
+            StringWithSourcePosition otherName = other.Name;
             // The comparer passed in is handed on to each field, so a custom comparer reaches
             // nested values too.
-            num = thisName.CompareTo(otherName, comp);
-            if (num < 0)
+            nameOrder = thisName.CompareTo(otherName, comp);
+            if (nameOrder < 0)
             {
-               return num;
+               return nameOrder;
             }
-            if (num > 0)
+            if (nameOrder > 0)
             {
-               return num;
+               return nameOrder;
             }
-            Int32 num2;
+            Int32 pragmasOrder;
             FSharpList<string> thisPragmas = this.Pragmas;
-            FSharpList<string> otherPragmas = obj2.Pragmas;
-            num2 = thisPragmas.CompareTo(otherPragmas, comp);
-            if (num2 < 0)
+            FSharpList<string> otherPragmas = other.Pragmas;
+            pragmasOrder = thisPragmas.CompareTo(otherPragmas, comp);
+            if (pragmasOrder < 0)
             {
-               return num2;
+               return pragmasOrder;
             }
-            if (num2 > 0)
+            if (pragmasOrder > 0)
             {
-               return num2;
+               return pragmasOrder;
             }
-            Int32 num3;
+            Int32 scopeOrder;
             ScopeDefinition thisScope = this.Scope;
-            ScopeDefinition otherScope = obj2.Scope;
-            num3 = thisScope.CompareTo(otherScope, comp);
-            if (num3 < 0)
+            ScopeDefinition otherScope = other.Scope;
+            scopeOrder = thisScope.CompareTo(otherScope, comp);
+            if (scopeOrder < 0)
             {
-               return num3;
+               return scopeOrder;
             }
-            if (num3 > 0)
+            if (scopeOrder > 0)
             {
-               return num3;
+               return scopeOrder;
             }
             // Position is part of the ordering, so two harnesses with the same text at different
             // places are not equal and do not sort as equal.
             SourcePosition.PositionSpan thisPosition = this.Position;
-            SourcePosition.PositionSpan otherPosition = obj2.Position;
+            SourcePosition.PositionSpan otherPosition = other.Position;
             return thisPosition.CompareTo(otherPosition, comp);
          }
 
@@ -147,11 +147,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
          /// </summary>
          public bool Equals(object obj, System.Collections.IEqualityComparer comp)
          {
-            TestHarness self = this;
             TestHarness other = obj as TestHarness;
             if (other != null)
             {
-               return self.Equals(other, comp);
+               return this.Equals(other, comp);
             }
             return false;
          }
@@ -255,57 +254,52 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
          {
             if ((this != null))
             {
-               if ((Object)(obj) != null)
+               if (obj != null)
                {
-                  Int32 num;
+                  Int32 idOrder;
                   System.Collections.IComparer comparer = LanguagePrimitives.GenericComparer;
                   StringWithSourcePosition thisId = this.SourceId;
                   StringWithSourcePosition otherId = obj.SourceId;
-                  num = thisId.CompareTo(otherId, comparer);
-                  if (num < 0)
+                  idOrder = thisId.CompareTo(otherId, comparer);
+                  if (idOrder < 0)
                   {
-                     return num;
+                     return idOrder;
                   }
-                  if (num > 0)
+                  if (idOrder > 0)
                   {
-                     return num;
+                     return idOrder;
                   }
-                  // The same generic comparer is fetched again for each field, so every field is
-                  // compared the same way.
-                  comparer = LanguagePrimitives.GenericComparer;
-                  Int32 num2;
+                  Int32 pragmasOrder;
                   FSharpList<string> thisPragmas = this.SourcePragmas;
                   FSharpList<string> otherPragmas = obj.SourcePragmas;
-                  num2 = thisPragmas.CompareTo(otherPragmas, comparer);
-                  if (num2 < 0)
+                  pragmasOrder = thisPragmas.CompareTo(otherPragmas, comparer);
+                  if (pragmasOrder < 0)
                   {
-                     return num2;
+                     return pragmasOrder;
                   }
-                  if (num2 > 0)
+                  if (pragmasOrder > 0)
                   {
-                     return num2;
+                     return pragmasOrder;
                   }
-                  comparer = LanguagePrimitives.GenericComparer;
-                  Int32 num3;
+                  Int32 dataIdOrder;
                   Identifier thisDataId = this.DataIdentifier;
                   Identifier otherDataId = obj.DataIdentifier;
-                  num3 = thisDataId.CompareTo(otherDataId, comparer);
-                  if (num3 < 0)
+                  dataIdOrder = thisDataId.CompareTo(otherDataId, comparer);
+                  if (dataIdOrder < 0)
                   {
-                     return num3;
+                     return dataIdOrder;
                   }
-                  if (num3 > 0)
+                  if (dataIdOrder > 0)
                   {
-                     return num3;
+                     return dataIdOrder;
                   }
-                  comparer = LanguagePrimitives.GenericComparer;
                   SourcePosition.PositionSpan thisSpan = this.SourceSpan;
                   SourcePosition.PositionSpan otherSpan = obj.SourceSpan;
                   return thisSpan.CompareTo(otherSpan, comparer);
                }
                return 1;
             }
-            if ((Object)(obj) != null)
+            if (obj != null)
             {
                return -1;
             }
@@ -326,7 +320,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
          /// </summary>
          public int CompareTo(object obj, System.Collections.IComparer comp)
          {
-            TestSource obj2 = (TestSource)obj;
+            TestSource other = (TestSource)obj;
             if ((this == null))
             {
                if (((TestSource)obj) == null)
@@ -339,44 +333,44 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                return 1;
             }
-            Int32 num;
+            Int32 idOrder;
             StringWithSourcePosition thisId = this.SourceId;
-            StringWithSourcePosition otherId = obj2.SourceId;
-            num = thisId.CompareTo(otherId, comp);
-            if (num < 0)
+            StringWithSourcePosition otherId = other.SourceId;
+            idOrder = thisId.CompareTo(otherId, comp);
+            if (idOrder < 0)
             {
-               return num;
+               return idOrder;
             }
-            if (num > 0)
+            if (idOrder > 0)
             {
-               return num;
+               return idOrder;
             }
-            Int32 num2;
+            Int32 pragmasOrder;
             FSharpList<string> thisPragmas = this.SourcePragmas;
-            FSharpList<string> otherPragmas = obj2.SourcePragmas;
-            num2 = thisPragmas.CompareTo(otherPragmas, comp);
-            if (num2 < 0)
+            FSharpList<string> otherPragmas = other.SourcePragmas;
+            pragmasOrder = thisPragmas.CompareTo(otherPragmas, comp);
+            if (pragmasOrder < 0)
             {
-               return num2;
+               return pragmasOrder;
             }
-            if (num2 > 0)
+            if (pragmasOrder > 0)
             {
-               return num2;
+               return pragmasOrder;
             }
-            Int32 num3;
+            Int32 dataIdOrder;
             Identifier thisDataId = this.DataIdentifier;
-            Identifier otherDataId = obj2.DataIdentifier;
-            num3 = thisDataId.CompareTo(otherDataId, comp);
-            if (num3 < 0)
+            Identifier otherDataId = other.DataIdentifier;
+            dataIdOrder = thisDataId.CompareTo(otherDataId, comp);
+            if (dataIdOrder < 0)
             {
-               return num3;
+               return dataIdOrder;
             }
-            if (num3 > 0)
+            if (dataIdOrder > 0)
             {
-               return num3;
+               return dataIdOrder;
             }
             SourcePosition.PositionSpan thisSpan = this.SourceSpan;
-            SourcePosition.PositionSpan otherSpan = obj2.SourceSpan;
+            SourcePosition.PositionSpan otherSpan = other.SourceSpan;
             return thisSpan.CompareTo(otherSpan, comp);
          }
 
@@ -442,11 +436,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
          public bool Equals(object obj, System.Collections.IEqualityComparer comp)
          {
-            TestSource self = this;
             TestSource other = obj as TestSource;
             if (other != null)
             {
-               return self.Equals(other, comp);
+               return this.Equals(other, comp);
             }
             return false;
          }
@@ -537,18 +530,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                if (obj != null)
                {
-                  Int32 num;
+                  Int32 declsOrder;
                   System.Collections.IComparer comparer = LanguagePrimitives.GenericComparer;
                   FSharpList<Declaration> thisDecls = this.DeclarationList;
                   FSharpList<Declaration> otherDecls = obj.DeclarationList;
-                  num = thisDecls.CompareTo(otherDecls, comparer);
-                  if (num < 0)
+                  declsOrder = thisDecls.CompareTo(otherDecls, comparer);
+                  if (declsOrder < 0)
                   {
-                     return num;
+                     return declsOrder;
                   }
-                  if (num > 0)
+                  if (declsOrder > 0)
                   {
-                     return num;
+                     return declsOrder;
                   }
                   bool thisInterface = this.InterfaceFlag;
                   bool otherInterface = obj.InterfaceFlag;
@@ -571,7 +564,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
          public int CompareTo(object obj, System.Collections.IComparer comp)
          {
-            Module obj2 = (Module)obj;
+            Module other = (Module)obj;
             if ((this == null))
             {
                if (((Module)obj) == null)
@@ -584,20 +577,20 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                return 1;
             }
-            Int32 num;
+            Int32 declsOrder;
             FSharpList<Declaration> thisDecls = this.DeclarationList;
-            FSharpList<Declaration> otherDecls = obj2.DeclarationList;
-            num = thisDecls.CompareTo(otherDecls, comp);
-            if (num < 0)
+            FSharpList<Declaration> otherDecls = other.DeclarationList;
+            declsOrder = thisDecls.CompareTo(otherDecls, comp);
+            if (declsOrder < 0)
             {
-               return num;
+               return declsOrder;
             }
-            if (num > 0)
+            if (declsOrder > 0)
             {
-               return num;
+               return declsOrder;
             }
             bool thisInterface = this.InterfaceFlag;
-            bool otherInterface = obj2.InterfaceFlag;
+            bool otherInterface = other.InterfaceFlag;
             return (thisInterface ? 1 : 0) - (otherInterface ? 1 : 0);
          }
 
@@ -645,11 +638,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
          public bool Equals(object obj, System.Collections.IEqualityComparer comp)
          {
-            Module self = this;
             Module other = obj as Module;
             if (other != null)
             {
-               return self.Equals(other, comp);
+               return this.Equals(other, comp);
             }
             return false;
          }
