@@ -37,25 +37,23 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 var comp = LanguagePrimitives.GenericComparer;
                 // The type expression decides first; the position span is consulted only on a tie,
                 // so two equal types at different spans still order by where they appear.
-                int num = lhs.item1.CompareTo(rhs.item1, comp);
-                if (num < 0)
+                int typeOrder = lhs.item1.CompareTo(rhs.item1, comp);
+                if (typeOrder < 0)
                 {
-                  return num;
+                  return typeOrder;
                 }
 
-                if (num > 0)
+                if (typeOrder > 0)
                 {
-                  return num;
+                  return typeOrder;
                 }
 
-                comp = LanguagePrimitives.GenericComparer;
                 return lhs.item2.CompareTo(rhs.item2, comp);
               }
 
-              var lhs2 = (RawTypeExpr)this;
-              var rhs2 = (RawTypeExpr)obj;
-              var comp2 = LanguagePrimitives.GenericComparer;
-              return lhs2.item.CompareTo(rhs2.item, comp2);
+              var lhsRaw = (RawTypeExpr)this;
+              var rhsRaw = (RawTypeExpr)obj;
+              return lhsRaw.item.CompareTo(rhsRaw.item, LanguagePrimitives.GenericComparer);
             }
 
             // For example, TypeWithSP against RawTypeExpr gives 0 - 1 = -1.
@@ -89,36 +87,36 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public int CompareTo(object obj, IComparer comp)
       {
-        var tupObj = (TypeExprOrRaw)obj;
+        var other = (TypeExprOrRaw)obj;
         if (this != null)
         {
           if ((TypeExprOrRaw)obj != null)
           {
             var lhsCaseTag = this is RawTypeExpr ? 1 : 0;
-            var rhsCaseTag = tupObj is RawTypeExpr ? 1 : 0;
+            var rhsCaseTag = other is RawTypeExpr ? 1 : 0;
             if (lhsCaseTag == rhsCaseTag)
             {
               if (this is TypeWithSP)
               {
                 var lhs = (TypeWithSP)this;
-                var rhs = (TypeWithSP)tupObj;
-                int num = lhs.item1.CompareTo(rhs.item1, comp);
-                if (num < 0)
+                var rhs = (TypeWithSP)other;
+                int typeOrder = lhs.item1.CompareTo(rhs.item1, comp);
+                if (typeOrder < 0)
                 {
-                  return num;
+                  return typeOrder;
                 }
 
-                if (num > 0)
+                if (typeOrder > 0)
                 {
-                  return num;
+                  return typeOrder;
                 }
 
                 return lhs.item2.CompareTo(rhs.item2, comp);
               }
 
-              var lhs2 = (RawTypeExpr)this;
-              var rhs2 = (RawTypeExpr)tupObj;
-              return lhs2.item.CompareTo(rhs2.item, comp);
+              var lhsRaw = (RawTypeExpr)this;
+              var rhsRaw = (RawTypeExpr)other;
+              return lhsRaw.item.CompareTo(rhsRaw.item, comp);
             }
 
             return lhsCaseTag - rhsCaseTag;
@@ -143,22 +141,22 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (this != null)
         {
-          int num = 0;
+          int hash = 0;
           if (this is TypeWithSP)
           {
-            var tag = (TypeWithSP)this;
-            num = 0;
+            var typeWithSP = (TypeWithSP)this;
+            hash = 0;
             // Fields are folded in reverse order, item2 before item1, each step computing
-            // -1640531527 + (fieldHash + (num << 6) + (num >> 2)); with a seed of 0 the first step
+            // -1640531527 + (fieldHash + (hash << 6) + (hash >> 2)); with a seed of 0 the first step
             // adds only the span's hash to the constant.
-            num = -1640531527 + (tag.item2.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-            return -1640531527 + (tag.item1.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+            hash = -1640531527 + (typeWithSP.item2.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+            return -1640531527 + (typeWithSP.item1.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
           }
 
-          var tag2 = (RawTypeExpr)this;
+          var rawTypeExpr = (RawTypeExpr)this;
           // Seed 1 is this case's tag; (1 << 6) + (1 >> 2) = 64 is added before the token's hash.
-          num = 1;
-          return -1640531527 + (tag2.item.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+          hash = 1;
+          return -1640531527 + (rawTypeExpr.item.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
         }
 
         // A null instance hashes to 0, matching Equals, which treats two nulls as equal.
@@ -199,9 +197,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return false;
               }
 
-              var lhs2 = (RawTypeExpr)this;
-              var rhs2 = (RawTypeExpr)obj;
-              return lhs2.item.Equals(rhs2.item, comp);
+              var lhsRaw = (RawTypeExpr)this;
+              var rhsRaw = (RawTypeExpr)obj;
+              return lhsRaw.item.Equals(rhsRaw.item, comp);
             }
 
             return false;
@@ -247,9 +245,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return false;
               }
 
-              var lhs2 = (RawTypeExpr)this;
-              var rhs2 = (RawTypeExpr)obj;
-              return lhs2.item.Equals(rhs2.item);
+              var lhsRaw = (RawTypeExpr)this;
+              var rhsRaw = (RawTypeExpr)obj;
+              return lhsRaw.item.Equals(rhsRaw.item);
             }
 
             return false;
@@ -494,39 +492,39 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         {
           if (obj != null)
           {
-            int num = constId.CompareTo(obj.constId, LanguagePrimitives.GenericComparer);
-            if (num < 0)
+            int result = constId.CompareTo(obj.constId, LanguagePrimitives.GenericComparer);
+            if (result < 0)
             {
-              return num;
+              return result;
             }
 
-            if (num > 0)
+            if (result > 0)
             {
-              return num;
+              return result;
             }
 
             // The option fields go through the generic comparison intrinsic, which also orders a
             // None (null) option.
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, constType, obj.constType);
-            if (num < 0)
+            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, constType, obj.constType);
+            if (result < 0)
             {
-              return num;
+              return result;
             }
 
-            if (num > 0)
+            if (result > 0)
             {
-              return num;
+              return result;
             }
 
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, constDefinition, obj.constDefinition);
-            if (num < 0)
+            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(LanguagePrimitives.GenericComparer, constDefinition, obj.constDefinition);
+            if (result < 0)
             {
-              return num;
+              return result;
             }
 
-            if (num > 0)
+            if (result > 0)
             {
-              return num;
+              return result;
             }
 
             var comp = LanguagePrimitives.GenericComparer;
@@ -555,45 +553,45 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public int CompareTo(object obj, IComparer comp)
       {
         // The cast throws for a non-ConstDecl argument; null passes through and is handled below.
-        var tupObj = (ConstDecl)obj;
+        var other = (ConstDecl)obj;
         if (this != null)
         {
           if ((ConstDecl)obj != null)
           {
-            int num = constId.CompareTo(tupObj.constId, comp);
-            if (num < 0)
+            int result = constId.CompareTo(other.constId, comp);
+            if (result < 0)
             {
-              return num;
+              return result;
             }
 
-            if (num > 0)
+            if (result > 0)
             {
-              return num;
+              return result;
             }
 
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, constType, tupObj.constType);
-            if (num < 0)
+            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, constType, other.constType);
+            if (result < 0)
             {
-              return num;
+              return result;
             }
 
-            if (num > 0)
+            if (result > 0)
             {
-              return num;
+              return result;
             }
 
-            num = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, constDefinition, tupObj.constDefinition);
-            if (num < 0)
+            result = LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic(comp, constDefinition, other.constDefinition);
+            if (result < 0)
             {
-              return num;
+              return result;
             }
 
-            if (num > 0)
+            if (result > 0)
             {
-              return num;
+              return result;
             }
 
-            return constSP.CompareTo(tupObj.constSP, comp);
+            return constSP.CompareTo(other.constSP, comp);
           }
 
           return 1;
@@ -615,13 +613,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         if (this != null)
         {
-          int num = 0;
-          num = -1640531527 + (constSP.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+          int hash = 0;
+          hash = -1640531527 + (constSP.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
           // The generic hash intrinsic also accepts a None option, which the null-aware intrinsic
           // handles.
-          num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, constDefinition) + ((num << 6) + (num >> 2)));
-          num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, constType) + ((num << 6) + (num >> 2)));
-          return -1640531527 + (constId.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+          hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, constDefinition) + ((hash << 6) + (hash >> 2)));
+          hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, constType) + ((hash << 6) + (hash >> 2)));
+          return -1640531527 + (constId.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
         }
 
         return 0;
