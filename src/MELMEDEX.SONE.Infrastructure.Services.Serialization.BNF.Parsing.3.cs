@@ -120,9 +120,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     return result;
                 }
-                // This reassignment is never read because the strong comparison does not use a
-                // comparer. It is kept in the same pattern as the other fields.
-                genericComparer = LanguagePrimitives.GenericComparer;
                 // The two flags are turned into 0 or 1 and subtracted, so the result is only -1, 0
                 // or 1, and false sorts before true. Subtracting cannot overflow because both
                 // operands are 0 or 1.
@@ -135,7 +132,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     return result;
                 }
-                genericComparer = LanguagePrimitives.GenericComparer;
                 result = this.arrow.CompareTo(obj.arrow, genericComparer);
                 if (result < 0)
                 {
@@ -145,7 +141,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     return result;
                 }
-                genericComparer = LanguagePrimitives.GenericComparer;
                 return this.pragmas.CompareTo(obj.pragmas, genericComparer);
             }
 
@@ -195,14 +190,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public int GetHashCode(IEqualityComparer comp)
             {
-                int num = 0;
-                num = -1640531527 + (this.pragmas.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (this.arrow.GetHashCode(comp) + ((num << 6) + (num >> 2)));
+                int hash = 0;
+                hash = -1640531527 + (this.pragmas.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (this.arrow.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
                 // The flag contributes 1 or 0, so two transitions that differ only in strength get
                 // different hashes, matching the strong check in Equals.
-                num = -1640531527 + ((this.strong ? 1 : 0) + ((num << 6) + (num >> 2)));
-                num = -1640531527 + (this.source.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-                return num;
+                hash = -1640531527 + ((this.strong ? 1 : 0) + ((hash << 6) + (hash >> 2)));
+                hash = -1640531527 + (this.source.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                return hash;
             }
 
             public override int GetHashCode() => 
@@ -307,18 +302,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 [DebuggerNonUserCode]
                 get
                 {
-                    int num;
+                    int tag;
                     // The tag is 1 for ActivateWhen and 0 otherwise. This must agree with the
                     // UnionCase indices on NewActivateIf (0) and NewActivateWhen (1).
                     if (this is BnfSyntax.Activate.ActivateWhen)
                     {
-                        num = 1;
+                        tag = 1;
                     }
                     else
                     {
-                        num = 0;
+                        tag = 0;
                     }
-                    return num;
+                    return tag;
                 }
             }
 
@@ -351,21 +346,21 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 if (this is BnfSyntax.Activate.ActivateIf activateIf)
                 {
-                    int num = 0;
+                    int ifHash = 0;
                     // The ActivateIf case seeds the hash with 0 and the ActivateWhen case seeds it
                     // with 1. Two cases holding equal items therefore still hash differently. Each
                     // case folds item2 first and then item1.
-                    num = -1640531527 + (activateIf.item2.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-                    return (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateIf.item1) + ((num << 6) + (num >> 2))));
+                    ifHash = -1640531527 + (activateIf.item2.GetHashCode(comp) + ((ifHash << 6) + (ifHash >> 2)));
+                    return (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateIf.item1) + ((ifHash << 6) + (ifHash >> 2))));
                 }
                 // Any instance that is not an ActivateIf is cast to ActivateWhen, so the type has
                 // exactly these two cases. Adding a third case would make this cast throw.
                 BnfSyntax.Activate.ActivateWhen activateWhen = (BnfSyntax.Activate.ActivateWhen) this;
                 // This seed of 1 matches the tag of ActivateWhen, and the seed of 0 above matches
                 // ActivateIf.
-                int num3 = 1;
-                num3 = -1640531527 + (activateWhen.item2.GetHashCode(comp) + ((num3 << 6) + (num3 >> 2)));
-                return (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateWhen.item1) + ((num3 << 6) + (num3 >> 2))));
+                int whenHash = 1;
+                whenHash = -1640531527 + (activateWhen.item2.GetHashCode(comp) + ((whenHash << 6) + (whenHash >> 2)));
+                return (-1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateWhen.item1) + ((whenHash << 6) + (whenHash >> 2))));
             }
 
             /// <summary>
@@ -382,29 +377,27 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 // The tags are compared first, so the paired casts below never mix an ActivateIf
                 // with an ActivateWhen.
-                int num = (this is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
-                int num2 = (obj is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
-                if (num == num2)
+                int tag = (this is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
+                int otherTag = (obj is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
+                if (tag == otherTag)
                 {
                     if (this is BnfSyntax.Activate.ActivateIf)
                     {
                         BnfSyntax.Activate.ActivateIf activateIf = (BnfSyntax.Activate.ActivateIf) this;
-                        BnfSyntax.Activate.ActivateIf activateIf2 = (BnfSyntax.Activate.ActivateIf) obj;
+                        BnfSyntax.Activate.ActivateIf otherActivateIf = (BnfSyntax.Activate.ActivateIf) obj;
                         // The optional positioned names are compared first, and item2 is compared
                         // only when they match.
-                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateIf.item1, activateIf2.item1))
+                        if (!LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateIf.item1, otherActivateIf.item1))
                         {
                             return false;
                         }
-                        BnfSyntax.IfActivation item2 = activateIf.item2;
-                        BnfSyntax.IfActivation activation3 = activateIf2.item2;
-                        return item2.Equals(activation3, comp);
+                        return activateIf.item2.Equals(otherActivateIf.item2, comp);
                     }
                     BnfSyntax.Activate.ActivateWhen activateWhen = (BnfSyntax.Activate.ActivateWhen) this;
-                    BnfSyntax.Activate.ActivateWhen activateWhen2 = (BnfSyntax.Activate.ActivateWhen) obj;
-                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateWhen.item1, activateWhen2.item1))
+                    BnfSyntax.Activate.ActivateWhen otherActivateWhen = (BnfSyntax.Activate.ActivateWhen) obj;
+                    if (LanguagePrimitives.HashCompare.GenericEqualityWithComparerIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(comp, activateWhen.item1, otherActivateWhen.item1))
                     {
-                        return activateWhen.item2.Equals(activateWhen2.item2, comp);
+                        return activateWhen.item2.Equals(otherActivateWhen.item2, comp);
                     }
                     return false;
                 }
@@ -426,21 +419,21 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     return false;
                 }
-                int num = (this is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
-                int num2 = (obj is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
-                if (num == num2)
+                int tag = (this is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
+                int otherTag = (obj is BnfSyntax.Activate.ActivateWhen) ? 1 : 0;
+                if (tag == otherTag)
                 {
                     if (this is BnfSyntax.Activate.ActivateIf)
                     {
                         BnfSyntax.Activate.ActivateIf activateIf = (BnfSyntax.Activate.ActivateIf) this;
-                        BnfSyntax.Activate.ActivateIf activateIf2 = (BnfSyntax.Activate.ActivateIf) obj;
+                        BnfSyntax.Activate.ActivateIf otherActivateIf = (BnfSyntax.Activate.ActivateIf) obj;
                         // The same check as above, using ER equality, which is what the
                         // parameterless Equals and GetHashCode use.
-                        return (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(activateIf.item1, activateIf2.item1) && activateIf.item2.Equals(activateIf2.item2));
+                        return (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(activateIf.item1, otherActivateIf.item1) && activateIf.item2.Equals(otherActivateIf.item2));
                     }
                     BnfSyntax.Activate.ActivateWhen activateWhen = (BnfSyntax.Activate.ActivateWhen) this;
-                    BnfSyntax.Activate.ActivateWhen activateWhen2 = (BnfSyntax.Activate.ActivateWhen) obj;
-                    return (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(activateWhen.item1, activateWhen2.item1) && activateWhen.item2.Equals(activateWhen2.item2));
+                    BnfSyntax.Activate.ActivateWhen otherActivateWhen = (BnfSyntax.Activate.ActivateWhen) obj;
+                    return (LanguagePrimitives.HashCompare.GenericEqualityERIntrinsic<FSharpOption<SourcePosition.StringWithSourcePosition>>(activateWhen.item1, otherActivateWhen.item1) && activateWhen.item2.Equals(otherActivateWhen.item2));
                 }
                 return false;
             }
