@@ -103,7 +103,7 @@ public static partial class SourcePosition
     /// </summary>
     public static SourcePosition.PositionSpan PositionStoreGet(Position pos)
     {
-        return !PositionStore.TryGetValue(pos, out PositionSpan span) ? new SourcePosition.PositionSpan(-1, -1, -1, -1, -1, -1, -1, -1) : span;
+        return !PositionStore.TryGetValue(pos, out PositionSpan span) ? SourcePosition.PositionSpan.initial : span;
     }
 
     /// <summary>
@@ -114,9 +114,8 @@ public static partial class SourcePosition
     /// </summary>
     public static SourcePosition.PositionSpan parserSourcePosition(Position startPos, Position endPos)
     {
-        SourcePosition.PositionSpan spx = new SourcePosition.PositionSpan(-1, -1, -1, -1, -1, -1, -1, -1);
         return merge(FSharpList<SourcePosition.PositionSpan>.Cons(PositionStoreGet(startPos), 
-            FSharpList<SourcePosition.PositionSpan>.Cons(spx.sourcePosition(startPos.pos_cnum, endPos.pos_cnum, 
+            FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.PositionSpan.initial.sourcePosition(startPos.pos_cnum, endPos.pos_cnum, 
                 startPos.pos_lnum, endPos.pos_lnum, 
                 startPos.pos_cnum - startPos.pos_bol), FSharpList<SourcePosition.PositionSpan>.Empty)));
     }
@@ -277,19 +276,18 @@ public static partial class SourcePosition
             {
                 return 0;
             }
-            int num = 0;
+            int seed = 0;
             // Fields are hashed from last to first, each step mixing the previous value with
             // shifts by 6 and 2. Equality compares all eight fields, so the hash covers all eight
             // as well.
-            int num1 = -1640531527 + lineEndNumber + ((num << 6) + (num >> 2));
-            int num2 = -1640531527 + lineStartNumber + ((num1 << 6) + (num1 >> 2));
-            int num3 = -1640531527 + sourceColumn + ((num2 << 6) + (num2 >> 2));
-            int num4 = -1640531527 + sourceEndOffset + ((num3 << 6) + (num3 >> 2));
-            int num5 = -1640531527 + sourceStartOffset + ((num4 << 6) + (num4 >> 2));
-            int num6 = -1640531527 + commentColumn + ((num5 << 6) + (num5 >> 2));
-            int num7 = -1640531527 + commentEndOffset + ((num6 << 6) + (num6 >> 2));
-            int num8 = -1640531527 + commentStartOffset + ((num7 << 6) + (num7 >> 2));
-            return num8;
+            int withLineEnd = -1640531527 + lineEndNumber + ((seed << 6) + (seed >> 2));
+            int withLineStart = -1640531527 + lineStartNumber + ((withLineEnd << 6) + (withLineEnd >> 2));
+            int withSourceColumn = -1640531527 + sourceColumn + ((withLineStart << 6) + (withLineStart >> 2));
+            int withSourceEnd = -1640531527 + sourceEndOffset + ((withSourceColumn << 6) + (withSourceColumn >> 2));
+            int withSourceStart = -1640531527 + sourceStartOffset + ((withSourceEnd << 6) + (withSourceEnd >> 2));
+            int withCommentColumn = -1640531527 + commentColumn + ((withSourceStart << 6) + (withSourceStart >> 2));
+            int withCommentEnd = -1640531527 + commentEndOffset + ((withCommentColumn << 6) + (withCommentColumn >> 2));
+            return -1640531527 + commentStartOffset + ((withCommentEnd << 6) + (withCommentEnd >> 2));
         }
 
         public sealed override int GetHashCode()
@@ -340,9 +338,8 @@ public static partial class SourcePosition
 
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            SourcePosition.PositionSpan other = this;
             SourcePosition.PositionSpan span;
-            return (span = obj as SourcePosition.PositionSpan) != null && other.Equals(span, comp);
+            return (span = obj as SourcePosition.PositionSpan) != null && this.Equals(span, comp);
         }
 
         /// <summary>
@@ -406,22 +403,22 @@ public static partial class SourcePosition
         /// </summary>
         public string fragment()
         {
-            int num = commentStartOffset <= -1 ? sourceStartOffset : commentStartOffset;
-            int num1 = sourceEndOffset <= -1 ? commentEndOffset : sourceEndOffset;
-            if (num == -1 || num1 == -1)
+            int start = commentStartOffset <= -1 ? sourceStartOffset : commentStartOffset;
+            int end = sourceEndOffset <= -1 ? commentEndOffset : sourceEndOffset;
+            if (start == -1 || end == -1)
             {
                 return "";
             }
             string str = SourcePosition.sourceVar;
-            int num2 = str.Length;
-            int n = num;
-            n = n >= 0 ? n : 0;
-            int n1 = num1 - 1;
+            int length = str.Length;
+            int first = start;
+            first = first >= 0 ? first : 0;
+            int last = end - 1;
             // Clamp the last index so Substring cannot run past the end of the text; a span that
             // is too short gives String.Empty.
-            n1 = n1 < (0 + num2) ? n1 : (0 + num2) - 1;
-            int n3 = n1 - n + 1;
-            return n3 <= 0 ? String.Empty : str.Substring(n, n3);
+            last = last < (0 + length) ? last : (0 + length) - 1;
+            int count = last - first + 1;
+            return count <= 0 ? String.Empty : str.Substring(first, count);
         }
 
         /// <summary>
@@ -435,13 +432,13 @@ public static partial class SourcePosition
                 return "";
             }
             string str = SourcePosition.sourceVar;
-            int num = sourceStartOffset;
-            int num1 = sourceEndOffset - 1;
+            int first = sourceStartOffset;
+            int last = sourceEndOffset - 1;
             int length = str.Length;
-            num = num >= 0 ? num : 0;
-            num1 = num1 < (0 + length) ? num1 : (0 + length) - 1;
-            int num2 = num1 - num + 1;
-            return num2 <= 0 ? String.Empty : str.Substring(num, num2);
+            first = first >= 0 ? first : 0;
+            last = last < (0 + length) ? last : (0 + length) - 1;
+            int count = last - first + 1;
+            return count <= 0 ? String.Empty : str.Substring(first, count);
         }
 
         /// <summary>
@@ -454,13 +451,13 @@ public static partial class SourcePosition
                 return "";
             }
             string str = SourcePosition.sourceVar;
-            int num = commentStartOffset;
-            int num1 = commentEndOffset - 1;
+            int first = commentStartOffset;
+            int last = commentEndOffset - 1;
             int length = str.Length;
-            num = num >= 0 ? num : 0;
-            num1 = num1 < (0 + length) ? num1 : (0 + length) - 1;
-            int num2 = num1 - num + 1;
-            return num2 <= 0 ? String.Empty : str.Substring(num, num2);
+            first = first >= 0 ? first : 0;
+            last = last < (0 + length) ? last : (0 + length) - 1;
+            int count = last - first + 1;
+            return count <= 0 ? String.Empty : str.Substring(first, count);
         }
 
         /// <summary>
@@ -470,12 +467,9 @@ public static partial class SourcePosition
         /// </summary>
         public SourcePosition.PositionSpan commentPosition(int startPos, int endPos, int lineStart, int lineEnd, int column)
         {
-            int num = commentStartOffset == -1 ? (sourceStartOffset == -1 ? startPos : sourceStartOffset) : commentStartOffset;
-            int num1 = SourcePosition.minCol(commentColumn, column);
-            int num2 = sourceColumn;
-            int num3 = endPos;
-            int num4 = lineStart;
-            return new SourcePosition.PositionSpan(num, num3, num1, -1, -1, num2, num4, lineEnd);
+            int commentStart = commentStartOffset == -1 ? (sourceStartOffset == -1 ? startPos : sourceStartOffset) : commentStartOffset;
+            int commentCol = SourcePosition.minCol(commentColumn, column);
+            return new SourcePosition.PositionSpan(commentStart, endPos, commentCol, -1, -1, sourceColumn, lineStart, lineEnd);
         }
 
         /// <summary>
@@ -485,14 +479,10 @@ public static partial class SourcePosition
         /// </summary>
         public SourcePosition.PositionSpan sourcePosition(int startPos, int endPos, int lineStart, int lineEnd, int column)
         {
-            int num = commentStartOffset;
-            int num1 = commentEndOffset;
-            int num2 = commentColumn;
-            int num3 = sourceStartOffset == -1 ? startPos : sourceStartOffset;
-            int num4 = endPos;
-            int num5 = SourcePosition.minCol(sourceColumn, column);
-            int num6 = lineStartNumber == -1 ? lineStart : lineStartNumber;
-            return new SourcePosition.PositionSpan(num, num1, num2, num3, num4, num5, num6, lineEnd);
+            int sourceStart = sourceStartOffset == -1 ? startPos : sourceStartOffset;
+            int sourceCol = SourcePosition.minCol(sourceColumn, column);
+            int startLine = lineStartNumber == -1 ? lineStart : lineStartNumber;
+            return new SourcePosition.PositionSpan(commentStartOffset, commentEndOffset, commentColumn, sourceStart, endPos, sourceCol, startLine, lineEnd);
         }
 
         public string infoLines()
@@ -512,43 +502,31 @@ public static partial class SourcePosition
         /// </summary>
         public string trace()
         {
-            SourcePosition.PositionSpan self = this;
             return PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, 
                     string, Tuple<FSharpFunc<Unit, string>, string>>(FormatStrings.ccu(23753), 
                 new object[2]
                 {
                     new InfoLinesThunk(this),
-                    self.fragment()
+                    fragment()
                 }, null));
         }
 
         public string dump()
         {
-            SourcePosition.PositionSpan self = this;
-            string s1 = SourcePosition.fileNameVar;
-            int s2 = commentStartOffset;
-            int s3 = commentEndOffset;
-            int s4 = commentColumn;
-            int s5 = sourceStartOffset;
-            int s6 = sourceEndOffset;
-            int s7 = lineStartNumber;
-            int s8 = lineEndNumber;
-            int s9 = sourceColumn;
-
             return PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, 
                     string, Tuple<string, int, int, int, int, int, int, Tuple<int, int, string>>>(FormatStrings.ccu(23609), 
                 new object[10]
                 {
-                    s1,
-                    s2,
-                    s3,
-                    s4,
-                    s5,
-                    s6,
-                    s7,
-                    s8,
-                    s9,
-                    self.fragment()
+                    SourcePosition.fileNameVar,
+                    commentStartOffset,
+                    commentEndOffset,
+                    commentColumn,
+                    sourceStartOffset,
+                    sourceEndOffset,
+                    lineStartNumber,
+                    lineEndNumber,
+                    sourceColumn,
+                    fragment()
                 }, null));
         }
 
@@ -563,8 +541,7 @@ public static partial class SourcePosition
         /// </summary>
         public string reindentedFragment()
         {
-            SourcePosition.PositionSpan self = this;
-            return SourcePosition.reindent(self.fragment(), SourcePosition.minCol(commentColumn, sourceColumn), false);
+            return SourcePosition.reindent(fragment(), SourcePosition.minCol(commentColumn, sourceColumn), false);
         }
 
         /// <summary>
@@ -680,9 +657,8 @@ public static partial class SourcePosition
 
         public virtual bool Equals(object obj, IEqualityComparer comp)
         {
-            SourcePosition.EmptySourcePointList other = this;
             Exception exception;
-            return (exception = obj as Exception) != null && other.Equals(exception, comp);
+            return (exception = obj as Exception) != null && this.Equals(exception, comp);
         }
 
         public virtual bool Equals(Exception obj)
@@ -700,9 +676,8 @@ public static partial class SourcePosition
 
         public override bool Equals(object obj)
         {
-            SourcePosition.EmptySourcePointList self = this;
             Exception exception;
-            return (exception = obj as Exception) != null && self.Equals(exception);
+            return (exception = obj as Exception) != null && this.Equals(exception);
         }
     }
 
@@ -762,21 +737,19 @@ public static partial class SourcePosition
             {
                 if (obj != null)
                 {
-                    int num;
+                    int textOrder;
                     IComparer genericComparer = LanguagePrimitives.GenericComparer;
-                    num = string.CompareOrdinal(TextValue, obj.TextValue);
-                    if (num < 0)
+                    textOrder = string.CompareOrdinal(TextValue, obj.TextValue);
+                    if (textOrder < 0)
                     {
-                        return num;
+                        return textOrder;
                     }
-                    if (num > 0)
+                    if (textOrder > 0)
                     {
-                        return num;
+                        return textOrder;
                     }
-                    genericComparer = LanguagePrimitives.GenericComparer;
                     // The strings are equal, so the span decides the order.
-                    int i = Position.CompareTo(obj.Position, genericComparer);
-                    return i;
+                    return Position.CompareTo(obj.Position, genericComparer);
                 }
                 return 1;
             }
@@ -794,26 +767,25 @@ public static partial class SourcePosition
 
         public int CompareTo(object obj, IComparer comp)
         {
-            SourcePosition.StringWithSourcePosition stringWithSourcePosition = (SourcePosition.StringWithSourcePosition)obj;
+            SourcePosition.StringWithSourcePosition other = (SourcePosition.StringWithSourcePosition)obj;
             if (this != null)
             {
-                if (stringWithSourcePosition != null)
+                if (other != null)
                 {
-                    int num = string.CompareOrdinal(TextValue, stringWithSourcePosition.TextValue);
-                    if (num < 0)
+                    int textOrder = string.CompareOrdinal(TextValue, other.TextValue);
+                    if (textOrder < 0)
                     {
-                        return num;
+                        return textOrder;
                     }
-                    if (num > 0)
+                    if (textOrder > 0)
                     {
-                        return num;
+                        return textOrder;
                     }
-                    int num1 = Position.CompareTo(stringWithSourcePosition.Position, comp);
-                    return num1;
+                    return Position.CompareTo(other.Position, comp);
                 }
                 return 1;
             }
-            if (stringWithSourcePosition != null)
+            if (other != null)
             {
                 return -1;
             }
@@ -824,14 +796,12 @@ public static partial class SourcePosition
         {
             if (this != null)
             {
-                int num = 0;
-                int num1 = -1640531527 + Position.GetHashCode(comp) + ((num << 6) + (num >> 2));
-                int x1 = -1640531527;
-                string x = TextValue;
+                int seed = 0;
+                int withPosition = -1640531527 + Position.GetHashCode(comp) + ((seed << 6) + (seed >> 2));
+                string text = TextValue;
                 // A null string hashes to 0 instead of throwing.
-                int num2 = x != null ? x.GetHashCode() : 0;
-                int num3 = x1 + num2 + ((num1 << 6) + (num1 >> 2));
-                return num3;
+                int textHash = text != null ? text.GetHashCode() : 0;
+                return -1640531527 + textHash + ((withPosition << 6) + (withPosition >> 2));
             }
             return 0;
         }
@@ -860,10 +830,9 @@ public static partial class SourcePosition
 
         public bool Equals(object obj, IEqualityComparer comp)
         {
-            SourcePosition.StringWithSourcePosition other = this;
-            SourcePosition.StringWithSourcePosition stringWithSourcePosition;
-            return (stringWithSourcePosition = 
-                obj as SourcePosition.StringWithSourcePosition) != null && other.Equals(stringWithSourcePosition, comp);
+            SourcePosition.StringWithSourcePosition other;
+            return (other = 
+                obj as SourcePosition.StringWithSourcePosition) != null && this.Equals(other, comp);
         }
 
         public static SourcePosition.StringWithSourcePosition build(string s, SourcePosition.PositionSpan sp)
