@@ -584,15 +584,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing {
         // condition, then the until condition. A later field decides only when all earlier ones
         // compare equal. The section lists compare element by element under F# generic comparison.
         // Reordering these steps changes how bodies sort.
-        int num = global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<global::Microsoft.FSharp.Collections.FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ScopeSection>>(LanguagePrimitives.GenericComparer, this.Sections, obj.Sections);
-        if (num != 0) {
-          return num;
+        int sectionsOrder = global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<global::Microsoft.FSharp.Collections.FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ScopeSection>>(LanguagePrimitives.GenericComparer, this.Sections, obj.Sections);
+        if (sectionsOrder != 0) {
+          return sectionsOrder;
         }
         else  {
           // Reached only when the section lists compare equal.
-          int num0 = global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw>>(LanguagePrimitives.GenericComparer, this.LeadingExpr, obj.LeadingExpr);
-          if (num0 != 0) {
-            return num0;
+          int unlessOrder = global::Microsoft.FSharp.Core.LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<global::Microsoft.FSharp.Core.FSharpOption<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw>>(LanguagePrimitives.GenericComparer, this.LeadingExpr, obj.LeadingExpr);
+          if (unlessOrder != 0) {
+            return unlessOrder;
           }
           else  {
             // Reached only when the sections and the unless condition both compare equal. The
