@@ -356,10 +356,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 // The path decides first. Lists compare element by element, and a shorter list
                 // that is a prefix of a longer one sorts first, so ["a"] < ["a"; "b"].
-                int num = this.path.CompareTo(obj.path, LanguagePrimitives.GenericComparer);
-                if (num != 0)
+                int pathOrder = this.path.CompareTo(obj.path, LanguagePrimitives.GenericComparer);
+                if (pathOrder != 0)
                 {
-                    return num;
+                    return pathOrder;
                 }
                 // The alias is only a tie-breaker for identical paths, compared with the same
                 // generic comparer.
@@ -384,10 +384,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 }
                 // Same order as CompareTo(UseDirective), but the supplied comparer is passed down
                 // to the identifiers.
-                int num = path.CompareTo(other.path, comp);
-                if (num != 0)
+                int pathOrder = path.CompareTo(other.path, comp);
+                if (pathOrder != 0)
                 {
-                    return num;
+                    return pathOrder;
                 }
                 return LanguagePrimitives.HashCompare.GenericComparisonWithComparerIntrinsic<FSharpOption<Identifier>>(comp, alias, other.alias);
             }
@@ -398,16 +398,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 {
                     return 0;
                 }
-                int num = 0;
-                // The alias is folded in first and the path second. Starting from num = 0, the
-                // shift terms add 0, so after this line num is the constant plus the alias hash.
+                int hash = 0;
+                // The alias is folded in first and the path second. Starting from hash = 0, the
+                // shift terms add 0, so after this line hash is the constant plus the alias hash.
                 // Swapping the two steps changes every hash value but keeps it consistent with
                 // Equals.
-                num = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<Identifier>>(comp, alias) + ((num << 6) + (num >> 2)));
+                hash = -1640531527 + (LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic<FSharpOption<Identifier>>(comp, alias) + ((hash << 6) + (hash >> 2)));
                 // The shifts of the previous value spread the alias hash before the path hash is
                 // added. Integer overflow wraps silently in this unchecked arithmetic.
-                num = -1640531527 + (path.GetHashCode(comp) + ((num << 6) + (num >> 2)));
-                return num;
+                hash = -1640531527 + (path.GetHashCode(comp) + ((hash << 6) + (hash >> 2)));
+                return hash;
             }
 
             /// <summary>

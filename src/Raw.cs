@@ -184,10 +184,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         public static MarkupToken rawOfToken(string markup, PositionSpan sp)
         {
             string str = sp.source();
-            MarkupToken r = new MarkupToken(markup,
+            return new MarkupToken(markup,
                 Regex.Match(str, string.Format(@"{0}:{{?([^{{}}]*)}}?", markup)).Groups[1].Value,
                 sp);
-            return r;
         }
 
         /// <summary>

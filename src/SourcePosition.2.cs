@@ -63,8 +63,6 @@ public static partial class SourcePosition
         public override string Invoke(string line)
         {
             int length = whiteSpacesRE.Match(line).Length;
-            string result = line;
-            int num = 0;
             int count;
             if (length < min_spaces)
             {
@@ -74,7 +72,7 @@ public static partial class SourcePosition
             {
                 count = min_spaces;
             }
-            return result.Remove(num, count);
+            return line.Remove(0, count);
         }
     }
 }

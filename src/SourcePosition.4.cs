@@ -11,16 +11,16 @@ public static partial class SourcePosition
         /// <summary>
         /// Span whose infoLines is produced when trace formats its output.
         /// </summary>
-        public PositionSpan @this;
+        public PositionSpan span;
 
-        internal InfoLinesThunk(PositionSpan @this)
+        internal InfoLinesThunk(PositionSpan span)
         {
-            this.@this = @this;
+            this.span = span;
         }
 
         public override string Invoke(Unit unitVar)
         {
-            return @this.infoLines();
+            return span.infoLines();
         }
     }
 }
