@@ -86,8 +86,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
         else
         {
-          object other = obj;
-          if (other != null)
+          if (obj != null)
           {
             return -1;
           }
@@ -208,13 +207,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public bool Equals(object obj, global::System.Collections.IEqualityComparer comp)
       {
-        ExprOrRaw self = this;
         // A non-ExprOrRaw argument gives false here rather than an exception. That is
         // intentionally different from CompareTo, which casts directly.
         ExprOrRaw that = obj as ExprOrRaw;
         if (that != null)
         {
-          return self.Equals(that, comp);
+          return this.Equals(that, comp);
         }
         else
         {
@@ -229,8 +227,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public bool Equals(global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.ExprOrRaw obj)
       {
-        ExprOrRaw self = this as ExprOrRaw;
-        if (self != null)
+        if (this != null)
         {
           if (obj != null)
           {
@@ -280,8 +277,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
         else
         {
-          object other = obj;
-          if (other != null)
+          if (obj != null)
           {
             return false;
           }
