@@ -74,13 +74,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             /// <summary>
             /// Seeds with the tag and folds the fields in from the last to the first, each step
-            /// -1640531527 + fieldHash + ((num &lt;&lt; 6) + (num &gt;&gt; 2)).
+            /// -1640531527 + fieldHash + ((hash &lt;&lt; 6) + (hash &gt;&gt; 2)).
             /// </summary>
             public int GetHashCode(IEqualityComparer comp)
             {
                 if (this == null)
                     return 0;
-                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int hash, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((hash << 6) + (hash >> 2));
                 switch (this.Tag)
                 {
                     case 0: { FDim x = (FDim)this; return Mix(Mix(0, x.item2), x.item1); }

@@ -95,13 +95,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             /// <summary>
             /// Folds the fields in from the last to the first, each step -1640531527 + fieldHash +
-            /// ((num &lt;&lt; 6) + (num &gt;&gt; 2)), starting from 0.
+            /// ((hash &lt;&lt; 6) + (hash &gt;&gt; 2)), starting from 0.
             /// </summary>
             public int GetHashCode(IEqualityComparer comp)
             {
                 if (this == null)
                     return 0;
-                int Mix<T>(int num, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((num << 6) + (num >> 2));
+                int Mix<T>(int hash, T v) => -1640531527 + LanguagePrimitives.HashCompare.GenericHashWithComparerIntrinsic(comp, v) + ((hash << 6) + (hash >> 2));
                 return Mix(Mix(Mix(Mix(Mix(Mix(Mix(0, this.Tags), this.FallbackArrows), this.Scope), this.Arrows), this.LabelPosition), this.NameId), this.IsFinal);
             }
 
