@@ -239,8 +239,8 @@ public abstract class Modifier: IEquatable<Modifier>, IStructuralEquatable, ICom
     else {
       int thisTag = this.Tag;
       int otherTag = obj.Tag;
-      // Matching tags defer to the shared CompareModifiers helper with a null comparer; differing
-      // tags order ModifierList (tag 0) before ModifierRaw (tag 1).
+      // Matching tags defer to the shared CompareModifiers helper, which uses the generic
+      // comparer; differing tags order ModifierList (tag 0) before ModifierRaw (tag 1).
       return
         (thisTag == otherTag) ? BnfSyntax.CompareModifiers(
             this,

@@ -12,8 +12,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     public static partial class BnfSyntax
     {
         /// <summary>
-        /// The part of OperatorExpr lost between the two files: Tag, the factories of cases 5 to
-        /// 9, cases 0 to 4, the head of OLambdaScopes, and the structural equality and ordering.
+        /// This part of OperatorExpr holds Tag, the factories of cases 5 to 9, cases 0 to 4, the
+        /// head of OLambdaScopes, and the structural equality and ordering.
         /// </summary>
         public abstract partial class OperatorExpr
         {
