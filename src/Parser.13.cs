@@ -139,9 +139,9 @@ public static partial class Parser
     }
 
     [Serializable]
-    internal sealed class IdSingletonListReducer : FSharpFunc<IParseState, object> {
+    internal sealed class SingleEnumIdListReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal IdSingletonListReducer()
+        internal SingleEnumIdListReducer()
         {
         }
 
@@ -152,13 +152,13 @@ public static partial class Parser
             return FSharpList<BnfSyntax.Identifier>.Cons(_autoP, FSharpList<BnfSyntax.Identifier>.Empty);
         }
         
-        internal static readonly Parser.IdSingletonListReducer SharedIdSingletonList = new IdSingletonListReducer();
+        internal static readonly Parser.SingleEnumIdListReducer SharedSingleEnumIdList = new SingleEnumIdListReducer();
     }
 
     [Serializable]
-    internal sealed class PrependIdListAltReducer : FSharpFunc<IParseState, object> {
+    internal sealed class PrependEnumIdReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal PrependIdListAltReducer()
+        internal PrependEnumIdReducer()
         {
         }
 
@@ -172,24 +172,24 @@ public static partial class Parser
             return FSharpList<BnfSyntax.Identifier>.Cons(x, xs);
         }
         
-        internal static readonly Parser.PrependIdListAltReducer SharedPrependIdListAlt = new PrependIdListAltReducer();
+        internal static readonly Parser.PrependEnumIdReducer SharedPrependEnumId = new PrependEnumIdReducer();
     }
 
     [Serializable]
-    internal sealed class IdSingletonListAltReducer : FSharpFunc<IParseState, object> {
+    internal sealed class SinglePathIdReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal IdSingletonListAltReducer()
+        internal SinglePathIdReducer()
         {
         }
 
         public override object Invoke(IParseState parseState)
         {
             var _autoP = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
-            // This starts a one-item list for the alternate list rules.
+            // This starts a one-item path that AppendIdReducer extends.
             return FSharpList<BnfSyntax.Identifier>.Cons(_autoP, FSharpList<BnfSyntax.Identifier>.Empty);
         }
         
-        internal static readonly Parser.IdSingletonListAltReducer SharedIdSingletonListAlt = new IdSingletonListAltReducer();
+        internal static readonly Parser.SinglePathIdReducer SharedSinglePathId = new SinglePathIdReducer();
     }
 
     [Serializable]
@@ -253,9 +253,9 @@ public static partial class Parser
     }
 
     [Serializable]
-    internal sealed class StringWithPosPassReducer : FSharpFunc<IParseState, object> {
+    internal sealed class LuidReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal StringWithPosPassReducer()
+        internal LuidReducer()
         {
         }
 
@@ -264,13 +264,13 @@ public static partial class Parser
             return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(1));
         }
         
-        internal static readonly Parser.StringWithPosPassReducer SharedStringWithPosPass = new StringWithPosPassReducer();
+        internal static readonly Parser.LuidReducer SharedLuid = new LuidReducer();
     }
 
     [Serializable]
-    internal sealed class RawToStringWithPosReducer : FSharpFunc<IParseState, object> {
+    internal sealed class RawLuidReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal RawToStringWithPosReducer()
+        internal RawLuidReducer()
         {
         }
 
@@ -282,13 +282,13 @@ public static partial class Parser
             return new SourcePosition.StringWithSourcePosition(_r.RawText, Raw.getRawStringSourcePosition(_r));
         }
         
-        internal static readonly Parser.RawToStringWithPosReducer SharedRawToStringWithPos = new RawToStringWithPosReducer();
+        internal static readonly Parser.RawLuidReducer SharedRawLuid = new RawLuidReducer();
     }
 
     [Serializable]
-    internal sealed class StringWithPosPass2Reducer : FSharpFunc<IParseState, object> {
+    internal sealed class LunumReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal StringWithPosPass2Reducer()
+        internal LunumReducer()
         {
         }
 
@@ -297,31 +297,31 @@ public static partial class Parser
             return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(1));
         }
         
-        internal static readonly Parser.StringWithPosPass2Reducer SharedStringWithPosPass2 = new StringWithPosPass2Reducer();
+        internal static readonly Parser.LunumReducer SharedLunum = new LunumReducer();
     }
 
     [Serializable]
-    internal sealed class RawToStringWithPosAltReducer : FSharpFunc<IParseState, object> {
+    internal sealed class RawLunumReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal RawToStringWithPosAltReducer()
+        internal RawLunumReducer()
         {
         }
 
         public override object Invoke(IParseState parseState)
         {
             var _r = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(1));
-            // This is the same conversion as RawToStringWithPosReducer, registered for a different
+            // This is the same conversion as RawLuidReducer, registered for a different
             // grammar rule.
             return new SourcePosition.StringWithSourcePosition(_r.RawText, Raw.getRawStringSourcePosition(_r));
         }
         
-        internal static readonly Parser.RawToStringWithPosAltReducer SharedRawToStringWithPosAlt = new RawToStringWithPosAltReducer();
+        internal static readonly Parser.RawLunumReducer SharedRawLunum = new RawLunumReducer();
     }
 
     [Serializable]
-    internal sealed class NullReducer : FSharpFunc<IParseState, object> {
+    internal sealed class NoLuidReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal NullReducer()
+        internal NoLuidReducer()
         {
         }
 
@@ -331,13 +331,13 @@ public static partial class Parser
             return null;
         }
         
-        internal static readonly Parser.NullReducer SharedNull = new NullReducer();
+        internal static readonly Parser.NoLuidReducer SharedNoLuid = new NoLuidReducer();
     }
 
     [Serializable]
-    internal sealed class SomeStringWithPosReducer : FSharpFunc<IParseState, object> {
+    internal sealed class SomeLuidReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal SomeStringWithPosReducer()
+        internal SomeLuidReducer()
         {
         }
 
@@ -349,13 +349,13 @@ public static partial class Parser
             return FSharpOption<SourcePosition.StringWithSourcePosition>.Some(_autoP);
         }
         
-        internal static readonly Parser.SomeStringWithPosReducer SharedSomeStringWithPos = new SomeStringWithPosReducer();
+        internal static readonly Parser.SomeLuidReducer SharedSomeLuid = new SomeLuidReducer();
     }
 
     [Serializable]
-    internal sealed class StringWithPosPass3Reducer : FSharpFunc<IParseState, object> {
+    internal sealed class NameReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal StringWithPosPass3Reducer()
+        internal NameReducer()
         {
         }
 
@@ -364,41 +364,41 @@ public static partial class Parser
             return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(1));
         }
         
-        internal static readonly Parser.StringWithPosPass3Reducer SharedStringWithPosPass3 = new StringWithPosPass3Reducer();
+        internal static readonly Parser.NameReducer SharedName = new NameReducer();
     }
 
     [Serializable]
-    internal sealed class NullAltReducer : FSharpFunc<IParseState, object> {
+    internal sealed class NoLunumReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal NullAltReducer()
+        internal NoLunumReducer()
         {
         }
 
         public override object Invoke(IParseState parseState) {
-            // This also yields None, through its null representation, for the second optional-text
-            // rule.
+            // This also yields None, through its null representation, for an absent local
+            // number.
             return null;
         }
         
-        internal static readonly Parser.NullAltReducer SharedNullAlt = new NullAltReducer();
+        internal static readonly Parser.NoLunumReducer SharedNoLunum = new NoLunumReducer();
     }
 
     [Serializable]
-    internal sealed class SomeStringWithPosAltReducer : FSharpFunc<IParseState, object> {
+    internal sealed class SomeLunumReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal SomeStringWithPosAltReducer()
+        internal SomeLunumReducer()
         {
         }
 
         public override object Invoke(IParseState parseState)
         {
             var _autoP = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(1));
-            // This wraps the text as Some, for the same reason as SomeStringWithPosReducer, in the
-            // second optional rule.
+            // This wraps the text as Some, for the same reason as SomeLuidReducer, for a
+            // local number.
             return FSharpOption<SourcePosition.StringWithSourcePosition>.Some(_autoP);
         }
         
-        internal static readonly Parser.SomeStringWithPosAltReducer SharedSomeStringWithPosAlt = new SomeStringWithPosAltReducer();
+        internal static readonly Parser.SomeLunumReducer SharedSomeLunum = new SomeLunumReducer();
     }
 
     [Serializable]
@@ -623,25 +623,25 @@ public static partial class Parser
     }
 
     [Serializable]
-    internal sealed class EmptyDeclarationListAltReducer : FSharpFunc<IParseState, object> {
+    internal sealed class EmptySignatureDeclarationListReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal EmptyDeclarationListAltReducer()
+        internal EmptySignatureDeclarationListReducer()
         {
         }
 
         public override object Invoke(IParseState parseState) {
-            // This is the base case for the second declaration list, and it matches
+            // This is the base case for the signature declaration list, and it matches
             // EmptyDeclarationListReducer.
             return FSharpList<BnfSyntax.Declaration>.Empty;
         }
         
-        internal static readonly Parser.EmptyDeclarationListAltReducer SharedEmptyDeclarationListAlt = new EmptyDeclarationListAltReducer();
+        internal static readonly Parser.EmptySignatureDeclarationListReducer SharedEmptySignatureDeclarationList = new EmptySignatureDeclarationListReducer();
     }
 
     [Serializable]
-    internal sealed partial class AppendDeclarationReducer : FSharpFunc<IParseState, object> {
+    internal sealed partial class PrependSignatureDeclarationReducer : FSharpFunc<IParseState, object> {
         [DebuggerNonUserCode]
-        internal AppendDeclarationReducer()
+        internal PrependSignatureDeclarationReducer()
         {
         }
 
@@ -649,7 +649,7 @@ public static partial class Parser
         {
             var xs = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Declaration>>(parseState.GetInput(1));
             var x = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Declaration>(parseState.GetInput(2));
-            // Despite the name, this prepends like the other list rules: Cons puts the newest
+            // This prepends like the other list rules: Cons puts the newest
             // declaration at the head, which is constant time, and the list comes out
             // newest-first. Whoever consumes it must reverse it, as ModuleReducer does.
             return FSharpList<BnfSyntax.Declaration>.Cons(x, xs);

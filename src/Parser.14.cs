@@ -658,13 +658,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
         [Serializable]
 
-        internal sealed class UnflaggedIdWithPosition : FSharpFunc<ParserMachine.IParseState, object>
+        internal sealed class NonClockVarId : FSharpFunc<ParserMachine.IParseState, object>
 
         {
 
             [DebuggerNonUserCode]
 
-            internal UnflaggedIdWithPosition()
+            internal NonClockVarId()
 
             {
 
@@ -682,19 +682,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             }
 
-            internal static readonly Parser.UnflaggedIdWithPosition UnflaggedIdWithPositionInstance = new Parser.UnflaggedIdWithPosition();
+            internal static readonly Parser.NonClockVarId NonClockVarIdInstance = new Parser.NonClockVarId();
 
         }
 
         [Serializable]
 
-        internal sealed class FlaggedIdWithPosition : FSharpFunc<ParserMachine.IParseState, object>
+        internal sealed class ClockVarId : FSharpFunc<ParserMachine.IParseState, object>
 
         {
 
             [DebuggerNonUserCode]
 
-            internal FlaggedIdWithPosition()
+            internal ClockVarId()
 
             {
 
@@ -717,7 +717,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             }
 
-            internal static readonly Parser.FlaggedIdWithPosition FlaggedIdWithPositionInstance = new Parser.FlaggedIdWithPosition();
+            internal static readonly Parser.ClockVarId ClockVarIdInstance = new Parser.ClockVarId();
 
         }
 

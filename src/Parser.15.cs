@@ -150,10 +150,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class TestSourceWithIdRuleAction : FSharpFunc<IParseState, object>
+    internal sealed class TestSensorRuleAction : FSharpFunc<IParseState, object>
     {
       [DebuggerNonUserCode]
-      internal TestSourceWithIdRuleAction()
+      internal TestSensorRuleAction()
       {
       }
 
@@ -170,7 +170,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return new BnfSyntax.TestSource(name, namespaces, id, fromFsharpList);
       }
 
-      internal static readonly TestSourceWithIdRuleAction Instance = new TestSourceWithIdRuleAction();
+      internal static readonly TestSensorRuleAction Instance = new TestSensorRuleAction();
     }
 
     [Serializable]
@@ -293,10 +293,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class NullRuleAction : FSharpFunc<IParseState, object>
+    internal sealed class NoInlineAction : FSharpFunc<IParseState, object>
     {
       [DebuggerNonUserCode]
-      internal NullRuleAction()
+      internal NoInlineAction()
       {
       }
 
@@ -307,14 +307,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return null;
       }
 
-      internal static readonly NullRuleAction Instance = new NullRuleAction();
+      internal static readonly NoInlineAction Instance = new NoInlineAction();
     }
 
     [Serializable]
-    internal sealed class SomePositionAction : FSharpFunc<IParseState, object>
+    internal sealed class InlineAction : FSharpFunc<IParseState, object>
     {
       [DebuggerNonUserCode]
-      internal SomePositionAction()
+      internal InlineAction()
       {
       }
 
@@ -326,14 +326,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return FSharpOption<SourcePosition.PositionSpan>.Some(unboxedInputN1);
       }
 
-      internal static readonly SomePositionAction Instance = new SomePositionAction();
+      internal static readonly InlineAction Instance = new InlineAction();
     }
 
     [Serializable]
-    internal sealed class FalseDataWithPositionAction : FSharpFunc<IParseState, object>
+    internal sealed class NodeKindAction : FSharpFunc<IParseState, object>
     {
       [DebuggerNonUserCode]
-      internal FalseDataWithPositionAction()
+      internal NodeKindAction()
       {
       }
 
@@ -345,14 +345,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return new DataWithSourcePosition<bool>(false, position);
       }
 
-      internal static readonly FalseDataWithPositionAction Instance = new FalseDataWithPositionAction();
+      internal static readonly NodeKindAction Instance = new NodeKindAction();
     }
 
     [Serializable]
-    internal sealed class TrueDataWithPositionAction : FSharpFunc<IParseState, object>
+    internal sealed class FunctionKindAction : FSharpFunc<IParseState, object>
     {
       [DebuggerNonUserCode]
-      internal TrueDataWithPositionAction()
+      internal FunctionKindAction()
       {
       }
 
@@ -363,7 +363,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return new DataWithSourcePosition<bool>(true, position);
       }
 
-      internal static readonly TrueDataWithPositionAction Instance = new TrueDataWithPositionAction();
+      internal static readonly FunctionKindAction Instance = new FunctionKindAction();
     }
 
     [Serializable]
@@ -523,10 +523,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed partial class PlaceholderAction : FSharpFunc<IParseState, object>
+    internal sealed partial class TypeConstraintAction : FSharpFunc<IParseState, object>
     {
       [DebuggerNonUserCode]
-      internal PlaceholderAction()
+      internal TypeConstraintAction()
       {
       }
     }

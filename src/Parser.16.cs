@@ -5,7 +5,7 @@ using Microsoft.FSharp.Collections;
 namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing 
 {
   public static partial class Parser {
-     internal sealed partial class PlaceholderAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed partial class TypeConstraintAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
        /// <summary>
        /// GetInput is 1-based: input 1 is the first symbol on the rule's right-hand side. Each
        /// Invoke must unbox an input to the exact type its symbol produced, or the cast fails at
@@ -24,7 +24,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        /// One shared instance per action. The actions hold no state, so the parser tables can reuse
        /// the same one for every reduction.
        /// </summary>
-       internal static readonly Parser.PlaceholderAction TypeConstraintTcTypeInstance = new Parser.PlaceholderAction();
+       internal static readonly Parser.TypeConstraintAction TypeConstraintTcTypeInstance = new Parser.TypeConstraintAction();
      }
        [System.Serializable()]
      internal sealed class RawTypeConstraintAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
@@ -35,37 +35,37 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
           Raw.MarkupToken r = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(2));
           BnfSyntax.NumericKind nk = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.NumericKind>(parseState.GetInput(3));
-          // The raw form carries no position, unlike the typed form in PlaceholderAction, so
+          // The raw form carries no position, unlike the typed form in TypeConstraintAction, so
           // errors inside raw constraints have no span from this rule.
           return (object) BnfSyntax.TypeConstraint.NewTCRaw(r, nk);
        }
        internal static readonly Parser.RawTypeConstraintAction RawTypeConstraintInstance = new Parser.RawTypeConstraintAction();
      }
        [System.Serializable()]
-     internal sealed class NullValueAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed class NoSpecializationAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
             [System.Diagnostics.DebuggerNonUserCode()]
-       internal NullValueAction() {
+       internal NoSpecializationAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // Null is the runtime form of None for FSharpOption and of the unit value, so this
           // result serves rules that yield either.
           return (object) null;
        }
-       internal static readonly Parser.NullValueAction NullValueInstance = new Parser.NullValueAction();
+       internal static readonly Parser.NoSpecializationAction NoSpecializationInstance = new Parser.NoSpecializationAction();
      }
        [System.Serializable()]
-     internal sealed class OptionalPathIdAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed class SpecializationAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
             [System.Diagnostics.DebuggerNonUserCode()]
-       internal OptionalPathIdAction() {
+       internal SpecializationAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
           BnfSyntax.PathIdOrRaw pir = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.PathIdOrRaw>(parseState.GetInput(2));
-          // Wraps the path in Some. The rule without a path uses NullValueAction, whose null is
+          // Wraps the path in Some. The rule without a path uses NoSpecializationAction, whose null is
           // how FSharp.Core represents None for an option.
           return (object) FSharpOption<BnfSyntax.PathIdOrRaw>.Some(pir);
        }
-       internal static readonly Parser.OptionalPathIdAction OptionalPathIdInstance = new Parser.OptionalPathIdAction();
+       internal static readonly Parser.SpecializationAction SpecializationInstance = new Parser.SpecializationAction();
      }
        [System.Serializable()]
      internal sealed class EmptyScopeDefinitionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
@@ -160,9 +160,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        internal static readonly Parser.PrependSectionAction PrependSectionInstance = new Parser.PrependSectionAction();
      }
        [System.Serializable()]
-     internal sealed class ScopeSectionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed class VarScopeSectionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
             [System.Diagnostics.DebuggerNonUserCode()]
-       internal ScopeSectionAction() {
+       internal VarScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // Several of the following actions do the same thing: each forwards one section from a
@@ -170,47 +170,47 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // table entry.
           return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
-       internal static readonly Parser.ScopeSectionAction ScopeSectionInstance = new Parser.ScopeSectionAction();
+       internal static readonly Parser.VarScopeSectionAction VarScopeSectionInstance = new Parser.VarScopeSectionAction();
      }
        [System.Serializable()]
-     internal sealed class ScopeSectionPassAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed class LetScopeSectionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
             [System.Diagnostics.DebuggerNonUserCode()]
-       internal ScopeSectionPassAction() {
+       internal LetScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
-       internal static readonly Parser.ScopeSectionPassAction ScopeSectionPassInstance = new Parser.ScopeSectionPassAction();
+       internal static readonly Parser.LetScopeSectionAction LetScopeSectionInstance = new Parser.LetScopeSectionAction();
      }
        [System.Serializable()]
-     internal sealed class ScopeSectionForwardAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed class AssertScopeSectionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
             [System.Diagnostics.DebuggerNonUserCode()]
-       internal ScopeSectionForwardAction() {
+       internal AssertScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
-       internal static readonly Parser.ScopeSectionForwardAction ScopeSectionForwardInstance = new Parser.ScopeSectionForwardAction();
+       internal static readonly Parser.AssertScopeSectionAction AssertScopeSectionInstance = new Parser.AssertScopeSectionAction();
      }
        [System.Serializable()]
-     internal sealed class ScopeSectionKeepAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed class EmitScopeSectionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
             [System.Diagnostics.DebuggerNonUserCode()]
-       internal ScopeSectionKeepAction() {
+       internal EmitScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
-       internal static readonly Parser.ScopeSectionKeepAction ScopeSectionKeepInstance = new Parser.ScopeSectionKeepAction();
+       internal static readonly Parser.EmitScopeSectionAction EmitScopeSectionInstance = new Parser.EmitScopeSectionAction();
      }
        [System.Serializable()]
-     internal sealed class ScopeSectionReturnAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
+     internal sealed class DiagramScopeSectionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {
             [System.Diagnostics.DebuggerNonUserCode()]
-       internal ScopeSectionReturnAction() {
+       internal DiagramScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
-       internal static readonly Parser.ScopeSectionReturnAction ScopeSectionReturnInstance = new Parser.ScopeSectionReturnAction();
+       internal static readonly Parser.DiagramScopeSectionAction DiagramScopeSectionInstance = new Parser.DiagramScopeSectionAction();
      }
        [System.Serializable()]
      internal sealed class RawScopeSectionAction : Microsoft.FSharp.Core.FSharpFunc<FSharp.Text.Parsing.IParseState,object> {

@@ -172,9 +172,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [Serializable]
-        internal sealed class NullResultRule : FSharpFunc<IParseState, object>
+        internal sealed class NoLhsRule : FSharpFunc<IParseState, object>
         {
-            internal NullResultRule()
+            internal NoLhsRule()
             {
             }
 
@@ -185,7 +185,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return null;
             }
 
-            internal static readonly NullResultRule Instance = new NullResultRule();
+            internal static readonly NoLhsRule Instance = new NoLhsRule();
         }
 
         [Serializable]
@@ -443,9 +443,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [Serializable]
-        internal sealed class SingleStringListRule2 : FSharpFunc<IParseState, object>
+        internal sealed class SingleNameListRule : FSharpFunc<IParseState, object>
         {
-            internal SingleStringListRule2()
+            internal SingleNameListRule()
             {
             }
 
@@ -456,13 +456,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return FSharpList<SourcePosition.StringWithSourcePosition>.Cons(_1, FSharpList<SourcePosition.StringWithSourcePosition>.Empty);
             }
 
-            internal static readonly SingleStringListRule2 Instance = new SingleStringListRule2();
+            internal static readonly SingleNameListRule Instance = new SingleNameListRule();
         }
 
         [Serializable]
-        internal sealed class PrependStringRule : FSharpFunc<IParseState, object>
+        internal sealed class PrependNameRule : FSharpFunc<IParseState, object>
         {
-            internal PrependStringRule()
+            internal PrependNameRule()
             {
             }
 
@@ -475,7 +475,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return FSharpList<SourcePosition.StringWithSourcePosition>.Cons(_3, _1);
             }
 
-            internal static readonly PrependStringRule Instance = new PrependStringRule();
+            internal static readonly PrependNameRule Instance = new PrependNameRule();
         }
 
         [Serializable]

@@ -228,10 +228,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [global::System.Serializable]
-        internal sealed class FirstStateMachineItem : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class StateItem : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal FirstStateMachineItem()
+            internal StateItem()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -241,14 +241,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateMachineItem>(parseState.GetInput(1));
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.FirstStateMachineItem Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.FirstStateMachineItem();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.StateItem Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.StateItem();
         }
 
         [global::System.Serializable]
-        internal sealed class PassThroughStateMachineItem : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class TransitionItem : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal PassThroughStateMachineItem()
+            internal TransitionItem()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -258,7 +258,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateMachineItem>(parseState.GetInput(1));
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.PassThroughStateMachineItem Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.PassThroughStateMachineItem();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.TransitionItem Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.TransitionItem();
         }
 
         [global::System.Serializable]
@@ -396,10 +396,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [global::System.Serializable]
-        internal sealed class EmptyArrowList : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class NoUnlessArrows : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal EmptyArrowList()
+            internal NoUnlessArrows()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -408,14 +408,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return global::Microsoft.FSharp.Collections.FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow>.Empty;
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.EmptyArrowList Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.EmptyArrowList();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.NoUnlessArrows Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.NoUnlessArrows();
         }
 
         [global::System.Serializable]
-        internal sealed class ArrowsAfterLocation : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class UnlessArrows : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal ArrowsAfterLocation()
+            internal UnlessArrows()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -426,14 +426,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::Microsoft.FSharp.Collections.FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow>>(parseState.GetInput(2));
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.ArrowsAfterLocation Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.ArrowsAfterLocation();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnlessArrows Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnlessArrows();
         }
 
         [global::System.Serializable]
-        internal sealed class EmptyArrows : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class NoUntilArrows : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal EmptyArrows()
+            internal NoUntilArrows()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -442,25 +442,25 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return global::Microsoft.FSharp.Collections.FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow>.Empty;
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.EmptyArrows Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.EmptyArrows();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.NoUntilArrows Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.NoUntilArrows();
         }
 
         [global::System.Serializable]
-        internal sealed class ArrowsPassThrough : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class UntilArrows : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal ArrowsPassThrough()
+            internal UntilArrows()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
             {
-                // Same shape as ArrowsAfterLocation: symbol 1 is a positioned token that is
+                // Same shape as UnlessArrows: symbol 1 is a positioned token that is
                 // ignored, and symbol 2 is the arrow list returned as is.
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan position = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>(parseState.GetInput(1));
                 return global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::Microsoft.FSharp.Collections.FSharpList<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow>>(parseState.GetInput(2));
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.ArrowsPassThrough Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.ArrowsPassThrough();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UntilArrows Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UntilArrows();
         }
 
         [global::System.Serializable]
@@ -502,10 +502,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [global::System.Serializable]
-        internal sealed class TrueTransition : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class UnlessTransition : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal TrueTransition()
+            internal UnlessTransition()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -516,19 +516,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef>(parseState.GetInput(2));
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan position = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>(parseState.GetInput(3));
                 global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan> arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>>(parseState.GetInput(4));
-                // The literal true is what separates this reduction from FalseTransition. Both
+                // The literal true is what separates this reduction from UntilTransition. Both
                 // pass the arrow and its span from the pair at symbol 4.
                 return global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.transitionDefinition(kind, target, true, arrow.Item1, arrow.Item2);
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.TrueTransition Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.TrueTransition();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnlessTransition Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnlessTransition();
         }
 
         [global::System.Serializable]
-        internal sealed class FalseTransition : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class UntilTransition : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal FalseTransition()
+            internal UntilTransition()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -537,19 +537,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef>(parseState.GetInput(2));
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan position = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>(parseState.GetInput(3));
                 global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan> arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>>(parseState.GetInput(4));
-                // Identical to TrueTransition except for the literal false passed to
+                // Identical to UnlessTransition except for the literal false passed to
                 // transitionDefinition.
                 return global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.transitionDefinition(kind, target, false, arrow.Item1, arrow.Item2);
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.FalseTransition Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.FalseTransition();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UntilTransition Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UntilTransition();
         }
 
         [global::System.Serializable]
-        internal sealed class ParseErrorFormat : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed class UnnumberedPriority : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal ParseErrorFormat()
+            internal UnnumberedPriority()
             {
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
@@ -563,14 +563,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 return global::Microsoft.FSharp.Core.PrintfModule.PrintFormatToStringThen<string>(new global::Microsoft.FSharp.Core.PrintfFormat<string, global::Microsoft.FSharp.Core.Unit, string, string, int>(global::FormatStrings.ccu(22794), new object[]{-1}, (global::System.Type[])null));
             }
 
-            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.ParseErrorFormat Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.ParseErrorFormat();
+            internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnnumberedPriority Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnnumberedPriority();
         }
 
         [global::System.Serializable]
-        internal sealed partial class SourceTextTrimmer : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+        internal sealed partial class NumberedPriority : global::Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
         {
             [global::System.Diagnostics.DebuggerNonUserCode]
-            internal SourceTextTrimmer()
+            internal NumberedPriority()
             {
             }
         }

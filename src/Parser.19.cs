@@ -7,7 +7,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
   public static partial class Parser
   {
-    internal sealed partial class SourceTextTrimmer : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed partial class NumberedPriority : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       public override object Invoke(IParseState parseState)
       {
@@ -25,7 +25,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// The action keeps no state, so a single shared instance can serve every reduction of this
       /// rule.
       /// </summary>
-      internal static readonly Parser.SourceTextTrimmer SourceTextTrimmerShared = new Parser.SourceTextTrimmer();
+      internal static readonly Parser.NumberedPriority NumberedPriorityShared = new Parser.NumberedPriority();
     }
 
     [global::System.Serializable]
@@ -101,7 +101,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       /// <summary>
       /// The flag from the target tuple goes to arrowWithTarget unchanged. Its value comes from
-      /// StateRefWithFlag (true) or StateRefWithoutFlag (false).
+      /// ResumeTarget (true) or RestartTarget (false).
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
@@ -215,15 +215,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [global::System.Serializable]
-    internal sealed class StateRefWithoutFlag : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed class RestartTarget : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       [global::System.Diagnostics.DebuggerNonUserCode]
-      internal StateRefWithoutFlag()
+      internal RestartTarget()
       {
       }
 
       /// <summary>
-      /// Only the state reference is kept, and the flag is false. StateRefWithFlag is the same
+      /// Only the state reference is kept, and the flag is false. ResumeTarget is the same
       /// action with true, so the two must keep the same symbol layout.
       /// </summary>
       public override object Invoke(IParseState parseState)
@@ -233,14 +233,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return (object)new global::System.Tuple<bool, BnfSyntax.StateRef>(false, stateRef);
       }
 
-      internal static readonly Parser.StateRefWithoutFlag StateRefWithoutFlagShared = new Parser.StateRefWithoutFlag();
+      internal static readonly Parser.RestartTarget RestartTargetShared = new Parser.RestartTarget();
     }
 
     [global::System.Serializable]
-    internal sealed class StateRefWithFlag : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed class ResumeTarget : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       [global::System.Diagnostics.DebuggerNonUserCode]
-      internal StateRefWithFlag()
+      internal ResumeTarget()
       {
       }
 
@@ -251,7 +251,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return (object)new global::System.Tuple<bool, BnfSyntax.StateRef>(true, stateRef);
       }
 
-      internal static readonly Parser.StateRefWithFlag StateRefWithFlagShared = new Parser.StateRefWithFlag();
+      internal static readonly Parser.ResumeTarget ResumeTargetShared = new Parser.ResumeTarget();
     }
 
     [global::System.Serializable]
@@ -307,10 +307,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [global::System.Serializable]
-    internal sealed class EmptyArrowList2 : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed class NoElsifArrows : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       [global::System.Diagnostics.DebuggerNonUserCode]
-      internal EmptyArrowList2()
+      internal NoElsifArrows()
       {
       }
 
@@ -323,7 +323,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return (object)global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Empty;
       }
 
-      internal static readonly Parser.EmptyArrowList2 EmptyArrowListShared = new Parser.EmptyArrowList2();
+      internal static readonly Parser.NoElsifArrows NoElsifArrowsShared = new Parser.NoElsifArrows();
     }
 
     [global::System.Serializable]
@@ -350,10 +350,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [global::System.Serializable]
-    internal sealed class NullResult : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed class NoElseArrow : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       [global::System.Diagnostics.DebuggerNonUserCode]
-      internal NullResult()
+      internal NoElseArrow()
       {
       }
 
@@ -366,7 +366,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return (object)null;
       }
 
-      internal static readonly Parser.NullResult NullResultShared = new Parser.NullResult();
+      internal static readonly Parser.NoElseArrow NoElseArrowShared = new Parser.NoElseArrow();
     }
 
     [global::System.Serializable]
@@ -429,16 +429,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [global::System.Serializable]
-    internal sealed class ArrowWithPriorityOn : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed class IfPriorityArrow : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       [global::System.Diagnostics.DebuggerNonUserCode]
-      internal ArrowWithPriorityOn()
+      internal IfPriorityArrow()
       {
       }
 
       /// <summary>
-      /// The priority text is passed on unparsed, and true selects the "on" form.
-      /// ArrowWithPriorityOff differs only in passing false.
+      /// The priority text is passed on unparsed, and true marks the IF form.
+      /// ElsePriorityArrow differs only in passing false.
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
@@ -448,14 +448,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return (object)BnfSyntax.arrowWithPrio(arrow, priority, true);
       }
 
-      internal static readonly Parser.ArrowWithPriorityOn ArrowWithPriorityOnShared = new Parser.ArrowWithPriorityOn();
+      internal static readonly Parser.IfPriorityArrow IfPriorityArrowShared = new Parser.IfPriorityArrow();
     }
 
     [global::System.Serializable]
-    internal sealed class ArrowWithPriorityOff : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed class ElsePriorityArrow : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       [global::System.Diagnostics.DebuggerNonUserCode]
-      internal ArrowWithPriorityOff()
+      internal ElsePriorityArrow()
       {
       }
 
@@ -467,7 +467,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return (object)BnfSyntax.arrowWithPrio(arrow, priority, false);
       }
 
-      internal static readonly Parser.ArrowWithPriorityOff ArrowWithPriorityOffShared = new Parser.ArrowWithPriorityOff();
+      internal static readonly Parser.ElsePriorityArrow ElsePriorityArrowShared = new Parser.ElsePriorityArrow();
     }
 
     [global::System.Serializable]
@@ -659,10 +659,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [global::System.Serializable]
-    internal sealed partial class DefaultParseAction2 : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
+    internal sealed partial class DefLhsDescriptionAction : global::Microsoft.FSharp.Core.FSharpFunc<IParseState, object>
     {
       [global::System.Diagnostics.DebuggerNonUserCode]
-      internal DefaultParseAction2()
+      internal DefLhsDescriptionAction()
       {
       }
 

@@ -11,12 +11,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
   public static partial class Parser
   {
-    internal sealed partial class DefaultParseAction2 : FSharpFunc<IParseState,object>
+    internal sealed partial class DefLhsDescriptionAction : FSharpFunc<IParseState,object>
     {
       /// <summary>
       /// One shared instance is used, since the action keeps no state between calls.
       /// </summary>
-      internal static readonly DefaultParseAction2 DefaultParseActionInstance = new DefaultParseAction2();
+      internal static readonly DefLhsDescriptionAction DefLhsDescriptionActionInstance = new DefLhsDescriptionAction();
     }
 
     [Serializable]
@@ -153,10 +153,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class IdListAction : FSharpFunc<IParseState,object>
+    internal sealed class SensorPathAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal IdListAction()
+      internal SensorPathAction()
       {
       }
 
@@ -168,7 +168,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return ids;
       }
 
-      internal static readonly IdListAction IdListActionInstance = new IdListAction();
+      internal static readonly SensorPathAction SensorPathActionInstance = new SensorPathAction();
     }
 
     [Serializable]
@@ -301,10 +301,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class AppendConnectionListAction : FSharpFunc<IParseState,object>
+    internal sealed class PrependConnectionListAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal AppendConnectionListAction()
+      internal PrependConnectionListAction()
       {
       }
 
@@ -318,7 +318,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return FSharpList<BnfSyntax.Connection>.Cons(conn, _us);
       }
 
-      internal static readonly AppendConnectionListAction AppendConnectionListActionInstance = new AppendConnectionListAction();
+      internal static readonly PrependConnectionListAction PrependConnectionListActionInstance = new PrependConnectionListAction();
     }
 
     [Serializable]
@@ -450,10 +450,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class ExprPassthroughAction : FSharpFunc<IParseState,object>
+    internal sealed class SimpleExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprPassthroughAction()
+      internal SimpleExprPassAction()
       {
       }
 
@@ -464,14 +464,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprPassthroughAction ExprPassthroughActionInstance = new ExprPassthroughAction();
+      internal static readonly SimpleExprPassAction SimpleExprPassActionInstance = new SimpleExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprForwardAction : FSharpFunc<IParseState,object>
+    internal sealed class ForwardExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprForwardAction()
+      internal ForwardExprPassAction()
       {
       }
 
@@ -480,14 +480,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprForwardAction ExprForwardActionInstance = new ExprForwardAction();
+      internal static readonly ForwardExprPassAction ForwardExprPassActionInstance = new ForwardExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprRelayAction : FSharpFunc<IParseState,object>
+    internal sealed class OperatorExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprRelayAction()
+      internal OperatorExprPassAction()
       {
       }
 
@@ -496,14 +496,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprRelayAction ExprRelayActionInstance = new ExprRelayAction();
+      internal static readonly OperatorExprPassAction OperatorExprPassActionInstance = new OperatorExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprSelectAction : FSharpFunc<IParseState,object>
+    internal sealed class ControlExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprSelectAction()
+      internal ControlExprPassAction()
       {
       }
 
@@ -512,7 +512,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprSelectAction ExprSelectActionInstance = new ExprSelectAction();
+      internal static readonly ControlExprPassAction ControlExprPassActionInstance = new ControlExprPassAction();
     }
 
     [Serializable]
@@ -582,10 +582,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class ExprWrapAction : FSharpFunc<IParseState,object>
+    internal sealed class GroupExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprWrapAction()
+      internal GroupExprPassAction()
       {
       }
 
@@ -594,14 +594,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprWrapAction ExprWrapActionInstance = new ExprWrapAction();
+      internal static readonly GroupExprPassAction GroupExprPassActionInstance = new GroupExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprCarryAction : FSharpFunc<IParseState,object>
+    internal sealed class ArrayExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprCarryAction()
+      internal ArrayExprPassAction()
       {
       }
 
@@ -610,14 +610,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprCarryAction ExprCarryActionInstance = new ExprCarryAction();
+      internal static readonly ArrayExprPassAction ArrayExprPassActionInstance = new ArrayExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprHoldAction : FSharpFunc<IParseState,object>
+    internal sealed class StructExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprHoldAction()
+      internal StructExprPassAction()
       {
       }
 
@@ -626,14 +626,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprHoldAction ExprHoldActionInstance = new ExprHoldAction();
+      internal static readonly StructExprPassAction StructExprPassActionInstance = new StructExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprKeepAction : FSharpFunc<IParseState,object>
+    internal sealed class StreamExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprKeepAction()
+      internal StreamExprPassAction()
       {
       }
 
@@ -642,7 +642,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprKeepAction ExprKeepActionInstance = new ExprKeepAction();
+      internal static readonly StreamExprPassAction StreamExprPassActionInstance = new StreamExprPassAction();
     }
 
     [Serializable]
@@ -667,10 +667,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed partial class NoopAction : FSharpFunc<IParseState,object>
+    internal sealed partial class PortExprAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal NoopAction()
+      internal PortExprAction()
       {
       }
 

@@ -6,15 +6,15 @@ using Microsoft.FSharp.Core;
 
 public static partial class Parser
 {
-  internal sealed partial class NoopAction : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed partial class PortExprAction : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
     /// <summary>
     /// A single shared instance is enough because the action holds no state.
     /// </summary>
-    internal static readonly NoopAction Instance;
-    static NoopAction()
+    internal static readonly PortExprAction Instance;
+    static PortExprAction()
     {
-      NoopAction.Instance = new NoopAction();
+      PortExprAction.Instance = new PortExprAction();
     }
   }
 
@@ -164,9 +164,9 @@ public static partial class Parser
   }
 
   [Serializable]
-  internal sealed class TrueLiteralRule2 : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed class TrueLiteralRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
-    internal TrueLiteralRule2()
+    internal TrueLiteralRule()
     {
     }
 
@@ -178,18 +178,18 @@ public static partial class Parser
       return BnfSyntax.Expr.NewEBoolLiteral(true);
     }
 
-    internal static readonly TrueLiteralRule2 Instance;
+    internal static readonly TrueLiteralRule Instance;
 
-    static TrueLiteralRule2()
+    static TrueLiteralRule()
     {
-      TrueLiteralRule2.Instance = new TrueLiteralRule2();
+      TrueLiteralRule.Instance = new TrueLiteralRule();
     }
   }
 
   [Serializable]
-  internal sealed class FalseLiteralRule2 : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed class FalseLiteralRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
-    internal FalseLiteralRule2()
+    internal FalseLiteralRule()
     {
     }
 
@@ -199,11 +199,11 @@ public static partial class Parser
       return BnfSyntax.Expr.NewEBoolLiteral(false);
     }
 
-    internal static readonly FalseLiteralRule2 Instance;
+    internal static readonly FalseLiteralRule Instance;
 
-    static FalseLiteralRule2()
+    static FalseLiteralRule()
     {
-      FalseLiteralRule2.Instance = new FalseLiteralRule2();
+      FalseLiteralRule.Instance = new FalseLiteralRule();
     }
   }
 
@@ -234,9 +234,9 @@ public static partial class Parser
   }
 
   [Serializable]
-  internal sealed class NumLiteralRule1 : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed class IntegerLiteralRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
-    internal NumLiteralRule1()
+    internal IntegerLiteralRule()
     {
     }
 
@@ -248,18 +248,18 @@ public static partial class Parser
       return BnfSyntax.Expr.NewENumLiteral(literal.source().Trim());
     }
 
-    internal static readonly NumLiteralRule1 Instance;
+    internal static readonly IntegerLiteralRule Instance;
 
-    static NumLiteralRule1()
+    static IntegerLiteralRule()
     {
-      NumLiteralRule1.Instance = new NumLiteralRule1();
+      IntegerLiteralRule.Instance = new IntegerLiteralRule();
     }
   }
 
   [Serializable]
-  internal sealed class NumLiteralRule2 : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed class TypedIntegerLiteralRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
-    internal NumLiteralRule2()
+    internal TypedIntegerLiteralRule()
     {
     }
 
@@ -271,18 +271,18 @@ public static partial class Parser
       return BnfSyntax.Expr.NewENumLiteral(literal.source().Trim());
     }
 
-    internal static readonly NumLiteralRule2 Instance;
+    internal static readonly TypedIntegerLiteralRule Instance;
 
-    static NumLiteralRule2()
+    static TypedIntegerLiteralRule()
     {
-      NumLiteralRule2.Instance = new NumLiteralRule2();
+      TypedIntegerLiteralRule.Instance = new TypedIntegerLiteralRule();
     }
   }
 
   [Serializable]
-  internal sealed class NumLiteralRule3 : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed class FloatLiteralRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
-    internal NumLiteralRule3()
+    internal FloatLiteralRule()
     {
     }
 
@@ -293,18 +293,18 @@ public static partial class Parser
       return BnfSyntax.Expr.NewENumLiteral(literal.source().Trim());
     }
 
-    internal static readonly NumLiteralRule3 Instance;
+    internal static readonly FloatLiteralRule Instance;
 
-    static NumLiteralRule3()
+    static FloatLiteralRule()
     {
-      NumLiteralRule3.Instance = new NumLiteralRule3();
+      FloatLiteralRule.Instance = new FloatLiteralRule();
     }
   }
 
   [Serializable]
-  internal sealed class NumLiteralRule4 : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed class TypedFloatLiteralRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
-    internal NumLiteralRule4()
+    internal TypedFloatLiteralRule()
     {
     }
 
@@ -315,11 +315,11 @@ public static partial class Parser
       return BnfSyntax.Expr.NewENumLiteral(literal.source().Trim());
     }
 
-    internal static readonly NumLiteralRule4 Instance;
+    internal static readonly TypedFloatLiteralRule Instance;
 
-    static NumLiteralRule4()
+    static TypedFloatLiteralRule()
     {
-      NumLiteralRule4.Instance = new NumLiteralRule4();
+      TypedFloatLiteralRule.Instance = new TypedFloatLiteralRule();
     }
   }
 
@@ -421,9 +421,9 @@ public static partial class Parser
   }
 
   [Serializable]
-  internal sealed class PrefixRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed class PreRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
-    internal PrefixRule()
+    internal PreRule()
     {
     }
 
@@ -435,11 +435,11 @@ public static partial class Parser
       return BnfSyntax.Expr.NewEUnaryOp(BnfSyntax.UnaryOp.UPre, operand);
     }
 
-    internal static readonly PrefixRule Instance;
+    internal static readonly PreRule Instance;
 
-    static PrefixRule()
+    static PreRule()
     {
-      PrefixRule.Instance = new PrefixRule();
+      PreRule.Instance = new PreRule();
     }
   }
 
@@ -788,12 +788,12 @@ public static partial class Parser
   }
 
   [Serializable]
-  internal sealed partial class PlaceholderRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+  internal sealed partial class LessOrEqualRule : FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
   {
     /// <summary>
     /// The constructor is internal so instances are only created inside the parser assembly.
     /// </summary>
-    internal PlaceholderRule()
+    internal LessOrEqualRule()
     {
     }
 
@@ -807,11 +807,11 @@ public static partial class Parser
       return BnfSyntax.Expr.NewEBinaryOp(BnfSyntax.BinaryOp.BLeq, left, right);
     }
 
-    internal static readonly PlaceholderRule Instance;
+    internal static readonly LessOrEqualRule Instance;
 
-    static PlaceholderRule()
+    static LessOrEqualRule()
     {
-      PlaceholderRule.Instance = new PlaceholderRule();
+      LessOrEqualRule.Instance = new LessOrEqualRule();
     }
   }
 }

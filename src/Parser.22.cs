@@ -4,12 +4,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
 	public static partial class Parser
 	{
-		internal sealed partial class DefaultParseAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed partial class GreaterOrEqualRule : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
 			/// <summary>
 			/// Actions are stateless, so one shared instance serves every reduction of its rule.
 			/// </summary>
-			internal static readonly DefaultParseAction Instance = new DefaultParseAction();
+			internal static readonly GreaterOrEqualRule Instance = new GreaterOrEqualRule();
 
 			/// <summary>
 			/// expr_or_raw GEQ expr_or_raw, the rule after LEQ: for "a >= b", slot 1 is a and slot 3
@@ -368,12 +368,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 		}
 
 		[System.Serializable]
-		internal sealed class PatternModifierAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed class PatternWithPositionAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
-			internal static readonly PatternModifierAction Instance = new PatternModifierAction();
+			internal static readonly PatternWithPositionAction Instance = new PatternWithPositionAction();
 
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal PatternModifierAction()
+			internal PatternWithPositionAction()
 			{
 			}
 
@@ -532,12 +532,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 		}
 
 		[System.Serializable]
-		internal sealed class IntLiteralPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed class TypedIntPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
-			internal static readonly IntLiteralPatternAction Instance = new IntLiteralPatternAction();
+			internal static readonly TypedIntPatternAction Instance = new TypedIntPatternAction();
 
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal IntLiteralPatternAction()
+			internal TypedIntPatternAction()
 			{
 			}
 
@@ -549,12 +549,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 		}
 
 		[System.Serializable]
-		internal sealed class NegativeIntLiteralPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed class NegativeTypedIntPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
-			internal static readonly NegativeIntLiteralPatternAction Instance = new NegativeIntLiteralPatternAction();
+			internal static readonly NegativeTypedIntPatternAction Instance = new NegativeTypedIntPatternAction();
 
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal NegativeIntLiteralPatternAction()
+			internal NegativeTypedIntPatternAction()
 			{
 			}
 
@@ -664,10 +664,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 			}
 		}
 		[System.Serializable]
-		internal sealed partial class EmptyParseAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed partial class CapturePatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal EmptyParseAction()
+			internal CapturePatternAction()
 			{
 			}
 		}

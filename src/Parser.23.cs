@@ -12,13 +12,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
     public static partial class Parser
     {
-        internal sealed partial class EmptyParseAction : FSharpFunc<IParseState, object>
+        internal sealed partial class CapturePatternAction : FSharpFunc<IParseState, object>
         {
             /// <summary>
             /// One shared instance serves every reduction. Invoke reads only its argument and keeps
             /// no fields, so reuse across parses is stateless.
             /// </summary>
-            internal static readonly EmptyParseAction Instance = new EmptyParseAction();
+            internal static readonly CapturePatternAction Instance = new CapturePatternAction();
 
             public override object Invoke(IParseState parseState)
             {
@@ -108,18 +108,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [Serializable]
-        internal sealed class NullRule : FSharpFunc<IParseState, object>
+        internal sealed class NoUnlessRule : FSharpFunc<IParseState, object>
         {
-            internal static readonly NullRule Instance;
+            internal static readonly NoUnlessRule Instance;
 
             [DebuggerNonUserCode]
-            internal NullRule()
+            internal NoUnlessRule()
             {
             }
 
-            static NullRule()
+            static NoUnlessRule()
             {
-                Instance = new NullRule();
+                Instance = new NoUnlessRule();
             }
 
             public override object Invoke(IParseState parseState)
@@ -131,18 +131,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [Serializable]
-        internal sealed class SomeExprRule : FSharpFunc<IParseState, object>
+        internal sealed class UnlessExprRule : FSharpFunc<IParseState, object>
         {
-            internal static readonly SomeExprRule Instance;
+            internal static readonly UnlessExprRule Instance;
 
             [DebuggerNonUserCode]
-            internal SomeExprRule()
+            internal UnlessExprRule()
             {
             }
 
-            static SomeExprRule()
+            static UnlessExprRule()
             {
-                Instance = new SomeExprRule();
+                Instance = new UnlessExprRule();
             }
 
             public override object Invoke(IParseState parseState)
@@ -156,18 +156,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [Serializable]
-        internal sealed class EmptyOptionRule : FSharpFunc<IParseState, object>
+        internal sealed class NoUntilRule : FSharpFunc<IParseState, object>
         {
-            internal static readonly EmptyOptionRule Instance;
+            internal static readonly NoUntilRule Instance;
 
             [DebuggerNonUserCode]
-            internal EmptyOptionRule()
+            internal NoUntilRule()
             {
             }
 
-            static EmptyOptionRule()
+            static NoUntilRule()
             {
-                Instance = new EmptyOptionRule();
+                Instance = new NoUntilRule();
             }
 
             public override object Invoke(IParseState parseState)
@@ -178,18 +178,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         }
 
         [Serializable]
-        internal sealed class SomeExprOrRawRule : FSharpFunc<IParseState, object>
+        internal sealed class UntilExprRule : FSharpFunc<IParseState, object>
         {
-            internal static readonly SomeExprOrRawRule Instance;
+            internal static readonly UntilExprRule Instance;
 
             [DebuggerNonUserCode]
-            internal SomeExprOrRawRule()
+            internal UntilExprRule()
             {
             }
 
-            static SomeExprOrRawRule()
+            static UntilExprRule()
             {
-                Instance = new SomeExprOrRawRule();
+                Instance = new UntilExprRule();
             }
 
             public override object Invoke(IParseState parseState)

@@ -73,10 +73,10 @@ public static partial class Parser
     }
 
     [Serializable]
-    internal sealed class ParenthesizedExprRule : FSharpFunc<IParseState, object>
+    internal sealed class LambdaRule : FSharpFunc<IParseState, object>
     {
         [DebuggerNonUserCode]
-        internal ParenthesizedExprRule()
+        internal LambdaRule()
         {
         }
 
@@ -91,7 +91,7 @@ public static partial class Parser
             return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
-        internal static readonly ParenthesizedExprRule Instance = new ParenthesizedExprRule();
+        internal static readonly LambdaRule Instance = new LambdaRule();
     }
 
     [Serializable]
@@ -184,10 +184,10 @@ public static partial class Parser
     }
 
     [Serializable]
-    internal sealed class TrueLiteralRule : FSharpFunc<IParseState, object>
+    internal sealed class LastFlagRule : FSharpFunc<IParseState, object>
     {
         [DebuggerNonUserCode]
-        internal TrueLiteralRule()
+        internal LastFlagRule()
         {
         }
 
@@ -199,14 +199,14 @@ public static partial class Parser
             return true;
         }
 
-        internal static readonly TrueLiteralRule Instance = new TrueLiteralRule();
+        internal static readonly LastFlagRule Instance = new LastFlagRule();
     }
 
     [Serializable]
-    internal sealed class FalseLiteralRule : FSharpFunc<IParseState, object>
+    internal sealed class DefaultFlagRule : FSharpFunc<IParseState, object>
     {
         [DebuggerNonUserCode]
-        internal FalseLiteralRule()
+        internal DefaultFlagRule()
         {
         }
 
@@ -218,7 +218,7 @@ public static partial class Parser
             return false;
         }
 
-        internal static readonly FalseLiteralRule Instance = new FalseLiteralRule();
+        internal static readonly DefaultFlagRule Instance = new DefaultFlagRule();
     }
 
     [Serializable]
@@ -385,10 +385,10 @@ public static partial class Parser
     }
 
     [Serializable]
-    internal sealed class SingleStringListRule : FSharpFunc<IParseState, object>
+    internal sealed class SingleIntListRule : FSharpFunc<IParseState, object>
     {
         [DebuggerNonUserCode]
-        internal SingleStringListRule()
+        internal SingleIntListRule()
         {
         }
 
@@ -400,14 +400,14 @@ public static partial class Parser
             return FSharpList<string>.Cons(item.source().Trim(), FSharpList<string>.Empty);
         }
 
-        internal static readonly SingleStringListRule Instance = new SingleStringListRule();
+        internal static readonly SingleIntListRule Instance = new SingleIntListRule();
     }
 
     [Serializable]
-    internal sealed class PrependStringListRule : FSharpFunc<IParseState, object>
+    internal sealed class PrependIntListRule : FSharpFunc<IParseState, object>
     {
         [DebuggerNonUserCode]
-        internal PrependStringListRule()
+        internal PrependIntListRule()
         {
         }
 
@@ -422,7 +422,7 @@ public static partial class Parser
             return FSharpList<string>.Cons(item.source().Trim(), _ids);
         }
 
-        internal static readonly PrependStringListRule Instance = new PrependStringListRule();
+        internal static readonly PrependIntListRule Instance = new PrependIntListRule();
     }
 
     [Serializable]

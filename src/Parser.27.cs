@@ -9,9 +9,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing;
 
 public static partial class Parser
 {
-    internal sealed partial class AppendDeclarationReducer
+    internal sealed partial class PrependSignatureDeclarationReducer
     {
-        internal static readonly Parser.AppendDeclarationReducer SharedAppendDeclaration = new AppendDeclarationReducer();
+        internal static readonly Parser.PrependSignatureDeclarationReducer SharedPrependSignatureDeclaration = new PrependSignatureDeclarationReducer();
     }
 
     /// <summary>
@@ -936,7 +936,7 @@ public static partial class Parser
     }
 
     /// <summary>
-    /// Adds a type at the head; PlaceholderAction reverses the list.
+    /// Adds a type at the head; TypeConstraintAction reverses the list.
     /// </summary>
     [Serializable]
     internal sealed class PrependTypeListRule : FSharpFunc<IParseState, object>

@@ -26,23 +26,23 @@ public static partial class Parser
         new Production("raw_identifier", "RAW_LUNUM", RawToIdReducer.SharedRawToId), // open: RAW_LUNUM (RAW_LUID would meet luid in diagrams and ports)
         new Production("id_list", "identifier", SingleIdListReducer.SharedSingleIdList),
         new Production("id_list", "id_list COMMA identifier", PrependIdListReducer.SharedPrependIdList), // open: separator COMMA
-        new Production("enum_ids", "identifier", IdSingletonListReducer.SharedIdSingletonList),
-        new Production("enum_ids", "enum_ids COMMA identifier", PrependIdListAltReducer.SharedPrependIdListAlt), // open: separator COMMA
-        new Production("path_id", "identifier", IdSingletonListAltReducer.SharedIdSingletonListAlt),
+        new Production("enum_ids", "identifier", SingleEnumIdListReducer.SharedSingleEnumIdList),
+        new Production("enum_ids", "enum_ids COMMA identifier", PrependEnumIdReducer.SharedPrependEnumId), // open: separator COMMA
+        new Production("path_id", "identifier", SinglePathIdReducer.SharedSinglePathId),
         new Production("path_id", "path_id CLCL identifier", AppendIdReducer.SharedAppendId), // open: CLCL (DOT is field access)
         new Production("path_id_or_raw", "path_id", PathIdFromIdsReducer.SharedPathIdFromIds),
         new Production("path_id_or_raw", "RAW", PathRawReducer.SharedPathRaw),
 
         // local ids, local numbers, names
-        new Production("luid", "LUID", StringWithPosPassReducer.SharedStringWithPosPass),
-        new Production("luid", "RAW_LUID", RawToStringWithPosReducer.SharedRawToStringWithPos),
-        new Production("lunum", "LUNUM", StringWithPosPass2Reducer.SharedStringWithPosPass2),
-        new Production("lunum", "RAW_LUNUM", RawToStringWithPosAltReducer.SharedRawToStringWithPosAlt),
-        new Production("opt_luid", "", NullReducer.SharedNull),
-        new Production("opt_luid", "luid", SomeStringWithPosReducer.SharedSomeStringWithPos),
-        new Production("name", "NAME", StringWithPosPass3Reducer.SharedStringWithPosPass3),
-        new Production("opt_lunum", "", NullAltReducer.SharedNullAlt),
-        new Production("opt_lunum", "lunum", SomeStringWithPosAltReducer.SharedSomeStringWithPosAlt),
+        new Production("luid", "LUID", LuidReducer.SharedLuid),
+        new Production("luid", "RAW_LUID", RawLuidReducer.SharedRawLuid),
+        new Production("lunum", "LUNUM", LunumReducer.SharedLunum),
+        new Production("lunum", "RAW_LUNUM", RawLunumReducer.SharedRawLunum),
+        new Production("opt_luid", "", NoLuidReducer.SharedNoLuid),
+        new Production("opt_luid", "luid", SomeLuidReducer.SharedSomeLuid),
+        new Production("name", "NAME", NameReducer.SharedName),
+        new Production("opt_lunum", "", NoLunumReducer.SharedNoLunum),
+        new Production("opt_lunum", "lunum", SomeLunumReducer.SharedSomeLunum),
 
         // use directives and declaration lists
         new Production("use_directive", "USE path_id SC", UseDirectiveReducer.SharedUseDirective), // open: terminator SC
@@ -55,8 +55,8 @@ public static partial class Parser
         new Production("declaration", "test_harness", TestHarnessDeclarationReducer.SharedTestHarnessDeclaration),
         new Production("declaration", "test_source", TestSourceDeclarationReducer.SharedTestSourceDeclaration),
         new Production("declaration", "RAW", RawDeclarationReducer.SharedRawDeclaration),
-        new Production("sig_decl_list", "", EmptyDeclarationListAltReducer.SharedEmptyDeclarationListAlt),
-        new Production("sig_decl_list", "sig_decl_list declaration", AppendDeclarationReducer.SharedAppendDeclaration),
+        new Production("sig_decl_list", "", EmptySignatureDeclarationListReducer.SharedEmptySignatureDeclarationList),
+        new Production("sig_decl_list", "sig_decl_list declaration", PrependSignatureDeclarationReducer.SharedPrependSignatureDeclaration),
 
         // group, const and sensor declarations
         new Production("group_fields", "group_field", GroupListSingleton.GroupListSingletonInstance),
@@ -80,8 +80,8 @@ public static partial class Parser
         new Production("var_decl", "RAW_VAR", RawVariable.RawVariableInstance),
         new Production("var_type_opt", "", NoGroupTypeWithRange.NoGroupTypeWithRangeInstance),
         new Production("var_type_opt", "COLON group_type_expr", GroupTypeWithRange.GroupTypeWithRangeInstance), // open: COLON
-        new Production("var_id", "identifier", UnflaggedIdWithPosition.UnflaggedIdWithPositionInstance),
-        new Production("var_id", "CLOCK identifier", FlaggedIdWithPosition.FlaggedIdWithPositionInstance), // open: CLOCK (flag = varIsClock)
+        new Production("var_id", "identifier", NonClockVarId.NonClockVarIdInstance),
+        new Production("var_id", "CLOCK identifier", ClockVarId.ClockVarIdInstance), // open: CLOCK (flag = varIsClock)
         new Production("var_when_opt", "", NoClockWithRange.NoClockWithRangeInstance),
         new Production("var_when_opt", "WHEN clock_expr", ClockWithRange.ClockWithRangeInstance), // open: WHEN
         new Production("var_default_opt", "", NoExprWithRange.NoExprWithRangeInstance),
@@ -94,15 +94,15 @@ public static partial class Parser
         // test harness and test sources
         new Production("test_harness", "TEST_HARNESS identifier scope_def_pos", TestHarnessRuleAction.Instance),
         new Production("test_source", "TEST_SOURCE identifier identifier SC", TestSourceRuleAction.Instance), // open: TEST_SOURCE, SC
-        new Production("test_source", "TEST_SENSOR identifier identifier SC", TestSourceWithIdRuleAction.Instance), // open: TEST_SENSOR, SC
+        new Production("test_source", "TEST_SENSOR identifier identifier SC", TestSensorRuleAction.Instance), // open: TEST_SENSOR, SC
 
         // user operators
         new Production("user_operator", "opt_inline op_kind identifier type_params var_params RETURNS var_params where_list spec_opt scope_def_pos", UserOperatorRuleAction.Instance), // open: RETURNS
         new Production("user_operator", "opt_inline op_kind identifier type_params var_params RETURNS var_params where_list spec_opt END", EmptyScopeUserOperatorRuleAction.Instance), // open: END (SC is scope_def_pos's)
-        new Production("opt_inline", "", NullRuleAction.Instance),
-        new Production("opt_inline", "INLINE", SomePositionAction.Instance), // open: INLINE
-        new Production("op_kind", "NODE", FalseDataWithPositionAction.Instance), // open: NODE = not overrideable
-        new Production("op_kind", "FUNCTION", TrueDataWithPositionAction.Instance), // open: FUNCTION = overrideable
+        new Production("opt_inline", "", NoInlineAction.Instance),
+        new Production("opt_inline", "INLINE", InlineAction.Instance), // open: INLINE
+        new Production("op_kind", "NODE", NodeKindAction.Instance), // open: NODE = not overrideable
+        new Production("op_kind", "FUNCTION", FunctionKindAction.Instance), // open: FUNCTION = overrideable
         new Production("type_params", "", EmptyIdListAction.Instance),
         new Production("type_params", "LTLT id_list GTGT", ReverseIdListAction.Instance), // open: LTLT GTGT
         new Production("var_params", "LP RP", EmptyVarOrRawListAction.Instance), // open: LP RP
@@ -111,10 +111,10 @@ public static partial class Parser
         new Production("opt_sc", "SC", PositionPassthroughAction.Instance),
         new Production("where_list", "", EmptyTypeConstraintListAction.Instance),
         new Production("where_list", "where_list type_constraint", PrependTypeConstraintAction.Instance),
-        new Production("type_constraint", "WHERE type_list numeric_kind", PlaceholderAction.TypeConstraintTcTypeInstance),
+        new Production("type_constraint", "WHERE type_list numeric_kind", TypeConstraintAction.TypeConstraintTcTypeInstance),
         new Production("type_constraint", "WHERE RAW numeric_kind", RawTypeConstraintAction.RawTypeConstraintInstance),
-        new Production("spec_opt", "", NullValueAction.NullValueInstance),
-        new Production("spec_opt", "SPECIALIZE path_id_or_raw", OptionalPathIdAction.OptionalPathIdInstance),
+        new Production("spec_opt", "", NoSpecializationAction.NoSpecializationInstance),
+        new Production("spec_opt", "SPECIALIZE path_id_or_raw", SpecializationAction.SpecializationInstance),
 
         // scopes and scope sections
         new Production("scope_def_pos", "SC", EmptyScopeDefinitionAction.EmptyScopeDefinitionInstance), // open: SC
@@ -124,11 +124,11 @@ public static partial class Parser
         new Production("scope_block", "LCRLB scope_sections RCRLB", ScopeSectionsAction.ScopeSectionsInstance), // open: LCRLB RCRLB
         new Production("scope_sections", "", EmptySectionListAction.EmptySectionListInstance),
         new Production("scope_sections", "scope_sections scope_section", PrependSectionAction.PrependSectionInstance),
-        new Production("scope_section", "var_section", ScopeSectionAction.ScopeSectionInstance),
-        new Production("scope_section", "let_section", ScopeSectionPassAction.ScopeSectionPassInstance),
-        new Production("scope_section", "assert_section", ScopeSectionForwardAction.ScopeSectionForwardInstance),
-        new Production("scope_section", "emit_section", ScopeSectionKeepAction.ScopeSectionKeepInstance),
-        new Production("scope_section", "diagram_section", ScopeSectionReturnAction.ScopeSectionReturnInstance),
+        new Production("scope_section", "var_section", VarScopeSectionAction.VarScopeSectionInstance),
+        new Production("scope_section", "let_section", LetScopeSectionAction.LetScopeSectionInstance),
+        new Production("scope_section", "assert_section", AssertScopeSectionAction.AssertScopeSectionInstance),
+        new Production("scope_section", "emit_section", EmitScopeSectionAction.EmitScopeSectionInstance),
+        new Production("scope_section", "diagram_section", DiagramScopeSectionAction.DiagramScopeSectionInstance),
         new Production("scope_section", "RAW", RawScopeSectionAction.RawScopeSectionInstance),
         new Production("var_section", "VAR var_list_opt", VarListSectionAction.VarListSectionInstance),
         new Production("var_list_opt", "", EmptyVarListAction.EmptyVarListInstance),
@@ -152,7 +152,7 @@ public static partial class Parser
         new Production("equation", "path_id COLONEQUAL expr SC", SetSensorEquationRule.Instance), // open: sensor path, COLONEQUAL
         new Production("def_by_case", "lhs_opt state_machine", DAutomatonRule.Instance),
         new Production("def_by_case", "lhs_opt activate", DActivateRule.Instance),
-        new Production("lhs_opt", "", NullResultRule.Instance),
+        new Production("lhs_opt", "", NoLhsRule.Instance),
         new Production("lhs_opt", "lhs COLON", LhsSomeRule.Instance), // open: COLON
         new Production("lhs", "LP RP", EmptyLhsRule.Instance), // open: LP RP
         new Production("lhs", "lhs_items", LhsOfItemsRule.Instance),
@@ -168,8 +168,8 @@ public static partial class Parser
         new Production("emissions", "emissions emission SC", PrependEmissionRule.Instance), // open: terminator SC
         new Production("emission", "opt_luid names", EmissionBodyRule.Instance),
         new Production("emission", "opt_luid names IF expr", EmissionBodyWithExprRule.Instance), // open: IF
-        new Production("names", "name", SingleStringListRule2.Instance),
-        new Production("names", "names COMMA name", PrependStringRule.Instance), // open: separator COMMA
+        new Production("names", "name", SingleNameListRule.Instance),
+        new Production("names", "names COMMA name", PrependNameRule.Instance), // open: separator COMMA
 
         // activations
         new Production("activate", "ACTIVATE opt_luid if_activation", IfActivateRule.Instance),
@@ -188,24 +188,24 @@ public static partial class Parser
         new Production("state_machine", "AUTOMATON opt_luid sm_items", StateMachineBody.Instance),
         new Production("sm_items", "", EmptyStateMachineItems.Instance),
         new Production("sm_items", "sm_items sm_item", PrependStateMachineItem.Instance),
-        new Production("sm_item", "state", FirstStateMachineItem.Instance),
-        new Production("sm_item", "transition", PassThroughStateMachineItem.Instance),
+        new Production("sm_item", "state", StateItem.Instance),
+        new Production("sm_item", "transition", TransitionItem.Instance),
         new Production("state", "initial_opt STATE state_header COLON unless_arrows scope_sections until_arrows", StateDefinitionBuilder.Instance), // open: COLON
         new Production("initial_opt", "", FalseFlag.Instance),
         new Production("initial_opt", "INITIAL", TrueFlag.Instance),
         new Production("state_header", "identifier", IdOnlyTuple.Instance),
         new Production("state_header", "LUNUM", StringOnlyTuple.Instance), // open: the state's number, LUNUM
         new Production("state_header", "LUNUM identifier", IdAndStringTuple.Instance),
-        new Production("unless_arrows", "", EmptyArrowList.Instance),
-        new Production("unless_arrows", "UNLESS arrows", ArrowsAfterLocation.Instance), // open: UNLESS
-        new Production("until_arrows", "", EmptyArrows.Instance),
-        new Production("until_arrows", "UNTIL arrows", ArrowsPassThrough.Instance), // open: UNTIL
+        new Production("unless_arrows", "", NoUnlessArrows.Instance),
+        new Production("unless_arrows", "UNLESS arrows", UnlessArrows.Instance), // open: UNLESS
+        new Production("until_arrows", "", NoUntilArrows.Instance),
+        new Production("until_arrows", "UNTIL arrows", UntilArrows.Instance), // open: UNTIL
         new Production("arrows", "arrow_pos", SingleArrow.Instance),
         new Production("arrows", "arrows arrow_pos", PrependArrow.Instance),
-        new Production("transition", "priority state_ref UNLESS arrow_pos", TrueTransition.Instance), // open: UNLESS = true
-        new Production("transition", "priority state_ref UNTIL arrow_pos", FalseTransition.Instance), // open: UNTIL = false
-        new Production("priority", "COLON COLON", ParseErrorFormat.Instance), // open: COLON COLON (no number)
-        new Production("priority", "COLON INTEGER_LIT COLON", SourceTextTrimmer.SourceTextTrimmerShared), // open: COLON INTEGER_LIT COLON
+        new Production("transition", "priority state_ref UNLESS arrow_pos", UnlessTransition.Instance), // open: UNLESS = true
+        new Production("transition", "priority state_ref UNTIL arrow_pos", UntilTransition.Instance), // open: UNTIL = false
+        new Production("priority", "COLON COLON", UnnumberedPriority.Instance), // open: COLON COLON (no number)
+        new Production("priority", "COLON INTEGER_LIT COLON", NumberedPriority.NumberedPriorityShared), // open: COLON INTEGER_LIT COLON
         new Production("state_ref", "identifier", StateRefFromId.StateRefFromIdShared),
         new Production("state_ref", "LUNUM", StateRefFromLunum.StateRefFromLunumShared),
         new Production("arrow_pos", "IF arrow SC", ArrowPositionPair.ArrowPositionPairShared), // open: IF, SC
@@ -215,18 +215,18 @@ public static partial class Parser
         new Production("arrow", "scope_def_opt fork", ArrowWithForkDecl.ArrowWithForkDeclShared),
         new Production("scope_def_opt", "", EmptyScopeDefinition.EmptyScopeDefinitionShared),
         new Production("scope_def_opt", "scope_def", ScopeDefinitionPassthrough.ScopeDefinitionPassthroughShared),
-        new Production("target", "RESTART state_ref", StateRefWithoutFlag.StateRefWithoutFlagShared), // open: RESTART = false
-        new Production("target", "RESUME state_ref", StateRefWithFlag.StateRefWithFlagShared), // open: RESUME = true
+        new Production("target", "RESTART state_ref", RestartTarget.RestartTargetShared), // open: RESTART = false
+        new Production("target", "RESUME state_ref", ResumeTarget.ResumeTargetShared), // open: RESUME = true
         new Production("fork", "IF arrow elsif_arrows else_arrow_opt END", ForkTreeBuilder.ForkTreeBuilderShared), // open: IF, END
         new Production("fork", "prio_arrows END", ForkPriorityBuilder.ForkPriorityBuilderShared), // open: END
-        new Production("elsif_arrows", "", EmptyArrowList2.EmptyArrowListShared),
+        new Production("elsif_arrows", "", NoElsifArrows.NoElsifArrowsShared),
         new Production("elsif_arrows", "elsif_arrows ELSIF arrow", ArrowListPrependWithPosition.ArrowListPrependWithPositionShared), // open: ELSIF
-        new Production("else_arrow_opt", "", NullResult.NullResultShared),
+        new Production("else_arrow_opt", "", NoElseArrow.NoElseArrowShared),
         new Production("else_arrow_opt", "ELSE arrow", SomeArrowOption.SomeArrowOptionShared),
         new Production("prio_arrows", "", NoArrows.NoArrowsShared),
         new Production("prio_arrows", "prio_arrows prio_arrow", ArrowListPrepend.ArrowListPrependShared),
-        new Production("prio_arrow", "priority IF arrow", ArrowWithPriorityOn.ArrowWithPriorityOnShared), // open: IF = on
-        new Production("prio_arrow", "priority ELSE arrow", ArrowWithPriorityOff.ArrowWithPriorityOffShared), // open: ELSE = off
+        new Production("prio_arrow", "priority IF arrow", IfPriorityArrow.IfPriorityArrowShared), // open: IF = on
+        new Production("prio_arrow", "priority ELSE arrow", ElsePriorityArrow.ElsePriorityArrowShared), // open: ELSE = off
 
         // diagrams
         new Production("diagram_section", "DIAGRAM opt_luid diagram_objects", DiagramSection.DiagramSectionShared),
@@ -238,14 +238,14 @@ public static partial class Parser
         new Production("diagram_body", "scope_section", ScopeSectionDiagramObject.ScopeSectionDiagramObjectShared),
         new Production("diagram_body", "opt_lunum description", LabeledDiagramObject.LabeledDiagramObjectShared), // same tree as the line above it with no luid
         new Production("description", "EXPR expr_or_raw", ExpressionDescription.ExpressionDescriptionShared),
-        new Production("description", "DEF lhs", DefaultParseAction2.DefaultParseActionInstance),
+        new Production("description", "DEF lhs", DefLhsDescriptionAction.DefLhsDescriptionActionInstance),
         new Production("description", "DEF RAW", RawDefinitionAction.RawDefinitionActionInstance),
         new Production("description", "BLOCK operator_block", OperatorBlockAction.OperatorBlockActionInstance),
         new Production("description", "WIRE connection ARROW connections", WireAction.WireActionInstance), // open: ARROW
         new Production("description", "GROUP group_operation", GroupAction.GroupActionInstance),
         new Production("description", "SENSOR sensor_path", SensorLhsAction.SensorLhsActionInstance),
         new Production("description", "SENSOR RAW", RawSensorLhsAction.RawSensorLhsActionInstance),
-        new Production("sensor_path", "path_id", IdListAction.IdListActionInstance),
+        new Production("sensor_path", "path_id", SensorPathAction.SensorPathActionInstance),
         new Production("children", "", EmptyDiagramListAction.EmptyDiagramListActionInstance),
         new Production("children", "WHERE diagram_objects", ReverseDiagramListAction.ReverseDiagramListActionInstance), // open: WHERE
         new Production("group_operation", "", NoOpGroupAction.NoOpGroupActionInstance),
@@ -253,7 +253,7 @@ public static partial class Parser
         new Production("group_operation", "BYNAME", ByNameGroupAction.ByNameGroupActionInstance),
         new Production("group_operation", "BYPOS", ByPosGroupAction.ByPosGroupActionInstance),
         new Production("connections", "connection", SingleConnectionListAction.SingleConnectionListActionInstance),
-        new Production("connections", "connections COMMA connection", AppendConnectionListAction.AppendConnectionListActionInstance), // open: COMMA
+        new Production("connections", "connections COMMA connection", PrependConnectionListAction.PrependConnectionListActionInstance), // open: COMMA
         new Production("connection", "instance_id", ConnPortAction.ConnPortActionInstance),
         new Production("connection", "instance_id group_adaptation", AdaptedConnPortAction.AdaptedConnPortActionInstance),
         new Production("connection", "LP RP", EmptyConnectionAction.EmptyConnectionActionInstance), // open: LP RP
