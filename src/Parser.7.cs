@@ -264,7 +264,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// text itself is not kept.
             /// </summary>
             [Serializable]
-            [DebuggerTypeProxy(typeof(token.IfToken2))]
+            [DebuggerTypeProxy(typeof(token.IfTokenDebugView))]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
             [SpecialName]
             public class IfToken : token
@@ -360,7 +360,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// them differs from size order.
             /// </summary>
             [Serializable]
-            [DebuggerTypeProxy(typeof(token.Int16Token2))]
+            [DebuggerTypeProxy(typeof(token.Int16TokenDebugView))]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
             [SpecialName]
             public class Int16Token : token
@@ -389,7 +389,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
 
             [Serializable]
-            [DebuggerTypeProxy(typeof(token.Int32Token2))]
+            [DebuggerTypeProxy(typeof(token.Int32TokenDebugView))]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
             [SpecialName]
             public class Int32Token : token
@@ -418,7 +418,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
 
             [Serializable]
-            [DebuggerTypeProxy(typeof(token.Int64Token2))]
+            [DebuggerTypeProxy(typeof(token.Int64TokenDebugView))]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
             [SpecialName]
             public class Int64Token : token
@@ -447,7 +447,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
 
             [Serializable]
-            [DebuggerTypeProxy(typeof(token.Int8Token2))]
+            [DebuggerTypeProxy(typeof(token.Int8TokenDebugView))]
             [DebuggerDisplay("{__DebugDisplay(),nq}")]
             [SpecialName]
             public class Int8Token : token

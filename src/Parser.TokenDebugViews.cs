@@ -132,7 +132,7 @@ public static partial class Parser {
 		internal sealed class LtLtToken { public LtLtToken(DoubleLessThanToken token) => Item = token.item; public object Item { get; } }
 
 		/// <summary>Debugger view of the IfToken case: its payload.</summary>
-		internal sealed class IfToken2 { public IfToken2(IfToken token) => Item = token.item; public object Item { get; } }
+		internal sealed class IfTokenDebugView { public IfTokenDebugView(IfToken token) => Item = token.item; public object Item { get; } }
 
 		/// <summary>Debugger view of the INITIAL case: its payload.</summary>
 		internal sealed class InitialToken { public InitialToken(INITIAL token) => Item = token.item; public object Item { get; } }
@@ -141,16 +141,16 @@ public static partial class Parser {
 		internal sealed class InlineToken { public InlineToken(INLINE token) => Item = token.item; public object Item { get; } }
 
 		/// <summary>Debugger view of the Int16Token case: its payload.</summary>
-		internal sealed class Int16Token2 { public Int16Token2(Int16Token token) => Item = token.item; public object Item { get; } }
+		internal sealed class Int16TokenDebugView { public Int16TokenDebugView(Int16Token token) => Item = token.item; public object Item { get; } }
 
 		/// <summary>Debugger view of the Int32Token case: its payload.</summary>
-		internal sealed class Int32Token2 { public Int32Token2(Int32Token token) => Item = token.item; public object Item { get; } }
+		internal sealed class Int32TokenDebugView { public Int32TokenDebugView(Int32Token token) => Item = token.item; public object Item { get; } }
 
 		/// <summary>Debugger view of the Int64Token case: its payload.</summary>
-		internal sealed class Int64Token2 { public Int64Token2(Int64Token token) => Item = token.item; public object Item { get; } }
+		internal sealed class Int64TokenDebugView { public Int64TokenDebugView(Int64Token token) => Item = token.item; public object Item { get; } }
 
 		/// <summary>Debugger view of the Int8Token case: its payload.</summary>
-		internal sealed class Int8Token2 { public Int8Token2(Int8Token token) => Item = token.item; public object Item { get; } }
+		internal sealed class Int8TokenDebugView { public Int8TokenDebugView(Int8Token token) => Item = token.item; public object Item { get; } }
 
 		/// <summary>Debugger view of the INTEGER case: its payload.</summary>
 		internal sealed class IntegerToken { public IntegerToken(INTEGER token) => Item = token.item; public object Item { get; } }
