@@ -450,9 +450,9 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            var s1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            var keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             var ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
-            var s3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            var terminator = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
             // Passing null for the alias stands for the F# option None, so this directive has no
             // alias. Inputs 1 and 3 are the spans of the keyword and terminator tokens, which are
             // read but not used.
@@ -471,11 +471,11 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            var s1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            var keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             var ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
-            var s3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            var asKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
             var id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(4));
-            var s5 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
+            var terminator = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
             // Input 4 is the alias identifier, wrapped as Some. Inputs 1, 3 and 5 are token spans
             // that are read but not used.
             return new BnfSyntax.UseDirective(ids, FSharpOption<BnfSyntax.Identifier>.Some(id));

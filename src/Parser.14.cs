@@ -19,10 +19,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             /// </summary>
             public override object Invoke(ParserMachine.IParseState parseState)
             {
-                Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>@var = Microsoft.FSharp.Core.Operators.Unbox<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>(parseState.GetInput(1));
+                Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>field = Microsoft.FSharp.Core.Operators.Unbox<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>(parseState.GetInput(1));
                 // A one-element list that starts the group list, which later entries are prepended
                 // to.
-                return FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>.Cons(@var, FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>.Empty);
+                return FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>.Cons(field, FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>.Empty);
             }
             /// <summary>
             /// One shared stateless instance per reduction; Invoke keeps no state between calls, so
@@ -40,11 +40,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public override object Invoke(ParserMachine.IParseState parseState)
             {
                 FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>list = Microsoft.FSharp.Core.Operators.Unbox<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>>(parseState.GetInput(1));
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
-                Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>@var = Microsoft.FSharp.Core.Operators.Unbox<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>(parseState.GetInput(3));
+                SourcePosition.PositionSpan separator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>field = Microsoft.FSharp.Core.Operators.Unbox<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>(parseState.GetInput(3));
                 // The new entry goes to the front, so the list holds entries newest first.
                 // GroupListWithPosition reverses it once to restore source order.
-                return FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>.Cons(@var, list);
+                return FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>>.Cons(field, list);
             }
             internal static readonly Parser.GroupListPrepend GroupListPrependInstance = new Parser.GroupListPrepend();
         }
@@ -57,12 +57,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             public override object Invoke(ParserMachine.IParseState parseState)
             {
-                BnfSyntax.Identifier _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
-                SourcePosition.PositionSpan _test2 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
-                BnfSyntax.GroupTypeExpr _test3 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.GroupTypeExpr>(parseState.GetInput(3));
+                BnfSyntax.Identifier id = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
+                SourcePosition.PositionSpan equal = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                BnfSyntax.GroupTypeExpr groupType = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.GroupTypeExpr>(parseState.GetInput(3));
                 // Only the identifier and group type are kept; the separator span at slot 2 is
                 // dropped.
-                return new Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>(_test, _test3);
+                return new Tuple<BnfSyntax.Identifier, BnfSyntax.GroupTypeExpr>(id, groupType);
             }
             internal static readonly Parser.IdGroupPair IdGroupPairInstance = new Parser.IdGroupPair();
         }
@@ -109,7 +109,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
+                SourcePosition.PositionSpan keyword = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
                 // The accumulated list is reversed once to restore source order; the leading span
                 // is read only to consume its slot.
@@ -139,7 +139,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
+                SourcePosition.PositionSpan keyword = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
                 FSharpList<BnfSyntax.ConstDecl>list = Microsoft.FSharp.Core.Operators.Unbox<FSharpList<BnfSyntax.ConstDecl>>(parseState.GetInput(2));
 
@@ -201,11 +201,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 FSharpList<BnfSyntax.ConstDecl>list = Microsoft.FSharp.Core.Operators.Unbox<FSharpList<BnfSyntax.ConstDecl>>(parseState.GetInput(1));
 
-                BnfSyntax.ConstDecl _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.ConstDecl>(parseState.GetInput(2));
+                BnfSyntax.ConstDecl decl = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.ConstDecl>(parseState.GetInput(2));
 
                 // Prepending takes constant time; the list is reversed once when the whole block
                 // reduces.
-                return FSharpList<BnfSyntax.ConstDecl>.Cons(_test, list);
+                return FSharpList<BnfSyntax.ConstDecl>.Cons(decl, list);
 
             }
 
@@ -231,17 +231,17 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                BnfSyntax.Identifier _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
+                BnfSyntax.Identifier id = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
 
-                SourcePosition.PositionSpan _test2 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                SourcePosition.PositionSpan colon = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
 
-                BnfSyntax.TypeExpr _test3 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.TypeExpr>(parseState.GetInput(3));
+                BnfSyntax.TypeExpr typeExpr = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.TypeExpr>(parseState.GetInput(3));
 
-                SourcePosition.PositionSpan _test4 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
+                SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
 
-                BnfSyntax.Identifier item = _test;
+                BnfSyntax.Identifier item = id;
 
-                FSharpOption<BnfSyntax.TypeExpr>item2 = FSharpOption<BnfSyntax.TypeExpr>.Some(_test3);
+                FSharpOption<BnfSyntax.TypeExpr>item2 = FSharpOption<BnfSyntax.TypeExpr>.Some(typeExpr);
 
                 Tuple<Machine.Position, Machine.Position> resultRange = parseState.ResultRange;
 
@@ -273,23 +273,23 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                BnfSyntax.Identifier _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
+                BnfSyntax.Identifier id = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
 
-                SourcePosition.PositionSpan _test2 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                SourcePosition.PositionSpan colon = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
 
-                BnfSyntax.TypeExpr _test3 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.TypeExpr>(parseState.GetInput(3));
+                BnfSyntax.TypeExpr typeExpr = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.TypeExpr>(parseState.GetInput(3));
 
-                SourcePosition.PositionSpan _test4 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
+                SourcePosition.PositionSpan equal = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
 
-                BnfSyntax.Expr _test5 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Expr>(parseState.GetInput(5));
+                BnfSyntax.Expr value = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Expr>(parseState.GetInput(5));
 
-                SourcePosition.PositionSpan _test6 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(6));
+                SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(6));
 
-                BnfSyntax.Identifier item = _test;
+                BnfSyntax.Identifier item = id;
 
-                FSharpOption<BnfSyntax.TypeExpr>item2 = FSharpOption<BnfSyntax.TypeExpr>.Some(_test3);
+                FSharpOption<BnfSyntax.TypeExpr>item2 = FSharpOption<BnfSyntax.TypeExpr>.Some(typeExpr);
 
-                FSharpOption<BnfSyntax.Expr>item3 = FSharpOption<BnfSyntax.Expr>.Some(_test5);
+                FSharpOption<BnfSyntax.Expr>item3 = FSharpOption<BnfSyntax.Expr>.Some(value);
 
                 Tuple<Machine.Position, Machine.Position> resultRange = parseState.ResultRange;
 
@@ -321,17 +321,17 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                BnfSyntax.Identifier _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
+                BnfSyntax.Identifier id = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
 
-                SourcePosition.PositionSpan _test2 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                SourcePosition.PositionSpan equal = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
 
-                BnfSyntax.Expr _test3 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Expr>(parseState.GetInput(3));
+                BnfSyntax.Expr value = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Expr>(parseState.GetInput(3));
 
-                SourcePosition.PositionSpan _test4 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
+                SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
 
-                BnfSyntax.Identifier item = _test;
+                BnfSyntax.Identifier item = id;
 
-                FSharpOption<BnfSyntax.Expr>item2 = FSharpOption<BnfSyntax.Expr>.Some(_test3);
+                FSharpOption<BnfSyntax.Expr>item2 = FSharpOption<BnfSyntax.Expr>.Some(value);
 
                 Tuple<Machine.Position, Machine.Position> resultRange = parseState.ResultRange;
 
@@ -362,7 +362,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
+                SourcePosition.PositionSpan keyword = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
                 FSharpList<BnfSyntax.SensorDecl>list = Microsoft.FSharp.Core.Operators.Unbox<FSharpList<BnfSyntax.SensorDecl>>(parseState.GetInput(2));
 
@@ -423,11 +423,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 FSharpList<BnfSyntax.SensorDecl>list = Microsoft.FSharp.Core.Operators.Unbox<FSharpList<BnfSyntax.SensorDecl>>(parseState.GetInput(1));
 
-                BnfSyntax.SensorDecl _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.SensorDecl>(parseState.GetInput(2));
+                BnfSyntax.SensorDecl decl = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.SensorDecl>(parseState.GetInput(2));
 
                 // Prepending per entry keeps each step constant-time; order is fixed by the single
                 // reverse at the end of the block.
-                return FSharpList<BnfSyntax.SensorDecl>.Cons(_test, list);
+                return FSharpList<BnfSyntax.SensorDecl>.Cons(decl, list);
 
             }
 
@@ -453,23 +453,23 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                BnfSyntax.Identifier _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
+                BnfSyntax.Identifier id = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
 
-                SourcePosition.PositionSpan _test2 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                SourcePosition.PositionSpan colon = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
 
-                BnfSyntax.TypeExpr _test3 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.TypeExpr>(parseState.GetInput(3));
+                BnfSyntax.TypeExpr typeExpr = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.TypeExpr>(parseState.GetInput(3));
 
-                SourcePosition.PositionSpan _test4 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
+                SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
 
-                BnfSyntax.Identifier identifier = _test;
+                BnfSyntax.Identifier identifier = id;
 
-                BnfSyntax.TypeExpr _test5 = _test3;
+                BnfSyntax.TypeExpr sensorType = typeExpr;
 
                 Tuple<Machine.Position, Machine.Position> resultRange = parseState.ResultRange;
 
                 // A sensor always has a type, so it is passed directly rather than wrapped in an
                 // option.
-                return new BnfSyntax.SensorDecl(identifier, _test5, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+                return new BnfSyntax.SensorDecl(identifier, sensorType, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
 
             }
 
@@ -498,47 +498,47 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // GetInput indices are one-based and follow the symbols of the grammar rule, so
                 // each Unbox type must match the value the sub-rule at that position produced, or
                 // the cast throws at parse time.
-                Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>tuple = Microsoft.FSharp.Core.Operators.Unbox<Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>>(parseState.GetInput(1));
+                Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>varId = Microsoft.FSharp.Core.Operators.Unbox<Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>>(parseState.GetInput(1));
 
-                Tuple<FSharpOption<BnfSyntax.GroupTypeExpr>, SourcePosition.PositionSpan>tuple2 = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.GroupTypeExpr>, SourcePosition.PositionSpan>>(parseState.GetInput(2));
+                Tuple<FSharpOption<BnfSyntax.GroupTypeExpr>, SourcePosition.PositionSpan>varType = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.GroupTypeExpr>, SourcePosition.PositionSpan>>(parseState.GetInput(2));
 
-                Tuple<FSharpOption<BnfSyntax.ClockExpr>, SourcePosition.PositionSpan>tuple3 = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.ClockExpr>, SourcePosition.PositionSpan>>(parseState.GetInput(3));
+                Tuple<FSharpOption<BnfSyntax.ClockExpr>, SourcePosition.PositionSpan>varWhen = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.ClockExpr>, SourcePosition.PositionSpan>>(parseState.GetInput(3));
 
-                Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>tuple4 = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>>(parseState.GetInput(4));
+                Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>varDefault = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>>(parseState.GetInput(4));
 
-                Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>tuple5 = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>>(parseState.GetInput(5));
+                Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>varLast = Microsoft.FSharp.Core.Operators.Unbox<Tuple<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>>(parseState.GetInput(5));
 
-                SourcePosition.PositionSpan item = tuple.Item3;
+                SourcePosition.PositionSpan idPosition = varId.Item3;
 
-                BnfSyntax.Identifier item2 = tuple.Item2;
+                BnfSyntax.Identifier id = varId.Item2;
 
-                bool item3 = tuple.Item1;
+                bool isClock = varId.Item1;
 
                 // The flag is true when filterPragma returns a non-empty list; TailOrNull is null
                 // only on the empty F# list, so an empty result leaves the flag false.
-                bool isInterceptVarDecl = !(BnfSyntax.filterPragma(FormatStrings.ccu(23027), FormatStrings.ccu(23020), item2.Name).TailOrNull == null);
+                bool isInterceptVarDecl = !(BnfSyntax.filterPragma(FormatStrings.ccu(23027), FormatStrings.ccu(23020), id.Name).TailOrNull == null);
 
-                SourcePosition.PositionSpan item4 = tuple2.Item2;
+                SourcePosition.PositionSpan typePosition = varType.Item2;
 
-                FSharpOption<BnfSyntax.GroupTypeExpr>item5 = tuple2.Item1;
+                FSharpOption<BnfSyntax.GroupTypeExpr>groupType = varType.Item1;
 
-                SourcePosition.PositionSpan item6 = tuple3.Item2;
+                SourcePosition.PositionSpan whenPosition = varWhen.Item2;
 
-                FSharpOption<BnfSyntax.ClockExpr>item7 = tuple3.Item1;
+                FSharpOption<BnfSyntax.ClockExpr>clock = varWhen.Item1;
 
-                SourcePosition.PositionSpan item8 = tuple4.Item2;
+                SourcePosition.PositionSpan defaultPosition = varDefault.Item2;
 
-                FSharpOption<BnfSyntax.Expr>item9 = tuple4.Item1;
+                FSharpOption<BnfSyntax.Expr>defaultValue = varDefault.Item1;
 
-                SourcePosition.PositionSpan item10 = tuple5.Item2;
+                SourcePosition.PositionSpan lastPosition = varLast.Item2;
 
-                FSharpOption<BnfSyntax.Expr>item11 = tuple5.Item1;
+                FSharpOption<BnfSyntax.Expr>lastValue = varLast.Item1;
 
                 // The declaration span is merged from five parts in a fixed order: identifier,
                 // group type, clock, and the two expression parts. Every optional part still
                 // supplies a span, taken from its own reduction range even when the part is
                 // absent, so the merge always receives five entries.
-                return BnfSyntax.VarOrRaw.NewVarWithSP(new BnfSyntax.VarDecl(item2, item3, isInterceptVarDecl, item5, item7, item9, item11), SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(item, FSharpList<SourcePosition.PositionSpan>.Cons(item4, FSharpList<SourcePosition.PositionSpan>.Cons(item6, FSharpList<SourcePosition.PositionSpan>.Cons(item8, FSharpList<SourcePosition.PositionSpan>.Cons(item10, FSharpList<SourcePosition.PositionSpan>.Empty)))))));
+                return BnfSyntax.VarOrRaw.NewVarWithSP(new BnfSyntax.VarDecl(id, isClock, isInterceptVarDecl, groupType, clock, defaultValue, lastValue), SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(idPosition, FSharpList<SourcePosition.PositionSpan>.Cons(typePosition, FSharpList<SourcePosition.PositionSpan>.Cons(whenPosition, FSharpList<SourcePosition.PositionSpan>.Cons(defaultPosition, FSharpList<SourcePosition.PositionSpan>.Cons(lastPosition, FSharpList<SourcePosition.PositionSpan>.Empty)))))));
 
             }
 
@@ -567,11 +567,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                Raw.MarkupToken _test = Microsoft.FSharp.Core.Operators.Unbox<Raw.MarkupToken>(parseState.GetInput(1));
+                Raw.MarkupToken raw = Microsoft.FSharp.Core.Operators.Unbox<Raw.MarkupToken>(parseState.GetInput(1));
 
                 // Raw markup becomes the raw case of VarOrRaw, so it sits in the same list as
                 // parsed declarations and keeps its relative position.
-                return BnfSyntax.VarOrRaw.NewRawVar(_test);
+                return BnfSyntax.VarOrRaw.NewRawVar(raw);
 
             }
 
@@ -634,13 +634,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
+                SourcePosition.PositionSpan colon = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
-                BnfSyntax.GroupTypeExpr _test2 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.GroupTypeExpr>(parseState.GetInput(2));
+                BnfSyntax.GroupTypeExpr groupType = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.GroupTypeExpr>(parseState.GetInput(2));
 
                 // A written group type is wrapped in Some; its span is the range of the whole
                 // sub-rule, marker included.
-                FSharpOption<BnfSyntax.GroupTypeExpr> item = FSharpOption<BnfSyntax.GroupTypeExpr>.Some(_test2);
+                FSharpOption<BnfSyntax.GroupTypeExpr> item = FSharpOption<BnfSyntax.GroupTypeExpr>.Some(groupType);
 
                 SourcePosition.PositionSpan item2;
 
@@ -674,11 +674,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                BnfSyntax.Identifier _test = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
+                BnfSyntax.Identifier id = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(1));
 
                 // Without a leading marker the flag is false and the span is only the identifier's
                 // own start span.
-                return new Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>(false, _test, _test.Name.Position);
+                return new Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>(false, id, id.Name.Position);
 
             }
 
@@ -704,16 +704,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
+                SourcePosition.PositionSpan keyword = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
-                BnfSyntax.Identifier _test2 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(2));
+                BnfSyntax.Identifier id = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Identifier>(parseState.GetInput(2));
 
                 // With a leading marker the flag is true and the span runs from the marker through
                 // the identifier. For example, a marker at column 1 and an identifier at column 3
                 // give one span that starts at column 1.
-                SourcePosition.PositionSpan item = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(_test, FSharpList<SourcePosition.PositionSpan>.Cons(_test2.Name.Position, FSharpList<SourcePosition.PositionSpan>.Empty)));
+                SourcePosition.PositionSpan item = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(id.Name.Position, FSharpList<SourcePosition.PositionSpan>.Empty)));
 
-                return new Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>(true, _test2, item);
+                return new Tuple<bool, BnfSyntax.Identifier, SourcePosition.PositionSpan>(true, id, item);
 
             }
 
@@ -775,12 +775,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
+                SourcePosition.PositionSpan keyword = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
-                BnfSyntax.ClockExpr _test2 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.ClockExpr>(parseState.GetInput(2));
+                BnfSyntax.ClockExpr clock = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.ClockExpr>(parseState.GetInput(2));
 
                 // A written clock is wrapped in Some, with the span of the whole clause.
-                FSharpOption<BnfSyntax.ClockExpr> item = FSharpOption<BnfSyntax.ClockExpr>.Some(_test2);
+                FSharpOption<BnfSyntax.ClockExpr> item = FSharpOption<BnfSyntax.ClockExpr>.Some(clock);
 
                 SourcePosition.PositionSpan item2;
 
@@ -850,15 +850,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             {
 
-                SourcePosition.PositionSpan _test = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
+                SourcePosition.PositionSpan keyword = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(1));
 
                 // Both leading spans are read to consume their slots, but only the range of the
                 // whole reduction becomes the recorded position.
-                SourcePosition.PositionSpan _test2 = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                SourcePosition.PositionSpan equal = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(2));
 
-                BnfSyntax.Expr _test3 = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Expr>(parseState.GetInput(3));
+                BnfSyntax.Expr value = Microsoft.FSharp.Core.Operators.Unbox<BnfSyntax.Expr>(parseState.GetInput(3));
 
-                FSharpOption<BnfSyntax.Expr>item = FSharpOption<BnfSyntax.Expr>.Some(_test3);
+                FSharpOption<BnfSyntax.Expr>item = FSharpOption<BnfSyntax.Expr>.Some(value);
 
                 SourcePosition.PositionSpan item2;
 

@@ -45,12 +45,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        SourcePosition.PositionSpan unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        BnfSyntax.Expr valueN3 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
+        SourcePosition.PositionSpan lastKeyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan equal = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        BnfSyntax.Expr value = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
         // Inputs 1 and 2 are positions of surrounding tokens and are only unboxed. The tuple's
         // range covers the whole production, tokens included.
-        FSharpOption<BnfSyntax.Expr> item1 = FSharpOption<BnfSyntax.Expr>.Some(valueN3);
+        FSharpOption<BnfSyntax.Expr> item1 = FSharpOption<BnfSyntax.Expr>.Some(value);
         SourcePosition.PositionSpan range = SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2);
         return Tuple.Create<FSharpOption<BnfSyntax.Expr>, SourcePosition.PositionSpan>(item1, range);
       }
@@ -87,12 +87,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<VarOrRaw> unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(1));
-        SourcePosition.PositionSpan unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        VarOrRaw valueN3 = IntrinsicFunctions.UnboxGeneric<VarOrRaw>(parseState.GetInput(3));
+        FSharpList<VarOrRaw> vars = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(1));
+        SourcePosition.PositionSpan separator = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        VarOrRaw decl = IntrinsicFunctions.UnboxGeneric<VarOrRaw>(parseState.GetInput(3));
         // Input 2 is the separator's position and is ignored. The new item goes on the front, so
         // after "a, b" the list holds b then a; ReverseVarOrRawListAction later undoes this order.
-        return FSharpList<VarOrRaw>.Cons(valueN3, unboxedInputN1);
+        return FSharpList<VarOrRaw>.Cons(decl, vars);
       }
 
       internal static readonly PrependVarOrRawAction Instance = new PrependVarOrRawAction();
@@ -108,15 +108,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.Identifier unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
-        DataWithSourcePosition<ScopeDefinition> unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<ScopeDefinition>>(parseState.GetInput(3));
-        SourcePosition.StringWithSourcePosition name = unboxedInputN2.Name;
-        FSharpList<string> namespaces = unboxedInputN2.Pragmas;
-        ScopeDefinition data = unboxedInputN3.Data;
+        SourcePosition.PositionSpan keyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Identifier harnessId = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
+        DataWithSourcePosition<ScopeDefinition> scope = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<ScopeDefinition>>(parseState.GetInput(3));
+        SourcePosition.StringWithSourcePosition name = harnessId.Name;
+        FSharpList<string> namespaces = harnessId.Pragmas;
+        ScopeDefinition data = scope.Data;
         // The span starts at the keyword's position (input 1) and is merged with the rule's full
         // range so the result covers the whole declaration.
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(unboxedInputN1, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
         return new BnfSyntax.TestHarness(name, namespaces, data, fromFsharpList);
       }
 
@@ -133,16 +133,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.Identifier unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
-        BnfSyntax.Identifier unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
-        SourcePosition.PositionSpan unboxedInputN4 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
-        SourcePosition.StringWithSourcePosition name = unboxedInputN2.Name;
-        FSharpList<string> namespaces = unboxedInputN2.Pragmas;
-        BnfSyntax.Identifier id = unboxedInputN3;
+        SourcePosition.PositionSpan keyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Identifier sourceId = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
+        BnfSyntax.Identifier dataId = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
+        SourcePosition.PositionSpan terminator = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+        SourcePosition.StringWithSourcePosition name = sourceId.Name;
+        FSharpList<string> namespaces = sourceId.Pragmas;
+        BnfSyntax.Identifier id = dataId;
         // Input 4 is the closing position; it is already inside ResultRange, so it is unboxed but
         // not merged separately.
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(unboxedInputN1, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
         return new BnfSyntax.TestSource(name, namespaces, id, fromFsharpList);
       }
 
@@ -159,14 +159,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.Identifier unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
-        BnfSyntax.Identifier unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
-        SourcePosition.PositionSpan unboxedInputN4 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
-        SourcePosition.StringWithSourcePosition name = unboxedInputN2.Name;
-        FSharpList<string> namespaces = unboxedInputN2.Pragmas;
-        BnfSyntax.Identifier id = unboxedInputN3;
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(unboxedInputN1, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        SourcePosition.PositionSpan keyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Identifier sourceId = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
+        BnfSyntax.Identifier dataId = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
+        SourcePosition.PositionSpan terminator = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+        SourcePosition.StringWithSourcePosition name = sourceId.Name;
+        FSharpList<string> namespaces = sourceId.Pragmas;
+        BnfSyntax.Identifier id = dataId;
+        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
         return new BnfSyntax.TestSource(name, namespaces, id, fromFsharpList);
       }
 
@@ -185,47 +185,47 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         // A plain cast is used rather than UnboxGeneric because an F# None is a null reference,
         // and the cast lets null pass through.
-        FSharpOption<SourcePosition.PositionSpan> unboxedInputN1 = (FSharpOption<SourcePosition.PositionSpan>) parseState.GetInput(1);
-        DataWithSourcePosition<bool> unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<bool>>(parseState.GetInput(2));
-        BnfSyntax.Identifier unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
-        FSharpList<BnfSyntax.Identifier> fsharpList1 = IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(4));
-        FSharpList<VarOrRaw> unboxedInputN5 = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(5));
-        SourcePosition.PositionSpan unboxedInputN6 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
-        FSharpList<VarOrRaw> fsharpList2 = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(7));
-        FSharpList<TypeConstraint> unboxedInputN8 = IntrinsicFunctions.UnboxGeneric<FSharpList<TypeConstraint>>(parseState.GetInput(8));
+        FSharpOption<SourcePosition.PositionSpan> inlineKeyword = (FSharpOption<SourcePosition.PositionSpan>) parseState.GetInput(1);
+        DataWithSourcePosition<bool> kind = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<bool>>(parseState.GetInput(2));
+        BnfSyntax.Identifier operatorId = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
+        FSharpList<BnfSyntax.Identifier> typeParams = IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(4));
+        FSharpList<VarOrRaw> inputs = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(5));
+        SourcePosition.PositionSpan returnsKeyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
+        FSharpList<VarOrRaw> outputs = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(7));
+        FSharpList<TypeConstraint> constraints = IntrinsicFunctions.UnboxGeneric<FSharpList<TypeConstraint>>(parseState.GetInput(8));
         // A null result here stands for None when no value clause was written, and it is passed on
         // unchanged to UserOperator.
-        FSharpOption<PathIdOrRaw> unboxedInputN9 = (FSharpOption<PathIdOrRaw>) parseState.GetInput(9);
-        DataWithSourcePosition<ScopeDefinition> unboxedInputN10 = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<ScopeDefinition>>(parseState.GetInput(10));
+        FSharpOption<PathIdOrRaw> specialization = (FSharpOption<PathIdOrRaw>) parseState.GetInput(9);
+        DataWithSourcePosition<ScopeDefinition> scope = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<ScopeDefinition>>(parseState.GetInput(10));
         SourcePosition.PositionSpan startPosition;
         bool isFunction;
         // An F# None option is represented as null, so a null input 1 means the optional leading
         // keyword was absent. Only its presence sets isFunction, and its span then widens the
         // start of the declaration.
-        if (unboxedInputN1 != null)
+        if (inlineKeyword != null)
         {
-          SourcePosition.PositionSpan valueN1 = unboxedInputN1.Value;
-          startPosition = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(valueN1, FSharpList<SourcePosition.PositionSpan>.Cons(unboxedInputN2.Position, FSharpList<SourcePosition.PositionSpan>.Empty)));
+          SourcePosition.PositionSpan inlinePosition = inlineKeyword.Value;
+          startPosition = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(inlinePosition, FSharpList<SourcePosition.PositionSpan>.Cons(kind.Position, FSharpList<SourcePosition.PositionSpan>.Empty)));
           isFunction = true;
         }
         else
         {
           isFunction = false;
-          startPosition = unboxedInputN2.Position;
+          startPosition = kind.Position;
         }
         SourcePosition.PositionSpan sp = startPosition;
-        bool overrideable = unboxedInputN2.Data;
-        SourcePosition.StringWithSourcePosition name = unboxedInputN3.Name;
-        FSharpList<BnfSyntax.Identifier> typeVariables = fsharpList1;
-        FSharpList<VarOrRaw> listOfInputParameters = unboxedInputN5;
-        FSharpList<VarOrRaw> listOfOutputParameters = fsharpList2;
+        bool overrideable = kind.Data;
+        SourcePosition.StringWithSourcePosition name = operatorId.Name;
+        FSharpList<BnfSyntax.Identifier> typeVariables = typeParams;
+        FSharpList<VarOrRaw> listOfInputParameters = inputs;
+        FSharpList<VarOrRaw> listOfOutputParameters = outputs;
         // Type constraints arrive newest-first because PrependTypeConstraintAction conses each one
         // onto the front, so reversing here restores source order in the UserOperator's where
         // list.
-        FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(unboxedInputN8);
-        FSharpOption<PathIdOrRaw> value = unboxedInputN9;
-        FSharpList<string> namespaces = unboxedInputN3.Pragmas;
-        ScopeDefinition data = unboxedInputN10.Data;
+        FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(constraints);
+        FSharpOption<PathIdOrRaw> value = specialization;
+        FSharpList<string> namespaces = operatorId.Pragmas;
+        ScopeDefinition data = scope.Data;
         SourcePosition.PositionSpan overallPosition = sp;
         // The overall span merges the start position, which may include the leading keyword, with
         // the whole rule range. This keeps the span correct even when the start lies outside the
@@ -247,40 +247,40 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        FSharpOption<SourcePosition.PositionSpan> unboxedInputN1 = (FSharpOption<SourcePosition.PositionSpan>) parseState.GetInput(1);
-        DataWithSourcePosition<bool> unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<bool>>(parseState.GetInput(2));
-        BnfSyntax.Identifier unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
-        FSharpList<BnfSyntax.Identifier> valueN4 = IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(4));
-        FSharpList<VarOrRaw> fsharpList1 = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(5));
-        SourcePosition.PositionSpan unboxedInputN6 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
-        FSharpList<VarOrRaw> fsharpList2 = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(7));
-        FSharpList<TypeConstraint> unboxedInputN8 = IntrinsicFunctions.UnboxGeneric<FSharpList<TypeConstraint>>(parseState.GetInput(8));
-        FSharpOption<PathIdOrRaw> unboxedInputN9 = (FSharpOption<PathIdOrRaw>) parseState.GetInput(9);
-        SourcePosition.PositionSpan unboxedInputN10 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(10));
+        FSharpOption<SourcePosition.PositionSpan> inlineKeyword = (FSharpOption<SourcePosition.PositionSpan>) parseState.GetInput(1);
+        DataWithSourcePosition<bool> kind = IntrinsicFunctions.UnboxGeneric<DataWithSourcePosition<bool>>(parseState.GetInput(2));
+        BnfSyntax.Identifier operatorId = IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
+        FSharpList<BnfSyntax.Identifier> typeParams = IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(4));
+        FSharpList<VarOrRaw> inputs = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(5));
+        SourcePosition.PositionSpan returnsKeyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
+        FSharpList<VarOrRaw> outputs = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(7));
+        FSharpList<TypeConstraint> constraints = IntrinsicFunctions.UnboxGeneric<FSharpList<TypeConstraint>>(parseState.GetInput(8));
+        FSharpOption<PathIdOrRaw> specialization = (FSharpOption<PathIdOrRaw>) parseState.GetInput(9);
+        SourcePosition.PositionSpan endKeyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(10));
         SourcePosition.PositionSpan startPosition;
         bool isFunction;
         // As in UserOperatorRuleAction, null means None. A present keyword marks a function and
         // pulls the start position back to cover it.
-        if (unboxedInputN1 != null)
+        if (inlineKeyword != null)
         {
-          SourcePosition.PositionSpan valueN1 = unboxedInputN1.Value;
-          startPosition = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(valueN1, FSharpList<SourcePosition.PositionSpan>.Cons(unboxedInputN2.Position, FSharpList<SourcePosition.PositionSpan>.Empty)));
+          SourcePosition.PositionSpan inlinePosition = inlineKeyword.Value;
+          startPosition = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(inlinePosition, FSharpList<SourcePosition.PositionSpan>.Cons(kind.Position, FSharpList<SourcePosition.PositionSpan>.Empty)));
           isFunction = true;
         }
         else
         {
           isFunction = false;
-          startPosition = unboxedInputN2.Position;
+          startPosition = kind.Position;
         }
         SourcePosition.PositionSpan sp = startPosition;
-        bool overrideable = unboxedInputN2.Data;
-        SourcePosition.StringWithSourcePosition name = unboxedInputN3.Name;
-        FSharpList<BnfSyntax.Identifier> typeVariables = valueN4;
-        FSharpList<VarOrRaw> listOfInputParameters = fsharpList1;
-        FSharpList<VarOrRaw> listOfOutputParameters = fsharpList2;
-        FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(unboxedInputN8);
-        FSharpOption<PathIdOrRaw> value = unboxedInputN9;
-        FSharpList<string> namespaces = unboxedInputN3.Pragmas;
+        bool overrideable = kind.Data;
+        SourcePosition.StringWithSourcePosition name = operatorId.Name;
+        FSharpList<BnfSyntax.Identifier> typeVariables = typeParams;
+        FSharpList<VarOrRaw> listOfInputParameters = inputs;
+        FSharpList<VarOrRaw> listOfOutputParameters = outputs;
+        FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(constraints);
+        FSharpOption<PathIdOrRaw> value = specialization;
+        FSharpList<string> namespaces = operatorId.Pragmas;
         // This rule has no scope body; input 10 is just a closing position, so the declaration is
         // given the empty scope instead of a parsed one.
         ScopeDefinition data = ScopeDefinition.SDEmpty;
@@ -320,10 +320,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // The keyword's span is wrapped as Some, and UserOperatorRuleAction reads that as
         // isFunction = true.
-        return FSharpOption<SourcePosition.PositionSpan>.Some(unboxedInputN1);
+        return FSharpOption<SourcePosition.PositionSpan>.Some(keyword);
       }
 
       internal static readonly InlineAction Instance = new InlineAction();
@@ -393,13 +393,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        FSharpList<BnfSyntax.Identifier> unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
-        SourcePosition.PositionSpan unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        SourcePosition.PositionSpan open = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        FSharpList<BnfSyntax.Identifier> ids = IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
+        SourcePosition.PositionSpan close = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
         // The identifier list is built left-recursively by prepending, so it is newest-first on
         // the stack; reversing returns the identifiers in the order they were written. The
         // surrounding bracket positions at inputs 1 and 3 are unboxed but not used.
-        return ListModule.Reverse<BnfSyntax.Identifier>(unboxedInputN2);
+        return ListModule.Reverse<BnfSyntax.Identifier>(ids);
       }
 
       internal static readonly ReverseIdListAction Instance = new ReverseIdListAction();
@@ -415,8 +415,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        SourcePosition.PositionSpan unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        SourcePosition.PositionSpan open = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan close = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
         // Empty brackets still give an empty parameter list rather than None, so consumers never
         // need to test for absence.
         return FSharpList<VarOrRaw>.Empty;
@@ -435,14 +435,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        FSharpList<VarOrRaw> unboxedInputN2 = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(2));
-        SourcePosition.PositionSpan unboxedInputN3 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-        SourcePosition.PositionSpan unboxedInputN4 = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+        SourcePosition.PositionSpan open = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        FSharpList<VarOrRaw> vars = IntrinsicFunctions.UnboxGeneric<FSharpList<VarOrRaw>>(parseState.GetInput(2));
+        SourcePosition.PositionSpan trailingSc = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        SourcePosition.PositionSpan close = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         // Same rule as the identifier list: PrependVarOrRawAction builds the list back to front,
         // so this reverse puts parameters into source order. Skipping it would swap parameter
         // positions, for example "a, b, c" would become c, b, a.
-        return ListModule.Reverse<VarOrRaw>(unboxedInputN2);
+        return ListModule.Reverse<VarOrRaw>(vars);
       }
 
       internal static readonly ReverseVarOrRawListAction Instance = new ReverseVarOrRawListAction();
@@ -512,11 +512,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<TypeConstraint> unboxedInputN1 = IntrinsicFunctions.UnboxGeneric<FSharpList<TypeConstraint>>(parseState.GetInput(1));
+        FSharpList<TypeConstraint> constraints = IntrinsicFunctions.UnboxGeneric<FSharpList<TypeConstraint>>(parseState.GetInput(1));
         TypeConstraint head = IntrinsicFunctions.UnboxGeneric<TypeConstraint>(parseState.GetInput(2));
         // The list is kept newest-first here, which makes each prepend constant time. Consumers
         // must reverse it before use, as UserOperatorRuleAction does.
-        return FSharpList<TypeConstraint>.Cons(head, unboxedInputN1);
+        return FSharpList<TypeConstraint>.Cons(head, constraints);
       }
 
       internal static readonly PrependTypeConstraintAction Instance = new PrependTypeConstraintAction();

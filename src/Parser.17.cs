@@ -75,21 +75,20 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 SourcePosition.PositionSpan _2 = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
                 BnfSyntax.Expr _3 = UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
                 SourcePosition.PositionSpan _4 = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
-                // The range of symbol 3, the expression, is used here, though the variable is
-                // named after symbol 2.
+                // The range of symbol 3, the expression, is used here.
                 Tuple<Position, Position> range3 = parseState.InputRange(3);
-                SourcePosition.PositionSpan _2sp = SourcePosition.parserSourcePosition(range3.Item1, range3.Item2);
+                SourcePosition.PositionSpan _3sp = SourcePosition.parserSourcePosition(range3.Item1, range3.Item2);
                 // Head throws on an empty list, so this rule needs the identifier list to hold at
                 // least one entry. The identifier that leads it in source order is taken here as
                 // the start of the range.
-                BnfSyntax.Identifier frstId = _1.Head;
-                SourcePosition.PositionSpan _1sp = frstId.Name.Position;
+                BnfSyntax.Identifier firstId = _1.Head;
+                SourcePosition.PositionSpan _1sp = firstId.Name.Position;
 
                 // The span runs from the first identifier to the end of symbol 3 and merges the
                 // two spans.
                 SourcePosition.PositionSpan outerRangeSp = SourcePosition.merge(
                     FSharpList<SourcePosition.PositionSpan>.Cons(_1sp,
-                        FSharpList<SourcePosition.PositionSpan>.Cons(_2sp, FSharpList<SourcePosition.PositionSpan>.Empty)));
+                        FSharpList<SourcePosition.PositionSpan>.Cons(_3sp, FSharpList<SourcePosition.PositionSpan>.Empty)));
                 return BnfSyntax.Equation.NewSetSensorEquation(_1, _3, outerRangeSp);
             }
 
@@ -351,13 +350,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             {
                 SourcePosition.PositionSpan _1 = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
                 FSharpList<BnfSyntax.EmissionBody> _2 = UnboxGeneric<FSharpList<BnfSyntax.EmissionBody>>(parseState.GetInput(2));
-                // The list is built in reverse, so it is put back into source order. Despite the
-                // variable's name, this holds the emission bodies, not a range.
-                FSharpList<BnfSyntax.EmissionBody> outerRange = ListModule.Reverse(_2);
+                // The list is built in reverse, so it is put back into source order.
+                FSharpList<BnfSyntax.EmissionBody> emissions = ListModule.Reverse(_2);
                 Tuple<Position, Position> range2 = parseState.InputRange(2);
                 // The section's range runs from the keyword's span to the end of the body list;
                 // the merge covers both.
-                return BnfSyntax.ScopeSection.NewSEmission(outerRange, SourcePosition.merge(
+                return BnfSyntax.ScopeSection.NewSEmission(emissions, SourcePosition.merge(
                     FSharpList<SourcePosition.PositionSpan>.Cons(_1,
                         FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(range2.Item1, range2.Item2), FSharpList<SourcePosition.PositionSpan>.Empty))));
             }

@@ -510,15 +510,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
             {
-                // The transition kind arrives as a raw string token and is cast directly. A
+                // The priority arrives as a string and is cast directly. A
                 // non-string value throws InvalidCastException.
-                string kind = (string)parseState.GetInput(1);
-                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef>(parseState.GetInput(2));
+                string priority = (string)parseState.GetInput(1);
+                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef source = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef>(parseState.GetInput(2));
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan position = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>(parseState.GetInput(3));
                 global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan> arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>>(parseState.GetInput(4));
                 // The literal true is what separates this reduction from UntilTransition. Both
                 // pass the arrow and its span from the pair at symbol 4.
-                return global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.transitionDefinition(kind, target, true, arrow.Item1, arrow.Item2);
+                return global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.transitionDefinition(priority, source, true, arrow.Item1, arrow.Item2);
             }
 
             internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnlessTransition Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UnlessTransition();
@@ -533,13 +533,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             }
             public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
             {
-                string kind = (string)parseState.GetInput(1);
-                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef>(parseState.GetInput(2));
+                string priority = (string)parseState.GetInput(1);
+                global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef source = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.StateRef>(parseState.GetInput(2));
                 global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan position = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>(parseState.GetInput(3));
                 global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan> arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.Arrow, global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.SourcePosition.PositionSpan>>(parseState.GetInput(4));
                 // Identical to UnlessTransition except for the literal false passed to
                 // transitionDefinition.
-                return global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.transitionDefinition(kind, target, false, arrow.Item1, arrow.Item2);
+                return global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.BnfSyntax.transitionDefinition(priority, source, false, arrow.Item1, arrow.Item2);
             }
 
             internal static readonly global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UntilTransition Instance = new global::MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing.Parser.UntilTransition();

@@ -31,7 +31,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         // The leading token's span is read but not used; the raw node carries no position of its
         // own.
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         Raw.MarkupToken description = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(2));
         // Raw content is stored as a markup token without any parsing of its own.
         return BnfSyntax.Description.NewBRawDef(description);
@@ -54,14 +54,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.OperatorBlock scp1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorBlock>(parseState.GetInput(2));
-        FSharpList<string> item1 = BnfSyntax.PragmaStoreGet(parseInfo);
-        BnfSyntax.OperatorBlock blk1 = new BnfSyntax.OperatorBlock(scp1.calledOperator, Operators.op_Append<string>(item1, scp1.pragmas));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.OperatorBlock block = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorBlock>(parseState.GetInput(2));
+        FSharpList<string> pragmas = BnfSyntax.PragmaStoreGet(keyword);
+        BnfSyntax.OperatorBlock blockWithPragmas = new BnfSyntax.OperatorBlock(block.calledOperator, Operators.op_Append<string>(pragmas, block.pragmas));
         // The block's position covers only the second symbol, not the leading token, so
         // diagnostics point at the block body.
         Tuple<Position,Position> tuple = parseState.InputRange(2);
-        return BnfSyntax.Description.NewBBlock(blk1, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
+        return BnfSyntax.Description.NewBBlock(blockWithPragmas, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
       }
 
       internal static readonly OperatorBlockAction OperatorBlockActionInstance = new OperatorBlockAction();
@@ -77,14 +77,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan first = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.Connection second = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Connection>(parseState.GetInput(2));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-        FSharpList<BnfSyntax.Connection> item1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(4));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Connection source = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Connection>(parseState.GetInput(2));
+        SourcePosition.PositionSpan arrow = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        FSharpList<BnfSyntax.Connection> targets = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(4));
         // The list arrives newest-first because the connection-list actions cons each new
         // connection onto the head, so reversing restores source order; the first connection
         // (input 2) is kept separate and is not part of this list.
-        return BnfSyntax.Description.NewBWire(second, ListModule.Reverse<BnfSyntax.Connection>(item1));
+        return BnfSyntax.Description.NewBWire(source, ListModule.Reverse<BnfSyntax.Connection>(targets));
       }
 
       internal static readonly WireAction WireActionInstance = new WireAction();
@@ -100,9 +100,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.GroupOperation group1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.GroupOperation>(parseState.GetInput(2));
-        BnfSyntax.GroupOperation item1 = group1;
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.GroupOperation operation = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.GroupOperation>(parseState.GetInput(2));
+        BnfSyntax.GroupOperation item1 = operation;
         // Unlike the block and sensor actions, the group's position spans the whole rule,
         // including its leading token.
         Tuple<Position,Position> resultRange = parseState.ResultRange;
@@ -122,9 +122,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        FSharpList<BnfSyntax.Identifier> item1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.Identifier> ids = item1;
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        FSharpList<BnfSyntax.Identifier> path = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
+        FSharpList<BnfSyntax.Identifier> ids = path;
         // The position covers only the identifier list, not the token before it.
         Tuple<Position,Position> tuple = parseState.InputRange(2);
         return BnfSyntax.Description.NewBSensorLhs(ids, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
@@ -143,7 +143,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         Raw.MarkupToken description = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(2));
         // Like the raw definition action, the leading span is dropped and no position is kept.
         return BnfSyntax.Description.NewBRawSensorLhs(description);
@@ -199,9 +199,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        FSharpList<BnfSyntax.DiagramObject> l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.DiagramObject> pl = l;
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        FSharpList<BnfSyntax.DiagramObject> objects = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(2));
+        FSharpList<BnfSyntax.DiagramObject> pl = objects;
         // The diagram list is built head-first during parsing, so it is reversed here to return
         // objects in source order; an empty list stays empty.
         return ListModule.Reverse<BnfSyntax.DiagramObject>(pl);
@@ -237,8 +237,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi0 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        SourcePosition.PositionSpan open = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan close = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
         // Both tokens of this rule are matched but only the case is returned.
         return BnfSyntax.GroupOperation.GNorm;
       }
@@ -256,7 +256,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // The keyword's span is dropped; only the case is kept.
         return BnfSyntax.GroupOperation.GByName;
       }
@@ -274,7 +274,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // The keyword's span is dropped; only the case is kept.
         return BnfSyntax.GroupOperation.GByPos;
       }
@@ -310,12 +310,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<BnfSyntax.Connection> _us = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        FSharpList<BnfSyntax.Connection> connections = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(1));
+        SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
         BnfSyntax.Connection conn = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Connection>(parseState.GetInput(3));
         // Cons puts the newest connection at the head, so for source a, b, c the list is c :: b ::
         // a; consumers must reverse it to get source order, as the wire action does.
-        return FSharpList<BnfSyntax.Connection>.Cons(conn, _us);
+        return FSharpList<BnfSyntax.Connection>.Cons(conn, connections);
       }
 
       internal static readonly PrependConnectionListAction PrependConnectionListActionInstance = new PrependConnectionListAction();
@@ -441,9 +441,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // Self is the only instance id here that takes its position from the keyword span itself.
-        return BnfSyntax.InstanceId.NewInstanceIdSelf(pi);
+        return BnfSyntax.InstanceId.NewInstanceIdSelf(keyword);
       }
 
       internal static readonly SelfInstanceIdAction SelfInstanceIdActionInstance = new SelfInstanceIdAction();
@@ -526,11 +526,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override object Invoke(IParseState parseState)
       {
         BnfSyntax.ExprOrRaw e = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        BnfSyntax.ClockExpr cc = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ClockExpr>(parseState.GetInput(3));
+        SourcePosition.PositionSpan whenKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        BnfSyntax.ClockExpr clock = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ClockExpr>(parseState.GetInput(3));
         // The clock keyword span in input 2 is dropped; only the expression and the clock are
         // kept.
-        return BnfSyntax.Expr.NewEWhenClock(e, cc);
+        return BnfSyntax.Expr.NewEWhenClock(e, clock);
       }
 
       internal static readonly WhenClockExprAction WhenClockExprActionInstance = new WhenClockExprAction();
@@ -547,8 +547,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override object Invoke(IParseState parseState)
       {
         BnfSyntax.ExprOrRaw e = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        SourcePosition.PositionSpan pi0 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        SourcePosition.PositionSpan whenKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        SourcePosition.PositionSpan matchKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
         FSharpList<BnfSyntax.Identifier> ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(4));
         // Inputs 2 and 3 are keyword spans that are dropped; the identifiers select the cases to
         // match.
@@ -570,12 +570,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         SourcePosition.PositionSpan ps = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         BnfSyntax.ExprOrRaw e = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(2));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-        BnfSyntax.TypeExprOrRaw tore1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExprOrRaw>(parseState.GetInput(4));
+        SourcePosition.PositionSpan castKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        BnfSyntax.TypeExprOrRaw type = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExprOrRaw>(parseState.GetInput(4));
         SourcePosition.PositionSpan pe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
         // The delimiter and keyword spans around the cast are dropped, so the node carries no
         // position.
-        return BnfSyntax.Expr.NewECast(e, tore1);
+        return BnfSyntax.Expr.NewECast(e, type);
       }
 
       internal static readonly CastExprAction CastExprActionInstance = new CastExprAction();
@@ -655,12 +655,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.OperatorInstance op1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorInstance>(parseState.GetInput(1));
+        BnfSyntax.OperatorInstance instance = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorInstance>(parseState.GetInput(1));
         SourcePosition.PositionSpan ps = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.GroupItem> ees = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.GroupItem>>(parseState.GetInput(3));
+        FSharpList<BnfSyntax.GroupItem> items = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.GroupItem>>(parseState.GetInput(3));
         SourcePosition.PositionSpan pe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         // The items stay in the order the list rule produced; the bracket spans are not kept.
-        return BnfSyntax.Expr.NewEOpCall(op1, ees);
+        return BnfSyntax.Expr.NewEOpCall(instance, items);
       }
 
       internal static readonly OperatorCallExprAction OperatorCallExprActionInstance = new OperatorCallExprAction();
@@ -676,9 +676,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.InstanceId p1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.InstanceId>(parseState.GetInput(1));
+        BnfSyntax.InstanceId port = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.InstanceId>(parseState.GetInput(1));
         // A port used as an expression wraps the instance id without adding a position.
-        return BnfSyntax.Expr.NewEPort(p1);
+        return BnfSyntax.Expr.NewEPort(port);
       }
     }
   }

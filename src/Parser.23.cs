@@ -68,14 +68,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 BnfSyntax.ForwardState forwardState = UnboxGeneric<BnfSyntax.ForwardState>(parseState.GetInput(3));
                 FSharpList<BnfSyntax.ForwardDim> dims = UnboxGeneric<FSharpList<BnfSyntax.ForwardDim>>(parseState.GetInput(4));
                 BnfSyntax.ForwardBody forwardBody = UnboxGeneric<BnfSyntax.ForwardBody>(parseState.GetInput(5));
-                SourcePosition.PositionSpan separatorToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
-                SourcePosition.PositionSpan secondSeparatorToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(7));
-                FSharpList<BnfSyntax.ForwardReturnsItem> returns1 = UnboxGeneric<FSharpList<BnfSyntax.ForwardReturnsItem>>(parseState.GetInput(8));
+                SourcePosition.PositionSpan returnsToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
+                SourcePosition.PositionSpan openToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(7));
+                FSharpList<BnfSyntax.ForwardReturnsItem> returns = UnboxGeneric<FSharpList<BnfSyntax.ForwardReturnsItem>>(parseState.GetInput(8));
                 SourcePosition.PositionSpan trailingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(9));
-                // dims and returns1 arrive newest-first because their list rules prepend each new
+                // dims and returns arrive newest-first because their list rules prepend each new
                 // item to the head, so both are reversed here to restore source order. For
                 // example, dimensions a b c are held as [c; b; a] and stored as [a; b; c].
-                return BnfSyntax.Expr.NewEForward(optModuleName, forwardState, ListModule.Reverse(dims), forwardBody, ListModule.Reverse(returns1));
+                return BnfSyntax.Expr.NewEForward(optModuleName, forwardState, ListModule.Reverse(dims), forwardBody, ListModule.Reverse(returns));
             }
         }
 
@@ -97,13 +97,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public override object Invoke(IParseState parseState)
             {
                 // Either optional expression may be null, meaning the optional clause was absent.
-                FSharpOption<BnfSyntax.ExprOrRaw> x = (FSharpOption<BnfSyntax.ExprOrRaw>)parseState.GetInput(1);
-                FSharpList<BnfSyntax.ScopeSection> y = UnboxGeneric<FSharpList<BnfSyntax.ScopeSection>>(parseState.GetInput(2));
-                FSharpOption<BnfSyntax.ExprOrRaw> x2 = (FSharpOption<BnfSyntax.ExprOrRaw>)parseState.GetInput(3);
+                FSharpOption<BnfSyntax.ExprOrRaw> unless = (FSharpOption<BnfSyntax.ExprOrRaw>)parseState.GetInput(1);
+                FSharpList<BnfSyntax.ScopeSection> sections = UnboxGeneric<FSharpList<BnfSyntax.ScopeSection>>(parseState.GetInput(2));
+                FSharpOption<BnfSyntax.ExprOrRaw> until = (FSharpOption<BnfSyntax.ExprOrRaw>)parseState.GetInput(3);
                 // The scope sections are reversed back to source order because they are
                 // accumulated newest-first. The two optional expressions keep their null-as-None
                 // form and are passed in as they are.
-                return new BnfSyntax.ForwardBody(ListModule.Reverse(y), x, x2);
+                return new BnfSyntax.ForwardBody(ListModule.Reverse(sections), unless, until);
             }
         }
 
@@ -387,18 +387,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 SourcePosition.PositionSpan trailingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
                 // Input 4 is the pair built by NamedLhsTupleRule or AnonLhsTupleRule. Item1 is
                 // null when no output name was written.
-                Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>> tuple = UnboxGeneric<Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>>(parseState.GetInput(4));
-                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> item = tuple.Item2;
+                Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>> withClause = UnboxGeneric<Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>>(parseState.GetInput(4));
+                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> pairs = withClause.Item2;
                 BnfSyntax.Expr fallback = expr;
-                FSharpOption<BnfSyntax.Identifier> asDimOutput = tuple.Item1;
+                FSharpOption<BnfSyntax.Identifier> asDimOutput = withClause.Item1;
                 // forEach is reversed here because LhsPairsRule and both tuple rules pass the
                 // accumulated list through unreversed. This is the single point where it regains
                 // source order.
-                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> forEach = ListModule.Reverse(item);
+                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> forEach = ListModule.Reverse(pairs);
                 // ResultRange spans from the first to the last symbol of the whole rule, so the
                 // recorded position covers the surrounding tokens as well as the inner expression.
-                Tuple<Position, Position> tuple2 = parseState.ResultRange;
-                return BnfSyntax.ForwardDim.NewFDimWith(fallback, asDimOutput, forEach, SourcePosition.parserSourcePosition(tuple2.Item1, tuple2.Item2));
+                Tuple<Position, Position> range = parseState.ResultRange;
+                return BnfSyntax.ForwardDim.NewFDimWith(fallback, asDimOutput, forEach, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
             }
         }
 
@@ -423,8 +423,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 BnfSyntax.Expr expr = UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(2));
                 SourcePosition.PositionSpan trailingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
                 BnfSyntax.Expr expr2 = expr;
-                Tuple<Position, Position> tuple = parseState.ResultRange;
-                return BnfSyntax.ForwardDim.NewFDim(expr2, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
+                Tuple<Position, Position> range = parseState.ResultRange;
+                return BnfSyntax.ForwardDim.NewFDim(expr2, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
             }
         }
 
@@ -467,14 +467,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public override object Invoke(IParseState parseState)
             {
                 SourcePosition.PositionSpan leadingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-                SourcePosition.PositionSpan separatorToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-                BnfSyntax.Identifier item = UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
+                SourcePosition.PositionSpan openToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+                BnfSyntax.Identifier outputName = UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(3));
                 SourcePosition.PositionSpan trailingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
-                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> item2 = UnboxGeneric<FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(parseState.GetInput(5));
-                FSharpOption<BnfSyntax.Identifier> item3 = FSharpOption<BnfSyntax.Identifier>.Some(item);
+                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> pairs = UnboxGeneric<FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(parseState.GetInput(5));
+                FSharpOption<BnfSyntax.Identifier> someOutputName = FSharpOption<BnfSyntax.Identifier>.Some(outputName);
                 // Unlike the anonymous form, this form always carries a named output, wrapped as
                 // Some.
-                return new Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(item3, item2);
+                return new Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(someOutputName, pairs);
             }
         }
 
@@ -496,11 +496,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
             public override object Invoke(IParseState parseState)
             {
                 SourcePosition.PositionSpan leadingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> item = UnboxGeneric<FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(parseState.GetInput(2));
+                FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> pairs = UnboxGeneric<FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(parseState.GetInput(2));
                 // null is the compiled form of F# None, which marks that no output identifier was
                 // given.
-                FSharpOption<BnfSyntax.Identifier> item2 = null!;
-                return new Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(item2, item);
+                FSharpOption<BnfSyntax.Identifier> noOutputName = null!;
+                return new Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>(noOutputName, pairs);
             }
         }
 
@@ -615,13 +615,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
             public override object Invoke(IParseState parseState)
             {
-                BnfSyntax.ForwardLhs item = UnboxGeneric<BnfSyntax.ForwardLhs>(parseState.GetInput(1));
+                BnfSyntax.ForwardLhs lhs = UnboxGeneric<BnfSyntax.ForwardLhs>(parseState.GetInput(1));
                 SourcePosition.PositionSpan separatorToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-                BnfSyntax.Expr item2 = UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
+                BnfSyntax.Expr expr = UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
                 SourcePosition.PositionSpan trailingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
                 // Only the left-hand side and the expression are kept. The separator and trailing
                 // tokens serve only to fix the input positions.
-                return new Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>(item, item2);
+                return new Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>(lhs, expr);
             }
         }
 

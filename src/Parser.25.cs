@@ -27,21 +27,21 @@ public static partial class Parser
             // spans at 1 and 3 are unboxed but never used. The unbox still fails with a cast error
             // if the grammar stops putting a span at that index, so keep these reads in step with
             // the production.
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            BnfSyntax.Operator _elements = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Operator>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-            BnfSyntax.ExprOrRaw _args = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(4));
+            SourcePosition.PositionSpan activateKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            BnfSyntax.Operator op = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Operator>(parseState.GetInput(2));
+            SourcePosition.PositionSpan everyKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            BnfSyntax.ExprOrRaw condition = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(4));
             // A plain cast is enough here because the boolean literal rules return boxed bool
             // values. If that symbol ever yields anything else, this cast throws instead of
             // quietly converting.
-            bool item4 = (bool)parseState.GetInput(5);
+            bool keepsLast = (bool)parseState.GetInput(5);
             BnfSyntax.ExprOrRaw _expr = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(6));
-            BnfSyntax.OperatorExpr item = BnfSyntax.OperatorExpr.NewOActivateCondition(_elements, _args, item4, _expr);
+            BnfSyntax.OperatorExpr opExpr = BnfSyntax.OperatorExpr.NewOActivateCondition(op, condition, keepsLast, _expr);
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             // The result range runs from the start of the first right-hand symbol to the end of
             // the last one. The node's position therefore covers the whole construct, keywords
             // included.
-            return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+            return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
         /// <summary>
@@ -60,13 +60,13 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            BnfSyntax.Operator _elements = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Operator>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-            BnfSyntax.ExprOrRaw _expr = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(4));
-            BnfSyntax.OperatorExpr item = BnfSyntax.OperatorExpr.NewORestart(_elements, _expr);
+            SourcePosition.PositionSpan restartKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            BnfSyntax.Operator op = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Operator>(parseState.GetInput(2));
+            SourcePosition.PositionSpan everyKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            BnfSyntax.ExprOrRaw condition = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(4));
+            BnfSyntax.OperatorExpr opExpr = BnfSyntax.OperatorExpr.NewORestart(op, condition);
             Tuple<Position, Position> resultRange = parseState.ResultRange;
-            return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+            return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
         internal static readonly RestartRule Instance = new RestartRule();
@@ -86,9 +86,9 @@ public static partial class Parser
             // The inner expression is kept as is, but the position is re-taken from this
             // production. The span then takes in the surrounding brackets rather than only the
             // inner expression.
-            BnfSyntax.OperatorExpr item = oe;
+            BnfSyntax.OperatorExpr opExpr = oe;
             Tuple<Position, Position> resultRange = parseState.ResultRange;
-            return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+            return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
         internal static readonly LambdaRule Instance = new LambdaRule();
@@ -104,15 +104,15 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            BnfSyntax.Operator _elements = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Operator>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            BnfSyntax.Operator op = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Operator>(parseState.GetInput(1));
+            SourcePosition.PositionSpan backslash = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             FSharpList<BnfSyntax.OptGroupItem> _items = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.OptGroupItem>>(parseState.GetInput(3));
             // Group items are gathered by prepending, so the list arrives newest first. Reversing
             // restores source order. For "a, _, b" the list arrives as [b; _; a] and is stored as
             // [a; _; b].
-            BnfSyntax.OperatorExpr item = BnfSyntax.OperatorExpr.NewOPartial(_elements, ListModule.Reverse(_items));
+            BnfSyntax.OperatorExpr opExpr = BnfSyntax.OperatorExpr.NewOPartial(op, ListModule.Reverse(_items));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
-            return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+            return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
         internal static readonly PartialRule Instance = new PartialRule();
@@ -131,9 +131,9 @@ public static partial class Parser
             BnfSyntax.BinaryOp _bop = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.BinaryOp>(parseState.GetInput(1));
             // An n-ary operator is a binary operator used alone. Its position is the span of that
             // operator symbol.
-            BnfSyntax.OperatorExpr item = BnfSyntax.OperatorExpr.NewONary(_bop);
+            BnfSyntax.OperatorExpr opExpr = BnfSyntax.OperatorExpr.NewONary(_bop);
             Tuple<Position, Position> resultRange = parseState.ResultRange;
-            return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+            return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
         internal static readonly NaryRule Instance = new NaryRule();
@@ -149,13 +149,13 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            BnfSyntax.Identifier _x = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
             // Only the identifier is kept; the keyword span at index 1 is read just to check its
             // type.
-            BnfSyntax.OperatorExpr item = BnfSyntax.OperatorExpr.NewOSource(_x);
+            BnfSyntax.OperatorExpr opExpr = BnfSyntax.OperatorExpr.NewOSource(id);
             Tuple<Position, Position> resultRange = parseState.ResultRange;
-            return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+            return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
         internal static readonly SourceRule Instance = new SourceRule();
@@ -171,13 +171,13 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            BnfSyntax.Identifier _x = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
             // Same shape as the source rule: the keyword span is discarded and only the identifier
             // goes into the node.
-            BnfSyntax.OperatorExpr item = BnfSyntax.OperatorExpr.NewOOracle(_x);
+            BnfSyntax.OperatorExpr opExpr = BnfSyntax.OperatorExpr.NewOOracle(id);
             Tuple<Position, Position> resultRange = parseState.ResultRange;
-            return new BnfSyntax.OperatorExprWithSP(item, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+            return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
 
         internal static readonly OracleRule Instance = new OracleRule();
@@ -193,7 +193,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             // The keyword span is discarded. The boxed value is what the activation rule later
             // casts back to bool.
             return true;
@@ -212,7 +212,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             // The keyword span is discarded. The result is the boxed false that the activation
             // rule casts back.
             return false;
@@ -231,14 +231,14 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            BnfSyntax.DataWithSourcePosition<bool> _x = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DataWithSourcePosition<bool>>(parseState.GetInput(1));
-            FSharpList<BnfSyntax.VarOrRaw> _v = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.VarOrRaw>>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-            FSharpList<BnfSyntax.VarOrRaw> _vs = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.VarOrRaw>>(parseState.GetInput(4));
+            BnfSyntax.DataWithSourcePosition<bool> kind = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DataWithSourcePosition<bool>>(parseState.GetInput(1));
+            FSharpList<BnfSyntax.VarOrRaw> inputs = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.VarOrRaw>>(parseState.GetInput(2));
+            SourcePosition.PositionSpan returnsKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            FSharpList<BnfSyntax.VarOrRaw> outputs = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.VarOrRaw>>(parseState.GetInput(4));
             BnfSyntax.ScopeDefinition _scope = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(5));
             // Both lambda rules return a bare operator expression with no position wrapper. Unlike
             // the rules above, they never read the result range.
-            return BnfSyntax.OperatorExpr.NewOLambdaDataDef(_x.Data, _v, _vs, _scope);
+            return BnfSyntax.OperatorExpr.NewOLambdaDataDef(kind.Data, inputs, outputs, _scope);
         }
 
         internal static readonly LambdaDataRule Instance = new LambdaDataRule();
@@ -254,15 +254,15 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            BnfSyntax.DataWithSourcePosition<bool> _x = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DataWithSourcePosition<bool>>(parseState.GetInput(1));
-            FSharpList<BnfSyntax.Identifier> _xs = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
+            BnfSyntax.DataWithSourcePosition<bool> kind = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DataWithSourcePosition<bool>>(parseState.GetInput(1));
+            FSharpList<BnfSyntax.Identifier> ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
             FSharpList<BnfSyntax.ScopeSection> _sections = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.ScopeSection>>(parseState.GetInput(3));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+            SourcePosition.PositionSpan arrow = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
             BnfSyntax.ExprOrRaw _expr = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(5));
             // The identifiers and the sections were both gathered newest first, so each is
             // reversed back to source order. Only the boolean data of the first symbol is kept;
             // its position is dropped.
-            return BnfSyntax.OperatorExpr.NewOLambdaScopes(_x.Data, ListModule.Reverse(_xs), ListModule.Reverse(_sections), _expr);
+            return BnfSyntax.OperatorExpr.NewOLambdaScopes(kind.Data, ListModule.Reverse(ids), ListModule.Reverse(_sections), _expr);
         }
 
         internal static readonly LambdaScopesRule Instance = new LambdaScopesRule();
@@ -278,7 +278,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             // Keyword-only prefixes carry no data, so a shared case value is returned and the
             // token span is discarded.
             return BnfSyntax.PrefixPrimitive.Reverse;
@@ -297,7 +297,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             // With no explicit identifier list, the transpose gets an empty list and a span of all
             // -1 fields. That span marks a position with no source text behind it. Code that reads
             // the span must not treat it as a real location.
@@ -317,14 +317,14 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-            FSharpList<string> _ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(3));
-            SourcePosition.PositionSpan item4 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan open = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            FSharpList<string> indices = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(3));
+            SourcePosition.PositionSpan close = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
             // The identifier list was built newest first and is reversed into source order. The
             // span comes from merging the two delimiter positions, so it covers the bracketed list
             // from first to last delimiter, not just the identifiers.
-            return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSList(ListModule.Reverse(_ids), SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(item3, FSharpList<SourcePosition.PositionSpan>.Cons(item4, FSharpList<SourcePosition.PositionSpan>.Empty)))));
+            return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSList(ListModule.Reverse(indices), SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(open, FSharpList<SourcePosition.PositionSpan>.Cons(close, FSharpList<SourcePosition.PositionSpan>.Empty)))));
         }
 
         internal static readonly TransposeListRule Instance = new TransposeListRule();
@@ -340,11 +340,11 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            Raw.MarkupToken _x = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(2));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            Raw.MarkupToken raw = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(2));
             // Raw markup is passed through untouched, with no position merging and no list
             // reversal.
-            return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSRaw(_x));
+            return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSRaw(raw));
         }
 
         internal static readonly TransposeRawRule Instance = new TransposeRawRule();
@@ -360,7 +360,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PrefixPrimitive.Pack;
         }
 
@@ -377,7 +377,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PrefixPrimitive.Flatten;
         }
 
@@ -394,10 +394,10 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan literal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             // Starts a one-element identifier list from the token's source text. Trimming drops
             // any whitespace the span takes in around the name.
-            return FSharpList<string>.Cons(item.source().Trim(), FSharpList<string>.Empty);
+            return FSharpList<string>.Cons(literal.source().Trim(), FSharpList<string>.Empty);
         }
 
         internal static readonly SingleIntListRule Instance = new SingleIntListRule();
@@ -413,13 +413,13 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            FSharpList<string> _ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            FSharpList<string> indices = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(1));
+            SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan literal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
             // Prepends, so later identifiers end up at the head. For "x, y, z" this yields [z; y;
             // x]; consumers reverse it to get source order back. The separator span at index 2 is
             // not used.
-            return FSharpList<string>.Cons(item.source().Trim(), _ids);
+            return FSharpList<string>.Cons(literal.source().Trim(), indices);
         }
 
         internal static readonly PrependIntListRule Instance = new PrependIntListRule();
@@ -435,7 +435,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             // Each iterator keyword maps one-to-one to a case of the iterator type. The token span
             // is read only to check its type.
             return BnfSyntax.Iterator.IMap;
@@ -454,7 +454,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.Iterator.IFold;
         }
 
@@ -471,7 +471,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.Iterator.IMapfold;
         }
 
@@ -488,7 +488,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.Iterator.IMapi;
         }
 
@@ -505,7 +505,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.Iterator.IFoldi;
         }
 
@@ -522,7 +522,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.Iterator.IMapfoldi;
         }
 
@@ -559,7 +559,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             FSharpList<BnfSyntax.OptGroupItem> xs = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.OptGroupItem>>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.OptGroupItem x = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OptGroupItem>(parseState.GetInput(3));
             // Prepends the newest item ahead of the earlier ones, giving a list in reverse source
             // order that the partial-application rule turns around. The separator at index 2 is
@@ -580,7 +580,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan underscore = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             // An underscore stands for an omitted argument in a partial application and carries no
             // position.
             return BnfSyntax.OptGroupItem.OUscore;

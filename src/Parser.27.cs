@@ -158,7 +158,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             FSharpList<BnfSyntax.TypeDecl> decls = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.TypeDecl>>(parseState.GetInput(2));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             // The declarations were prepended while parsing, so they are reversed into source order.
@@ -222,7 +222,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan terminator = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             return new BnfSyntax.TypeDecl(id, BnfSyntax.TypeDefinition.TDefNone, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
@@ -244,9 +244,9 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan equal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.TypeExpr te = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExpr>(parseState.GetInput(3));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+            SourcePosition.PositionSpan terminator = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             return new BnfSyntax.TypeDecl(id, BnfSyntax.TypeDefinition.NewTDefExpr(te), SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
@@ -268,12 +268,12 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+            SourcePosition.PositionSpan equal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan enumKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            SourcePosition.PositionSpan openBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
             FSharpList<BnfSyntax.Identifier> tags = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(5));
-            SourcePosition.PositionSpan item4 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
-            SourcePosition.PositionSpan item5 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(7));
+            SourcePosition.PositionSpan closeBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
+            SourcePosition.PositionSpan terminator = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(7));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             return new BnfSyntax.TypeDecl(id, BnfSyntax.TypeDefinition.NewTDefEnum(ListModule.Reverse<BnfSyntax.Identifier>(tags)), SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
@@ -295,9 +295,9 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan equal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.VariantTypeExpr>> variants = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.VariantTypeExpr>>>(parseState.GetInput(3));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+            SourcePosition.PositionSpan terminator = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             return new BnfSyntax.TypeDecl(id, BnfSyntax.TypeDefinition.NewTDefVariant(ListModule.Reverse<Tuple<BnfSyntax.Identifier, BnfSyntax.VariantTypeExpr>>(variants)), SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
@@ -319,11 +319,11 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            SourcePosition.PositionSpan equal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan openBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
             FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>> fields = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>>(parseState.GetInput(4));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
-            SourcePosition.PositionSpan item4 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
+            SourcePosition.PositionSpan closeBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
+            SourcePosition.PositionSpan terminator = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(6));
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             return new BnfSyntax.TypeDecl(id, BnfSyntax.TypeDefinition.NewTDefStruct(ListModule.Reverse<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>(fields)), SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
@@ -385,7 +385,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan pipe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
             return new Tuple<BnfSyntax.Identifier, BnfSyntax.VariantTypeExpr>(id, BnfSyntax.VariantTypeExpr.VTSimple);
         }
@@ -406,11 +406,11 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan pipe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            SourcePosition.PositionSpan openBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
             BnfSyntax.TypeExpr te = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExpr>(parseState.GetInput(4));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
+            SourcePosition.PositionSpan closeBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
             return new Tuple<BnfSyntax.Identifier, BnfSyntax.VariantTypeExpr>(id, BnfSyntax.VariantTypeExpr.NewVTTypeExpr(te));
         }
 
@@ -430,11 +430,11 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan pipe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            SourcePosition.PositionSpan openBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
             FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>> fields = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>>(parseState.GetInput(4));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
+            SourcePosition.PositionSpan closeBrace = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
             return new Tuple<BnfSyntax.Identifier, BnfSyntax.VariantTypeExpr>(id, BnfSyntax.VariantTypeExpr.NewVTStructExpr(ListModule.Reverse<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>(fields)));
         }
 
@@ -475,7 +475,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>> list = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr> field = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>(parseState.GetInput(3));
             return FSharpList<Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>>.Cons(field, list);
         }
@@ -497,7 +497,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.Identifier id = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan colon = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.TypeExpr te = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExpr>(parseState.GetInput(3));
             return new Tuple<BnfSyntax.Identifier, BnfSyntax.TypeExpr>(id, te);
         }
@@ -538,10 +538,10 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan openAngles = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.Expr size = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+            SourcePosition.PositionSpan closeAngles = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
             return BnfSyntax.TypeExpr.NewTSizedSigned(size);
         }
 
@@ -561,10 +561,10 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan openAngles = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.Expr size = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
-            SourcePosition.PositionSpan item3 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+            SourcePosition.PositionSpan closeAngles = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
             return BnfSyntax.TypeExpr.NewTSizedUnsigned(size);
         }
 
@@ -604,7 +604,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan quote = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             SourcePosition.StringWithSourcePosition name = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(2));
             return BnfSyntax.TypeExpr.NewTVar(name);
         }
@@ -626,7 +626,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.TypeExpr te = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExpr>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan pow = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.Expr size = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(3));
             return BnfSyntax.TypeExpr.NewTArray(te, size);
         }
@@ -647,7 +647,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Bool;
         }
 
@@ -667,7 +667,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Char;
         }
 
@@ -687,7 +687,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Int8;
         }
 
@@ -707,7 +707,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Int16;
         }
 
@@ -727,7 +727,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Int32;
         }
 
@@ -747,7 +747,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Int64;
         }
 
@@ -767,7 +767,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Uint8;
         }
 
@@ -787,7 +787,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Uint16;
         }
 
@@ -807,7 +807,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Uint32;
         }
 
@@ -827,7 +827,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Uint64;
         }
 
@@ -847,7 +847,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Float32;
         }
 
@@ -867,7 +867,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.PredefType.Float64;
         }
 
@@ -949,7 +949,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             FSharpList<BnfSyntax.TypeExpr> list = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.TypeExpr>>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.TypeExpr te = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExpr>(parseState.GetInput(3));
             return FSharpList<BnfSyntax.TypeExpr>.Cons(te, list);
         }
@@ -970,7 +970,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.NumericKind.Numeric;
         }
 
@@ -990,7 +990,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.NumericKind.Integer;
         }
 
@@ -1010,7 +1010,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.NumericKind.Signed;
         }
 
@@ -1030,7 +1030,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.NumericKind.Unsigned;
         }
 
@@ -1050,7 +1050,7 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             return BnfSyntax.NumericKind.Float;
         }
 
@@ -1090,9 +1090,9 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+            SourcePosition.PositionSpan openParen = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
             FSharpList<BnfSyntax.GroupTypeExpr> list = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.GroupTypeExpr>>(parseState.GetInput(2));
-            SourcePosition.PositionSpan item2 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+            SourcePosition.PositionSpan closeParen = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
             return BnfSyntax.GroupTypeExpr.NewGTGroup(ListModule.Reverse<BnfSyntax.GroupTypeExpr>(list));
         }
 
@@ -1133,7 +1133,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             FSharpList<BnfSyntax.GroupTypeExpr> list = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.GroupTypeExpr>>(parseState.GetInput(1));
-            SourcePosition.PositionSpan item = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+            SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             BnfSyntax.GroupTypeExpr gt = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.GroupTypeExpr>(parseState.GetInput(3));
             return FSharpList<BnfSyntax.GroupTypeExpr>.Cons(gt, list);
         }
