@@ -83,9 +83,8 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             BnfSyntax.OperatorExpr oe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorExpr>(parseState.GetInput(1));
-            // The inner expression is kept as is, but the position is re-taken from this
-            // production. The span then takes in the surrounding brackets rather than only the
-            // inner expression.
+            // The lambda is kept as is; it carries no position, so the span of this production
+            // is attached to it.
             BnfSyntax.OperatorExpr opExpr = oe;
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
@@ -298,7 +297,7 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            // With no explicit identifier list, the transpose gets an empty list and a span of all
+            // With no explicit index list, the transpose gets an empty list and a span of all
             // -1 fields. That span marks a position with no source text behind it. Code that reads
             // the span must not treat it as a real location.
             return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSList(FSharpList<string>.Empty, new SourcePosition.PositionSpan(-1, -1, -1, -1, -1, -1, -1, -1)));
@@ -321,9 +320,9 @@ public static partial class Parser
             SourcePosition.PositionSpan open = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             FSharpList<string> indices = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(3));
             SourcePosition.PositionSpan close = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
-            // The identifier list was built newest first and is reversed into source order. The
+            // The index list was built newest first and is reversed into source order. The
             // span comes from merging the two delimiter positions, so it covers the bracketed list
-            // from first to last delimiter, not just the identifiers.
+            // from first to last delimiter, not just the indices.
             return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSList(ListModule.Reverse(indices), SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(open, FSharpList<SourcePosition.PositionSpan>.Cons(close, FSharpList<SourcePosition.PositionSpan>.Empty)))));
         }
 
@@ -395,8 +394,8 @@ public static partial class Parser
         public override object Invoke(IParseState parseState)
         {
             SourcePosition.PositionSpan literal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-            // Starts a one-element identifier list from the token's source text. Trimming drops
-            // any whitespace the span takes in around the name.
+            // Starts a one-element index list from the token's source text. Trimming drops
+            // any whitespace the span takes in around the number.
             return FSharpList<string>.Cons(literal.source().Trim(), FSharpList<string>.Empty);
         }
 
@@ -416,8 +415,8 @@ public static partial class Parser
             FSharpList<string> indices = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<string>>(parseState.GetInput(1));
             SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
             SourcePosition.PositionSpan literal = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-            // Prepends, so later identifiers end up at the head. For "x, y, z" this yields [z; y;
-            // x]; consumers reverse it to get source order back. The separator span at index 2 is
+            // Prepends, so later indices end up at the head. For "1, 2, 3" this yields [3; 2;
+            // 1]; consumers reverse it to get source order back. The separator span at index 2 is
             // not used.
             return FSharpList<string>.Cons(literal.source().Trim(), indices);
         }

@@ -13,7 +13,7 @@ public static partial class Parser
     internal static readonly Production[] DeclarationProductions =
     {
         // start symbols (entries 2, 4, 6 and 8 are in the expression half)
-        new Production("start_user_operator", "user_operator EOF", UserOperatorReducer.SharedUserOperatorReducer), // open: closing token EOF
+        new Production("start_user_operator", "user_operator EOF", UserOperatorReducer.SharedUserOperatorReducer),
         new Production("start_equation", "equation EOF", EquationReducer.Instance),
         new Production("start_scope_section", "scope_section EOF", ScopeSectionReducer.Instance),
         new Production("start_declaration", "declaration EOF", DeclarationReducer.Instance),
@@ -23,13 +23,13 @@ public static partial class Parser
         // identifiers, lists and paths
         new Production("identifier", "ID", StringToIdReducer.SharedStringToId),
         new Production("identifier", "raw_identifier", IdPassThroughReducer.SharedIdPassThrough),
-        new Production("raw_identifier", "RAW_LUNUM", RawToIdReducer.SharedRawToId), // open: RAW_LUNUM (RAW_LUID would meet luid in diagrams and ports)
+        new Production("raw_identifier", "RAW_LUNUM", RawToIdReducer.SharedRawToId), // RAW_LUID would meet luid in diagrams and ports
         new Production("id_list", "identifier", SingleIdListReducer.SharedSingleIdList),
-        new Production("id_list", "id_list COMMA identifier", PrependIdListReducer.SharedPrependIdList), // open: separator COMMA
+        new Production("id_list", "id_list COMMA identifier", PrependIdListReducer.SharedPrependIdList),
         new Production("enum_ids", "identifier", SingleEnumIdListReducer.SharedSingleEnumIdList),
-        new Production("enum_ids", "enum_ids COMMA identifier", PrependEnumIdReducer.SharedPrependEnumId), // open: separator COMMA
+        new Production("enum_ids", "enum_ids COMMA identifier", PrependEnumIdReducer.SharedPrependEnumId),
         new Production("path_id", "identifier", SinglePathIdReducer.SharedSinglePathId),
-        new Production("path_id", "path_id CLCL identifier", AppendIdReducer.SharedAppendId), // open: CLCL (DOT is field access)
+        new Production("path_id", "path_id CLCL identifier", AppendIdReducer.SharedAppendId), // DOT is field access
         new Production("path_id_or_raw", "path_id", PathIdFromIdsReducer.SharedPathIdFromIds),
         new Production("path_id_or_raw", "RAW", PathRawReducer.SharedPathRaw),
 
@@ -45,7 +45,7 @@ public static partial class Parser
         new Production("opt_lunum", "lunum", SomeLunumReducer.SharedSomeLunum),
 
         // use directives and declaration lists
-        new Production("use_directive", "USE path_id SC", UseDirectiveReducer.SharedUseDirective), // open: terminator SC
+        new Production("use_directive", "USE path_id SC", UseDirectiveReducer.SharedUseDirective),
         new Production("use_directive", "USE path_id AS identifier SC", UseDirectiveAliasReducer.SharedUseDirectiveAlias),
         new Production("decl_list", "", EmptyDeclarationListReducer.SharedEmptyDeclarationList),
         new Production("decl_list", "decl_list declaration", PrependDeclarationReducer.SharedPrependDeclaration),
@@ -60,52 +60,52 @@ public static partial class Parser
 
         // group, const and sensor declarations
         new Production("group_fields", "group_field", GroupListSingleton.GroupListSingletonInstance),
-        new Production("group_fields", "group_fields SC group_field", GroupListPrepend.GroupListPrependInstance), // open: separator SC
-        new Production("group_field", "identifier EQUAL group_type_expr", IdGroupPair.IdGroupPairInstance), // open: EQUAL
+        new Production("group_fields", "group_fields SC group_field", GroupListPrepend.GroupListPrependInstance),
+        new Production("group_field", "identifier EQUAL group_type_expr", IdGroupPair.IdGroupPairInstance),
         new Production("group_fields", "", EmptyGroupList.EmptyGroupListInstance),
-        new Production("group_block", "GROUP group_fields", GroupListWithPosition.GroupListWithPositionInstance), // open: leading token GROUP
+        new Production("group_block", "GROUP group_fields", GroupListWithPosition.GroupListWithPositionInstance),
         new Production("const_block", "CONST const_decls", ReverseConstDecls.ReverseConstDeclsInstance),
         new Production("const_decls", "", EmptyConstDecls.EmptyConstDeclsInstance),
         new Production("const_decls", "const_decls const_decl", PrependConstDecl.PrependConstDeclInstance),
-        new Production("const_decl", "identifier COLON type_expr SC", TypedConstDecl.TypedConstDeclInstance), // open: COLON, SC
+        new Production("const_decl", "identifier COLON type_expr SC", TypedConstDecl.TypedConstDeclInstance),
         new Production("const_decl", "identifier COLON type_expr EQUAL expr SC", ValuedConstDecl.ValuedConstDeclInstance),
         new Production("const_decl", "identifier EQUAL expr SC", ExprConstDecl.ExprConstDeclInstance),
         new Production("sensor_block", "SENSOR sensor_decls", ReverseSensorDecls.ReverseSensorDeclsInstance),
         new Production("sensor_decls", "", EmptySensorDecls.EmptySensorDeclsInstance),
         new Production("sensor_decls", "sensor_decls sensor_decl", PrependSensorDecl.PrependSensorDeclInstance),
-        new Production("sensor_decl", "identifier COLON type_expr SC", TypedSensorDecl.TypedSensorDeclInstance), // open: COLON, SC
+        new Production("sensor_decl", "identifier COLON type_expr SC", TypedSensorDecl.TypedSensorDeclInstance),
 
         // variables and parameters
         new Production("var_decl", "var_id var_type_opt var_when_opt var_default_opt var_last_opt", VarDeclaration.VarDeclarationInstance),
         new Production("var_decl", "RAW_VAR", RawVariable.RawVariableInstance),
         new Production("var_type_opt", "", NoGroupTypeWithRange.NoGroupTypeWithRangeInstance),
-        new Production("var_type_opt", "COLON group_type_expr", GroupTypeWithRange.GroupTypeWithRangeInstance), // open: COLON
+        new Production("var_type_opt", "COLON group_type_expr", GroupTypeWithRange.GroupTypeWithRangeInstance),
         new Production("var_id", "identifier", NonClockVarId.NonClockVarIdInstance),
-        new Production("var_id", "CLOCK identifier", ClockVarId.ClockVarIdInstance), // open: CLOCK (flag = varIsClock)
+        new Production("var_id", "CLOCK identifier", ClockVarId.ClockVarIdInstance), // flag = varIsClock
         new Production("var_when_opt", "", NoClockWithRange.NoClockWithRangeInstance),
-        new Production("var_when_opt", "WHEN clock_expr", ClockWithRange.ClockWithRangeInstance), // open: WHEN
+        new Production("var_when_opt", "WHEN clock_expr", ClockWithRange.ClockWithRangeInstance),
         new Production("var_default_opt", "", NoExprWithRange.NoExprWithRangeInstance),
-        new Production("var_default_opt", "DEFAULT EQUAL expr", ExprWithRange.ExprWithRangeInstance), // open: DEFAULT EQUAL
+        new Production("var_default_opt", "DEFAULT EQUAL expr", ExprWithRange.ExprWithRangeInstance),
         new Production("var_last_opt", "", EmptyExprPositionAction.Instance),
-        new Production("var_last_opt", "LAST EQUAL expr", SomeExprPositionAction.Instance), // open: LAST EQUAL
+        new Production("var_last_opt", "LAST EQUAL expr", SomeExprPositionAction.Instance),
         new Production("var_list", "var_decl", SingleVarOrRawListAction.Instance),
-        new Production("var_list", "var_list SC var_decl", PrependVarOrRawAction.Instance), // open: separator SC
+        new Production("var_list", "var_list SC var_decl", PrependVarOrRawAction.Instance),
 
         // test harness and test sources
         new Production("test_harness", "TEST_HARNESS identifier scope_def_pos", TestHarnessRuleAction.Instance),
-        new Production("test_source", "TEST_SOURCE identifier identifier SC", TestSourceRuleAction.Instance), // open: TEST_SOURCE, SC
-        new Production("test_source", "TEST_SENSOR identifier identifier SC", TestSensorRuleAction.Instance), // open: TEST_SENSOR, SC
+        new Production("test_source", "TEST_SOURCE identifier identifier SC", TestSourceRuleAction.Instance),
+        new Production("test_source", "TEST_SENSOR identifier identifier SC", TestSensorRuleAction.Instance),
 
         // user operators
-        new Production("user_operator", "opt_inline op_kind identifier type_params var_params RETURNS var_params where_list spec_opt scope_def_pos", UserOperatorRuleAction.Instance), // open: RETURNS
-        new Production("user_operator", "opt_inline op_kind identifier type_params var_params RETURNS var_params where_list spec_opt END", EmptyScopeUserOperatorRuleAction.Instance), // open: END (SC is scope_def_pos's)
+        new Production("user_operator", "opt_inline op_kind identifier type_params var_params RETURNS var_params where_list spec_opt scope_def_pos", UserOperatorRuleAction.Instance),
+        new Production("user_operator", "opt_inline op_kind identifier type_params var_params RETURNS var_params where_list spec_opt END", EmptyScopeUserOperatorRuleAction.Instance), // SC is scope_def_pos's
         new Production("opt_inline", "", NoInlineAction.Instance),
-        new Production("opt_inline", "INLINE", InlineAction.Instance), // open: INLINE
-        new Production("op_kind", "NODE", NodeKindAction.Instance), // open: NODE = not overrideable
-        new Production("op_kind", "FUNCTION", FunctionKindAction.Instance), // open: FUNCTION = overrideable
+        new Production("opt_inline", "INLINE", InlineAction.Instance),
+        new Production("op_kind", "NODE", NodeKindAction.Instance), // not overrideable
+        new Production("op_kind", "FUNCTION", FunctionKindAction.Instance), // overrideable
         new Production("type_params", "", EmptyIdListAction.Instance),
-        new Production("type_params", "LTLT id_list GTGT", ReverseIdListAction.Instance), // open: LTLT GTGT
-        new Production("var_params", "LP RP", EmptyVarOrRawListAction.Instance), // open: LP RP
+        new Production("type_params", "LTLT id_list GTGT", ReverseIdListAction.Instance),
+        new Production("var_params", "LP RP", EmptyVarOrRawListAction.Instance),
         new Production("var_params", "LP var_list opt_sc RP", ReverseVarOrRawListAction.Instance),
         new Production("opt_sc", "", EmptyPositionAction.Instance),
         new Production("opt_sc", "SC", PositionPassthroughAction.Instance),
@@ -117,11 +117,11 @@ public static partial class Parser
         new Production("spec_opt", "SPECIALIZE path_id_or_raw", SpecializationAction.SpecializationInstance),
 
         // scopes and scope sections
-        new Production("scope_def_pos", "SC", EmptyScopeDefinitionAction.EmptyScopeDefinitionInstance), // open: SC
+        new Production("scope_def_pos", "SC", EmptyScopeDefinitionAction.EmptyScopeDefinitionInstance),
         new Production("scope_def_pos", "scope_def", ScopeDefinitionAction.ScopeDefinitionInstance),
         new Production("scope_def", "equation", EquationScopeAction.EquationScopeInstance),
         new Production("scope_def", "scope_block", PassThroughScopeAction.PassThroughScopeInstance),
-        new Production("scope_block", "LCRLB scope_sections RCRLB", ScopeSectionsAction.ScopeSectionsInstance), // open: LCRLB RCRLB
+        new Production("scope_block", "LCRLB scope_sections RCRLB", ScopeSectionsAction.ScopeSectionsInstance),
         new Production("scope_sections", "", EmptySectionListAction.EmptySectionListInstance),
         new Production("scope_sections", "scope_sections scope_section", PrependSectionAction.PrependSectionInstance),
         new Production("scope_section", "var_section", VarScopeSectionAction.VarScopeSectionInstance),
@@ -132,7 +132,7 @@ public static partial class Parser
         new Production("scope_section", "RAW", RawScopeSectionAction.RawScopeSectionInstance),
         new Production("var_section", "VAR var_list_opt", VarListSectionAction.VarListSectionInstance),
         new Production("var_list_opt", "", EmptyVarListAction.EmptyVarListInstance),
-        new Production("var_list_opt", "var_list SC", VarListPassAction.VarListPassInstance), // open: terminator SC
+        new Production("var_list_opt", "var_list SC", VarListPassAction.VarListPassInstance),
         new Production("let_section", "LET equations", LetSectionAction.LetSectionInstance),
         new Production("equations", "", EmptyEquationListAction.EmptyEquationListInstance),
         new Production("equations", "equations1", EquationListPassAction.EquationListPassInstance),
@@ -144,32 +144,32 @@ public static partial class Parser
         new Production("assert_kind", "GUARANTEE", AssertKindGuaranteeAction.AssertKindGuaranteeInstance),
         new Production("verif_exprs", "", EmptyVerifExprListAction.EmptyVerifExprListInstance),
         new Production("verif_exprs", "verif_exprs verif_expr", PrependVerifExprAction.PrependVerifExprInstance),
-        new Production("verif_expr", "luid COLON expr SC", VerifExprAction.VerifExprInstance), // open: luid label, COLON, SC
+        new Production("verif_expr", "luid COLON expr SC", VerifExprAction.VerifExprInstance),
 
         // equations and left-hand sides
-        new Production("equation", "lhs opt_luid EQUAL expr SC", EquationRule.Instance), // open: EQUAL, SC
-        new Production("equation", "def_by_case SC", DefByCaseEquationRule.Instance), // open: terminator SC
-        new Production("equation", "path_id COLONEQUAL expr SC", SetSensorEquationRule.Instance), // open: sensor path, COLONEQUAL
+        new Production("equation", "lhs opt_luid EQUAL expr SC", EquationRule.Instance),
+        new Production("equation", "def_by_case SC", DefByCaseEquationRule.Instance),
+        new Production("equation", "path_id COLONEQUAL expr SC", SetSensorEquationRule.Instance),
         new Production("def_by_case", "lhs_opt state_machine", DAutomatonRule.Instance),
         new Production("def_by_case", "lhs_opt activate", DActivateRule.Instance),
         new Production("lhs_opt", "", NoLhsRule.Instance),
-        new Production("lhs_opt", "lhs COLON", LhsSomeRule.Instance), // open: COLON
-        new Production("lhs", "LP RP", EmptyLhsRule.Instance), // open: LP RP
+        new Production("lhs_opt", "lhs COLON", LhsSomeRule.Instance),
+        new Production("lhs", "LP RP", EmptyLhsRule.Instance),
         new Production("lhs", "lhs_items", LhsOfItemsRule.Instance),
-        new Production("lhs", "lhs_items COMMA DOTDOT", LhsWithRestRule.Instance), // open: COMMA DOTDOT
+        new Production("lhs", "lhs_items COMMA DOTDOT", LhsWithRestRule.Instance),
         new Production("lhs_items", "lhs_item", SingleLhsItemListRule.Instance),
-        new Production("lhs_items", "lhs_items COMMA lhs_item", PrependLhsItemRule.Instance), // open: separator COMMA
+        new Production("lhs_items", "lhs_items COMMA lhs_item", PrependLhsItemRule.Instance),
         new Production("lhs_item", "identifier", LhsIdItemRule.Instance),
         new Production("lhs_item", "USCORE", AnyLhsItemRule.Instance),
 
         // emissions
         new Production("emit_section", "EMIT emissions", EmissionSectionRule.Instance),
         new Production("emissions", "", EmptyEmissionListRule.Instance),
-        new Production("emissions", "emissions emission SC", PrependEmissionRule.Instance), // open: terminator SC
+        new Production("emissions", "emissions emission SC", PrependEmissionRule.Instance),
         new Production("emission", "opt_luid names", EmissionBodyRule.Instance),
-        new Production("emission", "opt_luid names IF expr", EmissionBodyWithExprRule.Instance), // open: IF
+        new Production("emission", "opt_luid names IF expr", EmissionBodyWithExprRule.Instance),
         new Production("names", "name", SingleNameListRule.Instance),
-        new Production("names", "names COMMA name", PrependNameRule.Instance), // open: separator COMMA
+        new Production("names", "names COMMA name", PrependNameRule.Instance),
 
         // activations
         new Production("activate", "ACTIVATE opt_luid if_activation", IfActivateRule.Instance),
@@ -190,49 +190,49 @@ public static partial class Parser
         new Production("sm_items", "sm_items sm_item", PrependStateMachineItem.Instance),
         new Production("sm_item", "state", StateItem.Instance),
         new Production("sm_item", "transition", TransitionItem.Instance),
-        new Production("state", "initial_opt STATE state_header COLON unless_arrows scope_sections until_arrows", StateDefinitionBuilder.Instance), // open: COLON
+        new Production("state", "initial_opt STATE state_header COLON unless_arrows scope_sections until_arrows", StateDefinitionBuilder.Instance),
         new Production("initial_opt", "", FalseFlag.Instance),
         new Production("initial_opt", "INITIAL", TrueFlag.Instance),
         new Production("state_header", "identifier", IdOnlyTuple.Instance),
-        new Production("state_header", "LUNUM", StringOnlyTuple.Instance), // open: the state's number, LUNUM
+        new Production("state_header", "LUNUM", StringOnlyTuple.Instance), // the state's number
         new Production("state_header", "LUNUM identifier", IdAndStringTuple.Instance),
         new Production("unless_arrows", "", NoUnlessArrows.Instance),
-        new Production("unless_arrows", "UNLESS arrows", UnlessArrows.Instance), // open: UNLESS
+        new Production("unless_arrows", "UNLESS arrows", UnlessArrows.Instance),
         new Production("until_arrows", "", NoUntilArrows.Instance),
-        new Production("until_arrows", "UNTIL arrows", UntilArrows.Instance), // open: UNTIL
+        new Production("until_arrows", "UNTIL arrows", UntilArrows.Instance),
         new Production("arrows", "arrow_pos", SingleArrow.Instance),
         new Production("arrows", "arrows arrow_pos", PrependArrow.Instance),
-        new Production("transition", "priority state_ref UNLESS arrow_pos", UnlessTransition.Instance), // open: UNLESS = true
-        new Production("transition", "priority state_ref UNTIL arrow_pos", UntilTransition.Instance), // open: UNTIL = false
-        new Production("priority", "COLON COLON", UnnumberedPriority.Instance), // open: COLON COLON (no number)
-        new Production("priority", "COLON INTEGER_LIT COLON", NumberedPriority.NumberedPriorityShared), // open: COLON INTEGER_LIT COLON
+        new Production("transition", "priority state_ref UNLESS arrow_pos", UnlessTransition.Instance),
+        new Production("transition", "priority state_ref UNTIL arrow_pos", UntilTransition.Instance),
+        new Production("priority", "COLON COLON", UnnumberedPriority.Instance),
+        new Production("priority", "COLON INTEGER_LIT COLON", NumberedPriority.NumberedPriorityShared),
         new Production("state_ref", "identifier", StateRefFromId.StateRefFromIdShared),
         new Production("state_ref", "LUNUM", StateRefFromLunum.StateRefFromLunumShared),
-        new Production("arrow_pos", "IF arrow SC", ArrowPositionPair.ArrowPositionPairShared), // open: IF, SC
-        new Production("arrow_pos", "scope_def_opt target SC", ArrowWithTargetAndPosition.ArrowWithTargetAndPositionShared), // open: SC
-        new Production("arrow", "LP expr_or_raw RP arrow", ArrowWithGuard.ArrowWithGuardShared), // open: guard in LP RP
+        new Production("arrow_pos", "IF arrow SC", ArrowPositionPair.ArrowPositionPairShared),
+        new Production("arrow_pos", "scope_def_opt target SC", ArrowWithTargetAndPosition.ArrowWithTargetAndPositionShared),
+        new Production("arrow", "LP expr_or_raw RP arrow", ArrowWithGuard.ArrowWithGuardShared),
         new Production("arrow", "scope_def_opt target", ArrowWithTarget.ArrowWithTargetShared),
         new Production("arrow", "scope_def_opt fork", ArrowWithForkDecl.ArrowWithForkDeclShared),
         new Production("scope_def_opt", "", EmptyScopeDefinition.EmptyScopeDefinitionShared),
         new Production("scope_def_opt", "scope_def", ScopeDefinitionPassthrough.ScopeDefinitionPassthroughShared),
-        new Production("target", "RESTART state_ref", RestartTarget.RestartTargetShared), // open: RESTART = false
-        new Production("target", "RESUME state_ref", ResumeTarget.ResumeTargetShared), // open: RESUME = true
-        new Production("fork", "IF arrow elsif_arrows else_arrow_opt END", ForkTreeBuilder.ForkTreeBuilderShared), // open: IF, END
-        new Production("fork", "prio_arrows END", ForkPriorityBuilder.ForkPriorityBuilderShared), // open: END
+        new Production("target", "RESTART state_ref", RestartTarget.RestartTargetShared),
+        new Production("target", "RESUME state_ref", ResumeTarget.ResumeTargetShared),
+        new Production("fork", "IF arrow elsif_arrows else_arrow_opt END", ForkTreeBuilder.ForkTreeBuilderShared),
+        new Production("fork", "prio_arrows END", ForkPriorityBuilder.ForkPriorityBuilderShared),
         new Production("elsif_arrows", "", NoElsifArrows.NoElsifArrowsShared),
-        new Production("elsif_arrows", "elsif_arrows ELSIF arrow", ArrowListPrependWithPosition.ArrowListPrependWithPositionShared), // open: ELSIF
+        new Production("elsif_arrows", "elsif_arrows ELSIF arrow", ArrowListPrependWithPosition.ArrowListPrependWithPositionShared),
         new Production("else_arrow_opt", "", NoElseArrow.NoElseArrowShared),
         new Production("else_arrow_opt", "ELSE arrow", SomeArrowOption.SomeArrowOptionShared),
         new Production("prio_arrows", "", NoArrows.NoArrowsShared),
         new Production("prio_arrows", "prio_arrows prio_arrow", ArrowListPrepend.ArrowListPrependShared),
-        new Production("prio_arrow", "priority IF arrow", IfPriorityArrow.IfPriorityArrowShared), // open: IF = on
-        new Production("prio_arrow", "priority ELSE arrow", ElsePriorityArrow.ElsePriorityArrowShared), // open: ELSE = off
+        new Production("prio_arrow", "priority IF arrow", IfPriorityArrow.IfPriorityArrowShared),
+        new Production("prio_arrow", "priority ELSE arrow", ElsePriorityArrow.ElsePriorityArrowShared),
 
         // diagrams
         new Production("diagram_section", "DIAGRAM opt_luid diagram_objects", DiagramSection.DiagramSectionShared),
         new Production("diagram_objects", "", EmptyDiagramObjects.EmptyDiagramObjectsShared),
         new Production("diagram_objects", "diagram_objects diagram_object", DiagramObjectListCons.DiagramObjectListConsShared),
-        new Production("diagram_object", "LP diagram_body children RP", DiagramObjectWithPragma.DiagramObjectWithPragmaShared), // open: LP RP
+        new Production("diagram_object", "LP diagram_body children RP", DiagramObjectWithPragma.DiagramObjectWithPragmaShared),
         new Production("diagram_body", "opt_lunum opt_luid description", DescribedDiagramObject.DescribedDiagramObjectShared),
         new Production("diagram_body", "def_by_case", DefByCaseDiagramObject.DefByCaseDiagramObjectShared),
         new Production("diagram_body", "scope_section", ScopeSectionDiagramObject.ScopeSectionDiagramObjectShared),
@@ -241,28 +241,28 @@ public static partial class Parser
         new Production("description", "DEF lhs", DefLhsDescriptionAction.DefLhsDescriptionActionInstance),
         new Production("description", "DEF RAW", RawDefinitionAction.RawDefinitionActionInstance),
         new Production("description", "BLOCK operator_block", OperatorBlockAction.OperatorBlockActionInstance),
-        new Production("description", "WIRE connection ARROW connections", WireAction.WireActionInstance), // open: ARROW
+        new Production("description", "WIRE connection ARROW connections", WireAction.WireActionInstance),
         new Production("description", "GROUP group_operation", GroupAction.GroupActionInstance),
         new Production("description", "SENSOR sensor_path", SensorLhsAction.SensorLhsActionInstance),
         new Production("description", "SENSOR RAW", RawSensorLhsAction.RawSensorLhsActionInstance),
         new Production("sensor_path", "path_id", SensorPathAction.SensorPathActionInstance),
         new Production("children", "", EmptyDiagramListAction.EmptyDiagramListActionInstance),
-        new Production("children", "WHERE diagram_objects", ReverseDiagramListAction.ReverseDiagramListActionInstance), // open: WHERE
+        new Production("children", "WHERE diagram_objects", ReverseDiagramListAction.ReverseDiagramListActionInstance),
         new Production("group_operation", "", NoOpGroupAction.NoOpGroupActionInstance),
-        new Production("group_operation", "LP RP", NormGroupAction.NormGroupActionInstance), // open: LP RP
+        new Production("group_operation", "LP RP", NormGroupAction.NormGroupActionInstance),
         new Production("group_operation", "BYNAME", ByNameGroupAction.ByNameGroupActionInstance),
         new Production("group_operation", "BYPOS", ByPosGroupAction.ByPosGroupActionInstance),
         new Production("connections", "connection", SingleConnectionListAction.SingleConnectionListActionInstance),
-        new Production("connections", "connections COMMA connection", PrependConnectionListAction.PrependConnectionListActionInstance), // open: COMMA
+        new Production("connections", "connections COMMA connection", PrependConnectionListAction.PrependConnectionListActionInstance),
         new Production("connection", "instance_id", ConnPortAction.ConnPortActionInstance),
         new Production("connection", "instance_id group_adaptation", AdaptedConnPortAction.AdaptedConnPortActionInstance),
-        new Production("connection", "LP RP", EmptyConnectionAction.EmptyConnectionActionInstance), // open: LP RP
+        new Production("connection", "LP RP", EmptyConnectionAction.EmptyConnectionActionInstance),
         new Production("instance_id", "port_id", InstanceIdPassAction.InstanceIdPassActionInstance),
         new Production("port_id", "LUID", LuidInstanceIdAction.LuidInstanceIdActionInstance),
         new Production("port_id", "LUNUM", LunumInstanceIdAction.LunumInstanceIdActionInstance),
         new Production("port_id", "SELF", SelfInstanceIdAction.SelfInstanceIdActionInstance),
 
-        // lost rules (Parser.27.cs): const, sensor, group and type declarations
+        // const, sensor, group and type declarations (Parser.27.cs)
         new Production("block_declaration", "const_block", ConstDeclarationRule.Instance),
         new Production("block_declaration", "sensor_block", SensorDeclarationRule.Instance),
         new Production("block_declaration", "group_block", GroupDeclarationRule.Instance),
@@ -283,7 +283,7 @@ public static partial class Parser
         new Production("struct_fields", "struct_fields COMMA struct_field", PrependStructFieldRule.Instance),
         new Production("struct_field", "identifier COLON type_expr", StructFieldRule.Instance),
 
-        // lost rules (Parser.27.cs): type expressions, numeric kinds, group types
+        // type expressions, numeric kinds, group types (Parser.27.cs)
         new Production("type_expr", "predef_type", PredefTypeExprRule.Instance),
         new Production("type_expr", "SIGNED LTLT expr GTGT", SizedSignedTypeRule.Instance),
         new Production("type_expr", "UNSIGNED LTLT expr GTGT", SizedUnsignedTypeRule.Instance),

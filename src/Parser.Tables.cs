@@ -90,7 +90,7 @@ public static partial class Parser
         P("expr", "control_expr", ControlExprPassAction.ControlExprPassActionInstance),
         P("expr", "expr_or_raw WHEN clock_expr", WhenClockExprAction.WhenClockExprActionInstance),
         P("expr", "expr_or_raw WHEN MATCH path_id", WhenMatchExprAction.WhenMatchExprActionInstance), // path_id, not id_list: a comma would clash with group items
-        P("expr", "LP expr_or_raw CAST type_expr_or_raw RP", CastExprAction.CastExprActionInstance), // CAST between expression and type
+        P("expr", "LP expr_or_raw CAST type_expr_or_raw RP", CastExprAction.CastExprActionInstance),
         P("expr", "group_expr", GroupExprPassAction.GroupExprPassActionInstance),
         P("expr", "array_expr", ArrayExprPassAction.ArrayExprPassActionInstance),
         P("expr", "struct_expr", StructExprPassAction.StructExprPassActionInstance),
@@ -131,7 +131,7 @@ public static partial class Parser
         P("operator_expr", "expr_or_raw LEQ expr_or_raw", LessOrEqualRule.Instance),
         P("operator_expr", "expr_or_raw GEQ expr_or_raw", GreaterOrEqualRule.Instance),
         P("modifiers", "modifier", ModifierSingletonAction.Instance),
-        P("modifiers", "modifiers SC modifier", ModifierPrependAction.Instance), // SC between modifiers
+        P("modifiers", "modifiers SC modifier", ModifierPrependAction.Instance),
         P("modifier", "label_or_index_list EQUAL expr_or_raw", ModifierListAction.Instance),
         P("modifier", "RAW EQUAL expr_or_raw", RawModifierAction.Instance),
         P("labelled_item", "identifier COLON expr_or_raw", IdExprPairAction.Instance),
@@ -140,10 +140,10 @@ public static partial class Parser
         P("label_or_index_list", "label_or_index", LabelOrIndexSingletonAction.Instance),
         P("label_or_index_list", "label_or_index_list label_or_index", LabelOrIndexPrependAction.Instance),
         P("control_expr", "IF expr_or_raw THEN expr_or_raw ELSE expr_or_raw", IfThenElseAction.Instance),
-        P("control_expr", "LP CASE expr_or_raw OF case_clauses RP", CaseExprAction.Instance), // LP CASE ... OF ... RP
+        P("control_expr", "LP CASE expr_or_raw OF case_clauses RP", CaseExprAction.Instance),
         P("case_clauses", "case_clause", CaseClauseSingletonAction.Instance),
         P("case_clauses", "case_clauses case_clause", CaseClausePrependAction.Instance),
-        P("case_clause", "PIPE pattern_or_raw COLON expr_or_raw", CaseClauseAction.Instance), // PIPE and COLON as in a when clause
+        P("case_clause", "PIPE pattern_or_raw COLON expr_or_raw", CaseClauseAction.Instance),
 
         // Patterns.
         P("pattern_or_raw", "pattern", PatternWithPositionAction.Instance),
@@ -164,7 +164,7 @@ public static partial class Parser
         P("capture_pattern", "path_id LCRLB identifier RCRLB", CapturePatternAction.Instance),
 
         // Forward expressions.
-        P("forward_expr", "FORWARD opt_luid forward_state forward_dims forward_body RETURNS LP returns_opt RP", ForwardExprRule.Instance), // RETURNS LP ... RP
+        P("forward_expr", "FORWARD opt_luid forward_state forward_dims forward_body RETURNS LP returns_opt RP", ForwardExprRule.Instance),
         P("forward_body", "unless_opt scope_sections until_opt", ForwardBodyRule.Instance),
         P("unless_opt", "", NoUnlessRule.Instance),
         P("unless_opt", "UNLESS expr_or_raw", UnlessExprRule.Instance),
@@ -177,16 +177,16 @@ public static partial class Parser
         P("forward_dims", "RAW", RawDimListRule.Instance), // RAW for all dimensions; RAW_DIM here would clash with the one-dimension RAW_DIM
         P("forward_dims1", "forward_dim", SingleDimListRule.Instance),
         P("forward_dims1", "forward_dims1 forward_dim", PrependDimRule.Instance),
-        P("forward_dim", "LTLT expr GTGT with_clause", ForwardDimWithRule.Instance), // LTLT ... GTGT as for sizes
+        P("forward_dim", "LTLT expr GTGT with_clause", ForwardDimWithRule.Instance),
         P("forward_dim", "LTLT expr GTGT", ForwardDimRule.Instance),
         P("forward_dim", "RAW_DIM", RawDimRule.Instance),
-        P("with_clause", "WITH LTLT identifier GTGT lhs_pairs_opt", NamedLhsTupleRule.Instance), // WITH LTLT id GTGT
+        P("with_clause", "WITH LTLT identifier GTGT lhs_pairs_opt", NamedLhsTupleRule.Instance),
         P("with_clause", "WITH lhs_pairs_opt", AnonLhsTupleRule.Instance),
         P("lhs_pairs", "lhs_pair", SingleLhsPairRule.Instance),
         P("lhs_pairs", "lhs_pairs lhs_pair", PrependLhsPairRule.Instance),
         P("lhs_pairs_opt", "", EmptyLhsPairsRule.Instance, "NO_LHS_PAIRS"),
         P("lhs_pairs_opt", "lhs_pairs", LhsPairsRule.Instance),
-        P("lhs_pair", "forward_lhs EQUAL expr SC", LhsPairRule.Instance), // EQUAL ... SC as an equation
+        P("lhs_pair", "forward_lhs EQUAL expr SC", LhsPairRule.Instance),
         P("forward_lhs", "identifier", IdLhsRule.Instance),
         P("forward_lhs", "LSQB forward_lhs RSQB", ArrayLhsRule.Instance),
         P("returns_opt", "", EmptyReturnsRule.Instance),
@@ -195,10 +195,10 @@ public static partial class Parser
         P("returns", "returns COMMA returns_item", ReturnsItemPrepender.Instance),
         P("returns_item", "item_clause", ReturnsClauseItemParser.Instance),
         P("returns_item", "array_clause", ReturnsArrayItemParser.Instance),
-        P("returns_item", "identifier EQUAL array_clause", ReturnsArrayWithIdParser.Instance), // EQUAL before the array clause
+        P("returns_item", "identifier EQUAL array_clause", ReturnsArrayWithIdParser.Instance),
         P("returns_item", "RAW", ReturnsRawParser.Instance),
         P("item_clause", "identifier", IdWithoutDefaultParser.Instance),
-        P("item_clause", "identifier COLON last_default", IdWithDefaultParser.Instance), // COLON before last/default
+        P("item_clause", "identifier COLON last_default", IdWithDefaultParser.Instance),
         P("array_clause", "LSQB item_clause RSQB", ItemClauseParser.Instance),
         P("array_clause", "LSQB array_clause RSQB", ArrayClauseParser.Instance),
         P("last_default", "LAST EQUAL expr", LastDefaultParser.Instance),
@@ -232,7 +232,7 @@ public static partial class Parser
         P("default_flag", "LAST", LastFlagRule.Instance), // LAST: the condition keeps the last values
         P("default_flag", "DEFAULT", DefaultFlagRule.Instance),
         P("op_expr", "op_kind var_params RETURNS var_params scope_def", LambdaDataRule.Instance),
-        P("op_expr", "op_kind id_list scope_sections RARROW expr_or_raw", LambdaScopesRule.Instance), // RARROW before the result
+        P("op_expr", "op_kind id_list scope_sections RARROW expr_or_raw", LambdaScopesRule.Instance),
         P("prefix_primitive", "REVERSE", ReversePrefixRule.Instance),
         P("prefix_primitive", "TRANSPOSE", DefaultTransposeRule.Instance),
         P("prefix_primitive", "TRANSPOSE LCRLB int_list RCRLB", TransposeListRule.Instance),
@@ -252,7 +252,7 @@ public static partial class Parser
         P("opt_group_item", "USCORE", UnderscoreOptGroupRule.Instance),
         P("opt_group_item", "group_item", GroupOptGroupItemRule.Instance),
 
-        // The rules below had no action left; their actions are in Parser.26.cs.
+        // The actions of the rules below are in Parser.26.cs.
         P("binary_op", "PLUS", NaryPlusRule.Instance),
         P("binary_op", "MULT", NaryMultRule.Instance),
         P("binary_op", "LAND", NaryLandRule.Instance),
@@ -281,12 +281,12 @@ public static partial class Parser
         P("stream_expr", "MERGE merge_groups", MergeExprRule.Instance),
         P("merge_groups", "LP group_items RP", SingleMergeGroupRule.Instance),
         P("merge_groups", "merge_groups LP group_items RP", PrependMergeGroupRule.Instance),
-        P("struct_expr", "LP expr_or_raw WITH modifiers RP", MkCopyExprRule.Instance), // WITH between the expression and its modifiers
-        P("group_expr", "GROUP LP group_items RP", MkGroupExprRule.Instance), // GROUP before the items
-        P("group_adaptation", "DOT LP renamings RP", GroupAdaptationRule.Instance), // DOT LP ... RP after the expression
+        P("struct_expr", "LP expr_or_raw WITH modifiers RP", MkCopyExprRule.Instance),
+        P("group_expr", "GROUP LP group_items RP", MkGroupExprRule.Instance),
+        P("group_adaptation", "DOT LP renamings RP", GroupAdaptationRule.Instance),
         P("renamings", "renaming", SingleRenamingRule.Instance),
         P("renamings", "renamings COMMA renaming", PrependRenamingRule.Instance),
         P("renaming", "label_or_index", KeepRenamingRule.Instance),
-        P("renaming", "label_or_index COLON identifier", NewLabelRenamingRule.Instance), // COLON before the new label
+        P("renaming", "label_or_index COLON identifier", NewLabelRenamingRule.Instance),
     };
 }
