@@ -18,7 +18,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // The type expressions arrive last-first because the list rule prepends, so they are
           // reversed back into source order. The constraint's position comes from input range 2,
           // the span of the type list itself, not from the whole rule.
-          return (object) BnfSyntax.TypeConstraint.NewTCType(Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.TypeExpr>(te), nk, SourcePosition.parserSourcePosition((parseState.InputRange(2)).Item1, (parseState.InputRange(2)).Item2));
+          return BnfSyntax.TypeConstraint.NewTCType(Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.TypeExpr>(te), nk, SourcePosition.parserSourcePosition((parseState.InputRange(2)).Item1, (parseState.InputRange(2)).Item2));
        }
        /// <summary>
        /// One shared instance per action. The actions hold no state, so the parser tables can reuse
@@ -37,7 +37,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.NumericKind nk = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.NumericKind>(parseState.GetInput(3));
           // The raw form carries no position, unlike the typed form in TypeConstraintAction, so
           // errors inside raw constraints have no span from this rule.
-          return (object) BnfSyntax.TypeConstraint.NewTCRaw(r, nk);
+          return BnfSyntax.TypeConstraint.NewTCRaw(r, nk);
        }
        internal static readonly Parser.RawTypeConstraintAction RawTypeConstraintInstance = new Parser.RawTypeConstraintAction();
      }
@@ -49,7 +49,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // Null is the runtime form of None for FSharpOption and of the unit value, so this
           // result serves rules that yield either.
-          return (object) null;
+          return null;
        }
        internal static readonly Parser.NoSpecializationAction NoSpecializationInstance = new Parser.NoSpecializationAction();
      }
@@ -63,7 +63,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.PathIdOrRaw pir = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.PathIdOrRaw>(parseState.GetInput(2));
           // Wraps the path in Some. The rule without a path uses NoSpecializationAction, whose null is
           // how FSharp.Core represents None for an option.
-          return (object) FSharpOption<BnfSyntax.PathIdOrRaw>.Some(pir);
+          return FSharpOption<BnfSyntax.PathIdOrRaw>.Some(pir);
        }
        internal static readonly Parser.SpecializationAction SpecializationInstance = new Parser.SpecializationAction();
      }
@@ -77,7 +77,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.ScopeDefinition sd = BnfSyntax.ScopeDefinition.SDEmpty;
           // An empty scope still gets a position, taken from the whole rule's range (ResultRange),
           // so later stages can report on it.
-          return (object) new BnfSyntax.DataWithSourcePosition<BnfSyntax.ScopeDefinition>(sd, SourcePosition.parserSourcePosition((parseState.ResultRange).Item1, (parseState.ResultRange).Item2));
+          return new BnfSyntax.DataWithSourcePosition<BnfSyntax.ScopeDefinition>(sd, SourcePosition.parserSourcePosition((parseState.ResultRange).Item1, (parseState.ResultRange).Item2));
        }
        internal static readonly Parser.EmptyScopeDefinitionAction EmptyScopeDefinitionInstance = new Parser.EmptyScopeDefinitionAction();
      }
@@ -90,7 +90,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.ScopeDefinition sd = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(1));
           // Wraps any scope definition with the span of the full rule, so every ScopeDefinition
           // reaching the syntax tree carries a position, whichever alternative produced it.
-          return (object) new BnfSyntax.DataWithSourcePosition<BnfSyntax.ScopeDefinition>(sd, SourcePosition.parserSourcePosition((parseState.ResultRange).Item1, (parseState.ResultRange).Item2));
+          return new BnfSyntax.DataWithSourcePosition<BnfSyntax.ScopeDefinition>(sd, SourcePosition.parserSourcePosition((parseState.ResultRange).Item1, (parseState.ResultRange).Item2));
        }
        internal static readonly Parser.ScopeDefinitionAction ScopeDefinitionInstance = new Parser.ScopeDefinitionAction();
      }
@@ -103,7 +103,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.Equation e = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Equation>(parseState.GetInput(1));
           // An equation used directly as a scope body has no position of its own at this level;
           // the wrapping rule supplies it.
-          return (object) BnfSyntax.ScopeDefinition.NewSDEquation(e);
+          return BnfSyntax.ScopeDefinition.NewSDEquation(e);
        }
        internal static readonly Parser.EquationScopeAction EquationScopeInstance = new Parser.EquationScopeAction();
      }
@@ -115,7 +115,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // Forwards the inner definition as it is. The position is added by
           // ScopeDefinitionAction, not here.
-          return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(1));
+          return Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(1));
        }
        internal static readonly Parser.PassThroughScopeAction PassThroughScopeInstance = new Parser.PassThroughScopeAction();
      }
@@ -128,7 +128,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
           FSharpList<BnfSyntax.ScopeSection> ss = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.ScopeSection>>(parseState.GetInput(2));
           SourcePosition.PositionSpan n_stored = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-          return (object) BnfSyntax.ScopeDefinition.NewSDSections(Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.ScopeSection>(ss), SourcePosition.parserSourcePosition((parseState.InputRange(2)).Item1, (parseState.InputRange(2)).Item2), BnfSyntax.PragmaStoreGet(n_stored));
+          return BnfSyntax.ScopeDefinition.NewSDSections(Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.ScopeSection>(ss), SourcePosition.parserSourcePosition((parseState.InputRange(2)).Item1, (parseState.InputRange(2)).Item2), BnfSyntax.PragmaStoreGet(n_stored));
        }
        internal static readonly Parser.ScopeSectionsAction ScopeSectionsInstance = new Parser.ScopeSectionsAction();
      }
@@ -140,7 +140,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // Base case of the section list. A block with no sections becomes an SDSections with an
           // empty list, which is a different result from SDEmpty.
-          return (object) FSharpList<BnfSyntax.ScopeSection>.Empty;
+          return FSharpList<BnfSyntax.ScopeSection>.Empty;
        }
        internal static readonly Parser.EmptySectionListAction EmptySectionListInstance = new Parser.EmptySectionListAction();
      }
@@ -155,7 +155,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // Cons puts the newest section at the head. This keeps each step constant-time for a
           // left-recursive rule, and the consumer has to reverse the list once (see
           // ScopeSectionsAction).
-          return (object) Microsoft.FSharp.Collections.FSharpList<BnfSyntax.ScopeSection>.Cons(s, ss);
+          return Microsoft.FSharp.Collections.FSharpList<BnfSyntax.ScopeSection>.Cons(s, ss);
        }
        internal static readonly Parser.PrependSectionAction PrependSectionInstance = new Parser.PrependSectionAction();
      }
@@ -168,7 +168,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // Several of the following actions do the same thing: each forwards one section from a
           // different grammar alternative. They are separate so that each production has its own
           // table entry.
-          return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
+          return Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
        internal static readonly Parser.VarScopeSectionAction VarScopeSectionInstance = new Parser.VarScopeSectionAction();
      }
@@ -178,7 +178,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        internal LetScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
-          return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
+          return Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
        internal static readonly Parser.LetScopeSectionAction LetScopeSectionInstance = new Parser.LetScopeSectionAction();
      }
@@ -188,7 +188,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        internal AssertScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
-          return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
+          return Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
        internal static readonly Parser.AssertScopeSectionAction AssertScopeSectionInstance = new Parser.AssertScopeSectionAction();
      }
@@ -198,7 +198,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        internal EmitScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
-          return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
+          return Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
        internal static readonly Parser.EmitScopeSectionAction EmitScopeSectionInstance = new Parser.EmitScopeSectionAction();
      }
@@ -208,7 +208,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        internal DiagramScopeSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
-          return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
+          return Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
        }
        internal static readonly Parser.DiagramScopeSectionAction DiagramScopeSectionInstance = new Parser.DiagramScopeSectionAction();
      }
@@ -220,7 +220,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           Raw.MarkupToken r = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(1));
           // Raw text is kept as a single token and is not parsed further at this stage.
-          return (object) BnfSyntax.ScopeSection.NewSRaw(r);
+          return BnfSyntax.ScopeSection.NewSRaw(r);
        }
        internal static readonly Parser.RawScopeSectionAction RawScopeSectionInstance = new Parser.RawScopeSectionAction();
      }
@@ -234,7 +234,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           FSharpList<BnfSyntax.VarOrRaw> vorl = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.VarOrRaw>>(parseState.GetInput(2));
           // Variables are reversed into source order; the list rule builds them newest-first. The
           // section itself stores no position.
-          return (object) BnfSyntax.ScopeSection.NewSVarList(Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.VarOrRaw>(vorl));
+          return BnfSyntax.ScopeSection.NewSVarList(Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.VarOrRaw>(vorl));
        }
        internal static readonly Parser.VarListSectionAction VarListSectionInstance = new Parser.VarListSectionAction();
      }
@@ -245,7 +245,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // Starting value for the variable list, so a variable section may be empty.
-          return (object) FSharpList<BnfSyntax.VarOrRaw>.Empty;
+          return FSharpList<BnfSyntax.VarOrRaw>.Empty;
        }
        internal static readonly Parser.EmptyVarListAction EmptyVarListInstance = new Parser.EmptyVarListAction();
      }
@@ -259,7 +259,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
           // Returns the list unchanged and drops the trailing token at input 2. The list is still
           // last-first here.
-          return (object) vorl;
+          return vorl;
        }
        internal static readonly Parser.VarListPassAction VarListPassInstance = new Parser.VarListPassAction();
      }
@@ -276,7 +276,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // The let section stores two positions: the keyword's span (input 1) and the span of the
           // equation list (input 2). Equations are reversed because PrependEquationAction builds
           // them newest-first.
-          return (object) BnfSyntax.ScopeSection.NewSLet(pos, leqn, SourcePosition.parserSourcePosition((parseState.InputRange(2)).Item1, (parseState.InputRange(2)).Item2));
+          return BnfSyntax.ScopeSection.NewSLet(pos, leqn, SourcePosition.parserSourcePosition((parseState.InputRange(2)).Item1, (parseState.InputRange(2)).Item2));
        }
        internal static readonly Parser.LetSectionAction LetSectionInstance = new Parser.LetSectionAction();
      }
@@ -286,7 +286,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        internal EmptyEquationListAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
-          return (object) FSharpList<BnfSyntax.Equation>.Empty;
+          return FSharpList<BnfSyntax.Equation>.Empty;
        }
        internal static readonly Parser.EmptyEquationListAction EmptyEquationListInstance = new Parser.EmptyEquationListAction();
      }
@@ -297,7 +297,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // Forwards the list as it is, still last-first.
-          return (object) Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Equation>>(parseState.GetInput(1));
+          return Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Equation>>(parseState.GetInput(1));
        }
        internal static readonly Parser.EquationListPassAction EquationListPassInstance = new Parser.EquationListPassAction();
      }
@@ -310,7 +310,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.Equation e = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Equation>(parseState.GetInput(1));
           // A one-element list starts the left-recursive equation list, so a let section built
           // from this rule always has at least one equation.
-          return (object) Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Equation>.Cons(e, FSharpList<BnfSyntax.Equation>.Empty);
+          return Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Equation>.Cons(e, FSharpList<BnfSyntax.Equation>.Empty);
        }
        internal static readonly Parser.SingleEquationListAction SingleEquationListInstance = new Parser.SingleEquationListAction();
      }
@@ -324,7 +324,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.Equation e = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Equation>(parseState.GetInput(2));
           // The newest equation goes to the head, so lists from this rule are last-first until
           // LetSectionAction reverses them.
-          return (object) Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Equation>.Cons(e, leqn);
+          return Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Equation>.Cons(e, leqn);
        }
        internal static readonly Parser.PrependEquationAction PrependEquationInstance = new Parser.PrependEquationAction();
      }
@@ -352,12 +352,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // through to NewSAssert. A new AssertKind case would also become an assert section
           // unless a branch is added for it.
           if (kind.IsKAssume) {
-             return (object) BnfSyntax.ScopeSection.NewSAssume(lve, range);
+             return BnfSyntax.ScopeSection.NewSAssume(lve, range);
           }
           if (kind.IsKGuarantee) {
-             return (object) BnfSyntax.ScopeSection.NewSGuarantee(lve, range);
+             return BnfSyntax.ScopeSection.NewSGuarantee(lve, range);
           }
-          return (object) BnfSyntax.ScopeSection.NewSAssert(lve, range);
+          return BnfSyntax.ScopeSection.NewSAssert(lve, range);
        }
        internal static readonly Parser.AssertSectionAction AssertSectionInstance = new Parser.AssertSectionAction();
      }
@@ -370,7 +370,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
           // Each kind rule pairs the keyword's position with its kind, so AssertSectionAction can
           // choose the case and the span from a single input.
-          return (object) new System.Tuple<SourcePosition.PositionSpan, Parser.AssertKind>(n, Parser.AssertKind.KAssert);
+          return new System.Tuple<SourcePosition.PositionSpan, Parser.AssertKind>(n, Parser.AssertKind.KAssert);
        }
        internal static readonly Parser.AssertKindAssertAction AssertKindAssertInstance = new Parser.AssertKindAssertAction();
      }
@@ -382,7 +382,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
           // Produces the pair that AssertSectionAction turns into NewSAssume.
-          return (object) new System.Tuple<SourcePosition.PositionSpan, Parser.AssertKind>(n, Parser.AssertKind.KAssume);
+          return new System.Tuple<SourcePosition.PositionSpan, Parser.AssertKind>(n, Parser.AssertKind.KAssume);
        }
        internal static readonly Parser.AssertKindAssumeAction AssertKindAssumeInstance = new Parser.AssertKindAssumeAction();
      }
@@ -394,7 +394,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
           // Produces the pair that AssertSectionAction turns into NewSGuarantee.
-          return (object) new System.Tuple<SourcePosition.PositionSpan, Parser.AssertKind>(n, Parser.AssertKind.KGuarantee);
+          return new System.Tuple<SourcePosition.PositionSpan, Parser.AssertKind>(n, Parser.AssertKind.KGuarantee);
        }
        internal static readonly Parser.AssertKindGuaranteeAction AssertKindGuaranteeInstance = new Parser.AssertKindGuaranteeAction();
      }
@@ -406,7 +406,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
           // An empty list is a valid result, so an assertion block may contain no expressions. It
           // still gets a span, from its keyword.
-          return (object) Microsoft.FSharp.Collections.FSharpList<BnfSyntax.VerifExpr>.Empty;
+          return Microsoft.FSharp.Collections.FSharpList<BnfSyntax.VerifExpr>.Empty;
        }
        internal static readonly Parser.EmptyVerifExprListAction EmptyVerifExprListInstance = new Parser.EmptyVerifExprListAction();
      }
@@ -420,7 +420,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           BnfSyntax.VerifExpr vd = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.VerifExpr>(parseState.GetInput(2));
           // Prepends in constant time and leaves the list last-first; AssertSectionAction reverses
           // it.
-          return (object) Microsoft.FSharp.Collections.FSharpList<BnfSyntax.VerifExpr>.Cons(vd, lvd);
+          return Microsoft.FSharp.Collections.FSharpList<BnfSyntax.VerifExpr>.Cons(vd, lvd);
        }
        internal static readonly Parser.PrependVerifExprAction PrependVerifExprInstance = new Parser.PrependVerifExprAction();
      }
@@ -437,7 +437,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           // Only the identifier and the expression are kept. The identifier keeps its own source
           // position through StringWithSourcePosition, and the separator and terminator tokens at
           // inputs 2 and 4 are not stored.
-          return (object) new BnfSyntax.VerifExpr(id, e);
+          return new BnfSyntax.VerifExpr(id, e);
        }
        internal static readonly Parser.VerifExprAction VerifExprInstance = new Parser.VerifExprAction();
      }

@@ -13,12 +13,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         // GetInput is 1-based and follows the right-hand side of the grammar rule, so the indices
         // and unboxed types here must change whenever that rule's symbols change.
-        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        SourcePosition.PositionSpan bodyPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(2));
-        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(3));
+        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan bodyPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
         // Only the middle symbol's span supplies text. Trim drops leading and trailing whitespace,
         // so a body of only whitespace becomes an empty string, not null.
-        return (object)bodyPosition.source().Trim();
+        return bodyPosition.source().Trim();
       }
 
       /// <summary>
@@ -42,8 +42,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.Identifier identifier = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>((object)parseState.GetInput(1));
-        return (object)BnfSyntax.StateRef.NewStateRefId(identifier);
+        BnfSyntax.Identifier identifier = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Identifier>(parseState.GetInput(1));
+        return BnfSyntax.StateRef.NewStateRefId(identifier);
       }
 
       internal static readonly Parser.StateRefFromId StateRefFromIdShared = new Parser.StateRefFromId();
@@ -59,8 +59,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.StringWithSourcePosition lunum = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>((object)parseState.GetInput(1));
-        return (object)BnfSyntax.StateRef.NewStateRefLunum(lunum);
+        SourcePosition.StringWithSourcePosition lunum = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.StringWithSourcePosition>(parseState.GetInput(1));
+        return BnfSyntax.StateRef.NewStateRefLunum(lunum);
       }
 
       internal static readonly Parser.StateRefFromLunum StateRefFromLunumShared = new Parser.StateRefFromLunum();
@@ -80,12 +80,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(2));
-        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(3));
+        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(2));
+        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
         // The tuple order (arrow, span) must match ArrowWithTargetAndPosition, because both
         // reductions seem to feed the same consumer.
-        return (object)new global::System.Tuple<BnfSyntax.Arrow, SourcePosition.PositionSpan>(arrow, endPosition);
+        return new global::System.Tuple<BnfSyntax.Arrow, SourcePosition.PositionSpan>(arrow, endPosition);
       }
 
       internal static readonly Parser.ArrowPositionPair ArrowPositionPairShared = new Parser.ArrowPositionPair();
@@ -105,11 +105,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.ScopeDefinition scope = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>((object)parseState.GetInput(1));
-        global::System.Tuple<bool, BnfSyntax.StateRef> target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<bool, BnfSyntax.StateRef>>((object)parseState.GetInput(2));
-        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(3));
+        BnfSyntax.ScopeDefinition scope = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(1));
+        global::System.Tuple<bool, BnfSyntax.StateRef> target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<bool, BnfSyntax.StateRef>>(parseState.GetInput(2));
+        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
         BnfSyntax.Arrow arrow = BnfSyntax.arrowWithTarget(scope, target.Item1, target.Item2);
-        return (object)new global::System.Tuple<BnfSyntax.Arrow, SourcePosition.PositionSpan>(arrow, endPosition);
+        return new global::System.Tuple<BnfSyntax.Arrow, SourcePosition.PositionSpan>(arrow, endPosition);
       }
 
       internal static readonly Parser.ArrowWithTargetAndPosition ArrowWithTargetAndPositionShared = new Parser.ArrowWithTargetAndPosition();
@@ -129,11 +129,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.ExprOrRaw guard = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>((object)parseState.GetInput(2));
-        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(3));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(4));
-        return (object)BnfSyntax.arrowWithGuard(arrow, guard);
+        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.ExprOrRaw guard = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(2));
+        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(4));
+        return BnfSyntax.arrowWithGuard(arrow, guard);
       }
 
       internal static readonly Parser.ArrowWithGuard ArrowWithGuardShared = new Parser.ArrowWithGuard();
@@ -149,9 +149,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.ScopeDefinition scope = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>((object)parseState.GetInput(1));
-        global::System.Tuple<bool, BnfSyntax.StateRef> target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<bool, BnfSyntax.StateRef>>((object)parseState.GetInput(2));
-        return (object)BnfSyntax.arrowWithTarget(scope, target.Item1, target.Item2);
+        BnfSyntax.ScopeDefinition scope = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(1));
+        global::System.Tuple<bool, BnfSyntax.StateRef> target = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<global::System.Tuple<bool, BnfSyntax.StateRef>>(parseState.GetInput(2));
+        return BnfSyntax.arrowWithTarget(scope, target.Item1, target.Item2);
       }
 
       internal static readonly Parser.ArrowWithTarget ArrowWithTargetShared = new Parser.ArrowWithTarget();
@@ -170,9 +170,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.ScopeDefinition scope = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>((object)parseState.GetInput(1));
-        BnfSyntax.Fork fork = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Fork>((object)parseState.GetInput(2));
-        return (object)BnfSyntax.arrowWithForkDecl(scope, fork);
+        BnfSyntax.ScopeDefinition scope = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(1));
+        BnfSyntax.Fork fork = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Fork>(parseState.GetInput(2));
+        return BnfSyntax.arrowWithForkDecl(scope, fork);
       }
 
       internal static readonly Parser.ArrowWithForkDecl ArrowWithForkDeclShared = new Parser.ArrowWithForkDecl();
@@ -192,7 +192,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        return (object)BnfSyntax.ScopeDefinition.SDEmpty;
+        return BnfSyntax.ScopeDefinition.SDEmpty;
       }
 
       internal static readonly Parser.EmptyScopeDefinition EmptyScopeDefinitionShared = new Parser.EmptyScopeDefinition();
@@ -208,7 +208,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        return (object)global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>((object)parseState.GetInput(1));
+        return global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeDefinition>(parseState.GetInput(1));
       }
 
       internal static readonly Parser.ScopeDefinitionPassthrough ScopeDefinitionPassthroughShared = new Parser.ScopeDefinitionPassthrough();
@@ -228,9 +228,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.StateRef stateRef = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.StateRef>((object)parseState.GetInput(2));
-        return (object)new global::System.Tuple<bool, BnfSyntax.StateRef>(false, stateRef);
+        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.StateRef stateRef = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.StateRef>(parseState.GetInput(2));
+        return new global::System.Tuple<bool, BnfSyntax.StateRef>(false, stateRef);
       }
 
       internal static readonly Parser.RestartTarget RestartTargetShared = new Parser.RestartTarget();
@@ -246,9 +246,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.StateRef stateRef = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.StateRef>((object)parseState.GetInput(2));
-        return (object)new global::System.Tuple<bool, BnfSyntax.StateRef>(true, stateRef);
+        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.StateRef stateRef = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.StateRef>(parseState.GetInput(2));
+        return new global::System.Tuple<bool, BnfSyntax.StateRef>(true, stateRef);
       }
 
       internal static readonly Parser.ResumeTarget ResumeTargetShared = new Parser.ResumeTarget();
@@ -269,16 +269,16 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan ifPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(2));
-        FSharpList<BnfSyntax.Arrow> elsifArrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>((object)parseState.GetInput(3));
+        SourcePosition.PositionSpan ifPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(2));
+        FSharpList<BnfSyntax.Arrow> elsifArrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>(parseState.GetInput(3));
         // A plain cast is used because an absent else branch is an F# None, which is null at
         // runtime. UnboxGeneric is not needed to pass it through.
         FSharpOption<BnfSyntax.Arrow> elseArrow = (FSharpOption<BnfSyntax.Arrow>)parseState.GetInput(4);
-        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(5));
+        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
         // The if-arrow stays separate from the elsif list, so the tree always has at least one
         // branch.
-        return (object)BnfSyntax.Fork.NewAForkTree(arrow, global::Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.Arrow>(elsifArrows), elseArrow);
+        return BnfSyntax.Fork.NewAForkTree(arrow, global::Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.Arrow>(elsifArrows), elseArrow);
       }
 
       internal static readonly Parser.ForkTreeBuilder ForkTreeBuilderShared = new Parser.ForkTreeBuilder();
@@ -298,9 +298,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<BnfSyntax.Arrow> arrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>((object)parseState.GetInput(1));
-        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(2));
-        return (object)BnfSyntax.Fork.NewAForkPrio(global::Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.Arrow>(arrows));
+        FSharpList<BnfSyntax.Arrow> arrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>(parseState.GetInput(1));
+        SourcePosition.PositionSpan endPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        return BnfSyntax.Fork.NewAForkPrio(global::Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.Arrow>(arrows));
       }
 
       internal static readonly Parser.ForkPriorityBuilder ForkPriorityBuilderShared = new Parser.ForkPriorityBuilder();
@@ -320,7 +320,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        return (object)global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Empty;
+        return global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Empty;
       }
 
       internal static readonly Parser.NoElsifArrows NoElsifArrowsShared = new Parser.NoElsifArrows();
@@ -340,10 +340,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<BnfSyntax.Arrow> arrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>((object)parseState.GetInput(1));
-        SourcePosition.PositionSpan separatorPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(2));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(3));
-        return (object)global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Cons(arrow, arrows);
+        FSharpList<BnfSyntax.Arrow> arrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>(parseState.GetInput(1));
+        SourcePosition.PositionSpan separatorPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(3));
+        return global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Cons(arrow, arrows);
       }
 
       internal static readonly Parser.ArrowListPrependWithPosition ArrowListPrependWithPositionShared = new Parser.ArrowListPrependWithPosition();
@@ -363,7 +363,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        return (object)null;
+        return null;
       }
 
       internal static readonly Parser.NoElseArrow NoElseArrowShared = new Parser.NoElseArrow();
@@ -382,9 +382,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan elsePosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(2));
-        return (object)FSharpOption<BnfSyntax.Arrow>.Some(arrow);
+        SourcePosition.PositionSpan elsePosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(2));
+        return FSharpOption<BnfSyntax.Arrow>.Some(arrow);
       }
 
       internal static readonly Parser.SomeArrowOption SomeArrowOptionShared = new Parser.SomeArrowOption();
@@ -400,7 +400,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        return (object)global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Empty;
+        return global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Empty;
       }
 
       internal static readonly Parser.NoArrows NoArrowsShared = new Parser.NoArrows();
@@ -420,9 +420,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<BnfSyntax.Arrow> arrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>((object)parseState.GetInput(1));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(2));
-        return (object)global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Cons(arrow, arrows);
+        FSharpList<BnfSyntax.Arrow> arrows = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Arrow>>(parseState.GetInput(1));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(2));
+        return global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.Arrow>.Cons(arrow, arrows);
       }
 
       internal static readonly Parser.ArrowListPrepend ArrowListPrependShared = new Parser.ArrowListPrepend();
@@ -443,9 +443,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override object Invoke(IParseState parseState)
       {
         string priority = (string)parseState.GetInput(1);
-        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(2));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(3));
-        return (object)BnfSyntax.arrowWithPrio(arrow, priority, true);
+        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(3));
+        return BnfSyntax.arrowWithPrio(arrow, priority, true);
       }
 
       internal static readonly Parser.IfPriorityArrow IfPriorityArrowShared = new Parser.IfPriorityArrow();
@@ -462,9 +462,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override object Invoke(IParseState parseState)
       {
         string priority = (string)parseState.GetInput(1);
-        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(2));
-        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>((object)parseState.GetInput(3));
-        return (object)BnfSyntax.arrowWithPrio(arrow, priority, false);
+        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        BnfSyntax.Arrow arrow = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Arrow>(parseState.GetInput(3));
+        return BnfSyntax.arrowWithPrio(arrow, priority, false);
       }
 
       internal static readonly Parser.ElsePriorityArrow ElsePriorityArrowShared = new Parser.ElsePriorityArrow();
@@ -484,11 +484,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
+        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // A direct cast is used so that an absent name, which is null, passes through.
         FSharpOption<SourcePosition.StringWithSourcePosition> name = (FSharpOption<SourcePosition.StringWithSourcePosition>)parseState.GetInput(2);
-        FSharpList<BnfSyntax.DiagramObject> objects = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>((object)parseState.GetInput(3));
-        return (object)BnfSyntax.ScopeSection.NewSDiagram(new BnfSyntax.Diagram(global::Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.DiagramObject>(objects)));
+        FSharpList<BnfSyntax.DiagramObject> objects = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(3));
+        return BnfSyntax.ScopeSection.NewSDiagram(new BnfSyntax.Diagram(global::Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.DiagramObject>(objects)));
       }
 
       internal static readonly Parser.DiagramSection DiagramSectionShared = new Parser.DiagramSection();
@@ -504,7 +504,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        return (object)global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty;
+        return global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty;
       }
 
       internal static readonly Parser.EmptyDiagramObjects EmptyDiagramObjectsShared = new Parser.EmptyDiagramObjects();
@@ -523,9 +523,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<BnfSyntax.DiagramObject> objects = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>((object)parseState.GetInput(1));
-        BnfSyntax.DiagramObject diagramObject = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DiagramObject>((object)parseState.GetInput(2));
-        return (object)global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Cons(diagramObject, objects);
+        FSharpList<BnfSyntax.DiagramObject> objects = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(1));
+        BnfSyntax.DiagramObject diagramObject = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DiagramObject>(parseState.GetInput(2));
+        return global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Cons(diagramObject, objects);
       }
 
       internal static readonly Parser.DiagramObjectListCons DiagramObjectListConsShared = new Parser.DiagramObjectListCons();
@@ -541,11 +541,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.DiagramObject diagramObject = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DiagramObject>((object)parseState.GetInput(2));
-        FSharpList<BnfSyntax.DiagramObject> children = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>((object)parseState.GetInput(3));
-        SourcePosition.PositionSpan pragmaPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(4));
-        return (object)new BnfSyntax.DiagramObject(diagramObject.Luid, diagramObject.Lunum, diagramObject.Description, children, BnfSyntax.PragmaStoreGet(pragmaPosition));
+        SourcePosition.PositionSpan startPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.DiagramObject diagramObject = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DiagramObject>(parseState.GetInput(2));
+        FSharpList<BnfSyntax.DiagramObject> children = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(3));
+        SourcePosition.PositionSpan pragmaPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
+        return new BnfSyntax.DiagramObject(diagramObject.Luid, diagramObject.Lunum, diagramObject.Description, children, BnfSyntax.PragmaStoreGet(pragmaPosition));
       }
 
       internal static readonly Parser.DiagramObjectWithPragma DiagramObjectWithPragmaShared = new Parser.DiagramObjectWithPragma();
@@ -567,8 +567,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         FSharpOption<SourcePosition.StringWithSourcePosition> firstLabel = (FSharpOption<SourcePosition.StringWithSourcePosition>)parseState.GetInput(1);
         FSharpOption<SourcePosition.StringWithSourcePosition> secondLabel = (FSharpOption<SourcePosition.StringWithSourcePosition>)parseState.GetInput(2);
-        BnfSyntax.Description description = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Description>((object)parseState.GetInput(3));
-        return (object)new BnfSyntax.DiagramObject(secondLabel, firstLabel, description, global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
+        BnfSyntax.Description description = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Description>(parseState.GetInput(3));
+        return new BnfSyntax.DiagramObject(secondLabel, firstLabel, description, global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
       }
 
       internal static readonly Parser.DescribedDiagramObject DescribedDiagramObjectShared = new Parser.DescribedDiagramObject();
@@ -587,8 +587,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.DefByCase defByCase = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DefByCase>((object)parseState.GetInput(1));
-        return (object)new BnfSyntax.DiagramObject((FSharpOption<SourcePosition.StringWithSourcePosition>)null, (FSharpOption<SourcePosition.StringWithSourcePosition>)null, BnfSyntax.Description.NewBDefByCase(defByCase), global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
+        BnfSyntax.DefByCase defByCase = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.DefByCase>(parseState.GetInput(1));
+        return new BnfSyntax.DiagramObject((FSharpOption<SourcePosition.StringWithSourcePosition>)null, (FSharpOption<SourcePosition.StringWithSourcePosition>)null, BnfSyntax.Description.NewBDefByCase(defByCase), global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
       }
 
       internal static readonly Parser.DefByCaseDiagramObject DefByCaseDiagramObjectShared = new Parser.DefByCaseDiagramObject();
@@ -608,8 +608,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.ScopeSection section = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>((object)parseState.GetInput(1));
-        return (object)new BnfSyntax.DiagramObject((FSharpOption<SourcePosition.StringWithSourcePosition>)null, (FSharpOption<SourcePosition.StringWithSourcePosition>)null, BnfSyntax.Description.NewBScopeSection(section), global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
+        BnfSyntax.ScopeSection section = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ScopeSection>(parseState.GetInput(1));
+        return new BnfSyntax.DiagramObject((FSharpOption<SourcePosition.StringWithSourcePosition>)null, (FSharpOption<SourcePosition.StringWithSourcePosition>)null, BnfSyntax.Description.NewBScopeSection(section), global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
       }
 
       internal static readonly Parser.ScopeSectionDiagramObject ScopeSectionDiagramObjectShared = new Parser.ScopeSectionDiagramObject();
@@ -630,8 +630,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override object Invoke(IParseState parseState)
       {
         FSharpOption<SourcePosition.StringWithSourcePosition> label = (FSharpOption<SourcePosition.StringWithSourcePosition>)parseState.GetInput(1);
-        BnfSyntax.Description description = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Description>((object)parseState.GetInput(2));
-        return (object)new BnfSyntax.DiagramObject((FSharpOption<SourcePosition.StringWithSourcePosition>)null, label, description, global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
+        BnfSyntax.Description description = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Description>(parseState.GetInput(2));
+        return new BnfSyntax.DiagramObject((FSharpOption<SourcePosition.StringWithSourcePosition>)null, label, description, global::Microsoft.FSharp.Collections.FSharpList<BnfSyntax.DiagramObject>.Empty, global::Microsoft.FSharp.Collections.FSharpList<string>.Empty);
       }
 
       internal static readonly Parser.LabeledDiagramObject LabeledDiagramObjectShared = new Parser.LabeledDiagramObject();
@@ -650,9 +650,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.ExprOrRaw expression = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>((object)parseState.GetInput(2));
-        return (object)BnfSyntax.Description.NewBExpr(expression);
+        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.ExprOrRaw expression = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(2));
+        return BnfSyntax.Description.NewBExpr(expression);
       }
 
       internal static readonly Parser.ExpressionDescription ExpressionDescriptionShared = new Parser.ExpressionDescription();
@@ -672,13 +672,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       /// </summary>
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>((object)parseState.GetInput(1));
-        BnfSyntax.Lhs lhs = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Lhs>((object)parseState.GetInput(2));
+        SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Lhs lhs = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Lhs>(parseState.GetInput(2));
         BnfSyntax.Lhs definedLhs = lhs;
         // InputRange gives the start and end lexer positions of that symbol. Both are turned into
         // one source position.
         global::System.Tuple<FSharp.Text.Lexing.Position, FSharp.Text.Lexing.Position> range = parseState.InputRange(2);
-        return (object)BnfSyntax.Description.NewBDef(definedLhs, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
+        return BnfSyntax.Description.NewBDef(definedLhs, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
       }
     }
   }

@@ -353,7 +353,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         BnfSyntax.InstanceId instanceName = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.InstanceId>(parseState.GetInput(1));
         // A null option is how F# represents None, so this port has no group adaptation.
-        return BnfSyntax.Connection.NewConnPort(instanceName, (FSharpOption<BnfSyntax.GroupAdaptation>) null);
+        return BnfSyntax.Connection.NewConnPort(instanceName, null);
       }
 
       internal static readonly ConnPortAction ConnPortActionInstance = new ConnPortAction();

@@ -93,7 +93,7 @@ internal static class ParserDocumentConfig
     // The list is built from whatever VersionInfos holds when the class is first touched, so keys
     // added later are not included.
     VersionKeyList = string.Join(FormatStrings.ccu(21268), (IEnumerable<string>)ParserTools.VersionInfos.Keys);
-    KeyPattern = new Regex(PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, string>(FormatStrings.ccu(21373), new object[1]{ (object) ParserTools.KeyRE}, null)), RegexOptions.Multiline | RegexOptions.Compiled);
+    KeyPattern = new Regex(PrintfModule.PrintFormatToStringThen<string>(new PrintfFormat<string, Unit, string, string, string>(FormatStrings.ccu(21373), new object[1]{ ParserTools.KeyRE}, null)), RegexOptions.Multiline | RegexOptions.Compiled);
     // ActiveKey is a single shared reference cell, so two parse sessions running at once overwrite
     // each other's input name.
     ActiveKey = new FSharpRef<string>(FormatStrings.ccu(21130));

@@ -132,7 +132,7 @@ public static partial class Reader
                 // The constant is the golden-ratio seed; with one field and num at 0 the shift
                 // terms add nothing, so the hash is the seed plus the text's hash, or the seed
                 // alone when the text is null.
-                return -1640531527 + (((object)Data0)?.GetHashCode() ?? 0) + ((num << 6) + (num >> 2));
+                return -1640531527 + (Data0?.GetHashCode() ?? 0) + ((num << 6) + (num >> 2));
             }
 
             return 0;
