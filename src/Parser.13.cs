@@ -222,9 +222,8 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            var xs = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(1));
+            var ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(1));
             Tuple<FSharp.Text.Lexing.Position, FSharp.Text.Lexing.Position> parserSourcePosition;
-            var ids = xs;
             parserSourcePosition = parseState.ResultRange;
             // ResultRange covers every symbol the rule matched, so the path's span runs from the
             // first identifier to the last rather than taking either identifier's own position.
@@ -526,9 +525,8 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            var _d = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.UseDirective>(parseState.GetInput(1));
+            var d = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.UseDirective>(parseState.GetInput(1));
             Tuple<FSharp.Text.Lexing.Position, FSharp.Text.Lexing.Position> parserSourcePosition;
-            var d = _d;
             parserSourcePosition = parseState.ResultRange;
             // The declaration takes its span from the whole matched rule through ResultRange,
             // because a UseDirective does not carry a position of its own.

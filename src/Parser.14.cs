@@ -239,7 +239,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
 
-                BnfSyntax.Identifier item = id;
 
                 FSharpOption<BnfSyntax.TypeExpr>item2 = FSharpOption<BnfSyntax.TypeExpr>.Some(typeExpr);
 
@@ -247,7 +246,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 // A typed constant without a value: the null third argument is None for the
                 // expression. The position covers the whole rule, taken from ResultRange.
-                return new BnfSyntax.ConstDecl(item, item2, null, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+                return new BnfSyntax.ConstDecl(id, item2, null, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
 
             }
 
@@ -285,7 +284,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(6));
 
-                BnfSyntax.Identifier item = id;
 
                 FSharpOption<BnfSyntax.TypeExpr>item2 = FSharpOption<BnfSyntax.TypeExpr>.Some(typeExpr);
 
@@ -295,7 +293,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 // A constant with both type and value carries both options as Some, with the span
                 // of the whole rule.
-                return new BnfSyntax.ConstDecl(item, item2, item3, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+                return new BnfSyntax.ConstDecl(id, item2, item3, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
 
             }
 
@@ -329,14 +327,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
 
-                BnfSyntax.Identifier item = id;
 
                 FSharpOption<BnfSyntax.Expr>item2 = FSharpOption<BnfSyntax.Expr>.Some(value);
 
                 Tuple<Machine.Position, Machine.Position> resultRange = parseState.ResultRange;
 
                 // A constant with only a value: the type option is None, passed as null.
-                return new BnfSyntax.ConstDecl(item, null, item2, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+                return new BnfSyntax.ConstDecl(id, null, item2, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
 
             }
 
@@ -461,15 +458,13 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
                 SourcePosition.PositionSpan terminator = Microsoft.FSharp.Core.Operators.Unbox<SourcePosition.PositionSpan>(parseState.GetInput(4));
 
-                BnfSyntax.Identifier identifier = id;
 
-                BnfSyntax.TypeExpr sensorType = typeExpr;
 
                 Tuple<Machine.Position, Machine.Position> resultRange = parseState.ResultRange;
 
                 // A sensor always has a type, so it is passed directly rather than wrapped in an
                 // option.
-                return new BnfSyntax.SensorDecl(identifier, sensorType, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+                return new BnfSyntax.SensorDecl(id, typeExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
 
             }
 

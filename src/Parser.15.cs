@@ -139,11 +139,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         SourcePosition.PositionSpan terminator = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         SourcePosition.StringWithSourcePosition name = sourceId.Name;
         FSharpList<string> namespaces = sourceId.Pragmas;
-        BnfSyntax.Identifier id = dataId;
         // Input 4 is the closing position; it is already inside ResultRange, so it is unboxed but
         // not merged separately.
         SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.TestSource(name, namespaces, id, fromFsharpList);
+        return new BnfSyntax.TestSource(name, namespaces, dataId, fromFsharpList);
       }
 
       internal static readonly TestSourceRuleAction Instance = new TestSourceRuleAction();
@@ -165,9 +164,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         SourcePosition.PositionSpan terminator = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         SourcePosition.StringWithSourcePosition name = sourceId.Name;
         FSharpList<string> namespaces = sourceId.Pragmas;
-        BnfSyntax.Identifier id = dataId;
         SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.TestSource(name, namespaces, id, fromFsharpList);
+        return new BnfSyntax.TestSource(name, namespaces, dataId, fromFsharpList);
       }
 
       internal static readonly TestSensorRuleAction Instance = new TestSensorRuleAction();
@@ -213,25 +211,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           isFunction = false;
           startPosition = kind.Position;
         }
-        SourcePosition.PositionSpan sp = startPosition;
         bool overrideable = kind.Data;
         SourcePosition.StringWithSourcePosition name = operatorId.Name;
-        FSharpList<BnfSyntax.Identifier> typeVariables = typeParams;
-        FSharpList<VarOrRaw> listOfInputParameters = inputs;
-        FSharpList<VarOrRaw> listOfOutputParameters = outputs;
         // Type constraints arrive newest-first because PrependTypeConstraintAction conses each one
         // onto the front, so reversing here restores source order in the UserOperator's where
         // list.
         FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(constraints);
-        FSharpOption<PathIdOrRaw> value = specialization;
         FSharpList<string> namespaces = operatorId.Pragmas;
         ScopeDefinition data = scope.Data;
-        SourcePosition.PositionSpan overallPosition = sp;
         // The overall span merges the start position, which may include the leading keyword, with
         // the whole rule range. This keeps the span correct even when the start lies outside the
         // reduced symbols' range.
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(overallPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeVariables, listOfInputParameters, listOfOutputParameters, where, value, namespaces, data, fromFsharpList);
+        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(startPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeParams, inputs, outputs, where, specialization, namespaces, data, fromFsharpList);
       }
 
       internal static readonly UserOperatorRuleAction Instance = new UserOperatorRuleAction();
@@ -272,21 +264,15 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
           isFunction = false;
           startPosition = kind.Position;
         }
-        SourcePosition.PositionSpan sp = startPosition;
         bool overrideable = kind.Data;
         SourcePosition.StringWithSourcePosition name = operatorId.Name;
-        FSharpList<BnfSyntax.Identifier> typeVariables = typeParams;
-        FSharpList<VarOrRaw> listOfInputParameters = inputs;
-        FSharpList<VarOrRaw> listOfOutputParameters = outputs;
         FSharpList<TypeConstraint> where = ListModule.Reverse<TypeConstraint>(constraints);
-        FSharpOption<PathIdOrRaw> value = specialization;
         FSharpList<string> namespaces = operatorId.Pragmas;
         // This rule has no scope body; input 10 is just a closing position, so the declaration is
         // given the empty scope instead of a parsed one.
         ScopeDefinition data = ScopeDefinition.SDEmpty;
-        SourcePosition.PositionSpan overallPosition = sp;
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(overallPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeVariables, listOfInputParameters, listOfOutputParameters, where, value, namespaces, data, fromFsharpList);
+        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(startPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeParams, inputs, outputs, where, specialization, namespaces, data, fromFsharpList);
       }
 
       internal static readonly EmptyScopeUserOperatorRuleAction Instance = new EmptyScopeUserOperatorRuleAction();

@@ -269,9 +269,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
        internal LetSectionAction() {
        }
        public override object Invoke(FSharp.Text.Parsing.IParseState parseState) {
-          SourcePosition.PositionSpan n = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+          SourcePosition.PositionSpan pos = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
           FSharpList<BnfSyntax.Equation> e = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Equation>>(parseState.GetInput(2));
-          SourcePosition.PositionSpan pos = n;
           FSharpList<BnfSyntax.Equation> leqn = Microsoft.FSharp.Collections.ListModule.Reverse<BnfSyntax.Equation>(e);
           // The let section stores two positions: the keyword's span (input 1) and the span of the
           // equation list (input 2). Equations are reversed because PrependEquationAction builds

@@ -674,11 +674,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         SourcePosition.PositionSpan keywordPosition = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         BnfSyntax.Lhs lhs = global::Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Lhs>(parseState.GetInput(2));
-        BnfSyntax.Lhs definedLhs = lhs;
         // InputRange gives the start and end lexer positions of that symbol. Both are turned into
         // one source position.
         global::System.Tuple<FSharp.Text.Lexing.Position, FSharp.Text.Lexing.Position> range = parseState.InputRange(2);
-        return BnfSyntax.Description.NewBDef(definedLhs, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
+        return BnfSyntax.Description.NewBDef(lhs, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
       }
     }
   }

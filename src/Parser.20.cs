@@ -102,11 +102,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         BnfSyntax.GroupOperation operation = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.GroupOperation>(parseState.GetInput(2));
-        BnfSyntax.GroupOperation item1 = operation;
         // Unlike the block and sensor actions, the group's position spans the whole rule,
         // including its leading token.
         Tuple<Position,Position> resultRange = parseState.ResultRange;
-        return BnfSyntax.Description.NewBGroup(item1, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+        return BnfSyntax.Description.NewBGroup(operation, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
       }
 
       internal static readonly GroupAction GroupActionInstance = new GroupAction();
@@ -124,10 +123,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         FSharpList<BnfSyntax.Identifier> path = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.Identifier> ids = path;
         // The position covers only the identifier list, not the token before it.
         Tuple<Position,Position> tuple = parseState.InputRange(2);
-        return BnfSyntax.Description.NewBSensorLhs(ids, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
+        return BnfSyntax.Description.NewBSensorLhs(path, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
       }
 
       internal static readonly SensorLhsAction SensorLhsActionInstance = new SensorLhsAction();
@@ -201,10 +199,9 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         FSharpList<BnfSyntax.DiagramObject> objects = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.DiagramObject> pl = objects;
         // The diagram list is built head-first during parsing, so it is reversed here to return
         // objects in source order; an empty list stays empty.
-        return ListModule.Reverse<BnfSyntax.DiagramObject>(pl);
+        return ListModule.Reverse<BnfSyntax.DiagramObject>(objects);
       }
 
       internal static readonly ReverseDiagramListAction ReverseDiagramListActionInstance = new ReverseDiagramListAction();

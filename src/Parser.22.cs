@@ -99,12 +99,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 			{
 				Microsoft.FSharp.Collections.FSharpList<BnfSyntax.LabelOrIndex> _1 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Microsoft.FSharp.Collections.FSharpList<BnfSyntax.LabelOrIndex>>(parseState.GetInput(1));
 				SourcePosition.PositionSpan _2 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-				BnfSyntax.ExprOrRaw _3 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(3));
+				BnfSyntax.ExprOrRaw eor = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(3));
 				// The label and index list arrives last-first from LabelOrIndexPrependAction, so
 				// it is reversed here to restore source order. For a written path x, [i], y the
 				// input list is y, [i], x and loptlist becomes x, [i], y.
 				Microsoft.FSharp.Collections.FSharpList<BnfSyntax.LabelOrIndex> loptlist = Microsoft.FSharp.Collections.ListModule.Reverse(_1);
-				BnfSyntax.ExprOrRaw eor = _3;
 				// The source position covers only the first symbol, the label and index list, not
 				// the separator or the expression after it. Switching to ResultRange would widen
 				// the span to the whole rule.
@@ -379,8 +378,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
 			public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
 			{
-				BnfSyntax.Pattern _1 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Pattern>(parseState.GetInput(1));
-				BnfSyntax.Pattern pattern = _1;
+				BnfSyntax.Pattern pattern = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Pattern>(parseState.GetInput(1));
 				// ResultRange spans every symbol this rule reduced, so the position stored with
 				// the pattern covers the whole pattern text.
 				global::System.Tuple<global::FSharp.Text.Lexing.Position, global::FSharp.Text.Lexing.Position> tupledArg = parseState.ResultRange;

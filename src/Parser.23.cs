@@ -389,7 +389,6 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // null when no output name was written.
                 Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>> withClause = UnboxGeneric<Tuple<FSharpOption<BnfSyntax.Identifier>, FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>>>>(parseState.GetInput(4));
                 FSharpList<Tuple<BnfSyntax.ForwardLhs, BnfSyntax.Expr>> pairs = withClause.Item2;
-                BnfSyntax.Expr fallback = expr;
                 FSharpOption<BnfSyntax.Identifier> asDimOutput = withClause.Item1;
                 // forEach is reversed here because LhsPairsRule and both tuple rules pass the
                 // accumulated list through unreversed. This is the single point where it regains
@@ -398,7 +397,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 // ResultRange spans from the first to the last symbol of the whole rule, so the
                 // recorded position covers the surrounding tokens as well as the inner expression.
                 Tuple<Position, Position> range = parseState.ResultRange;
-                return BnfSyntax.ForwardDim.NewFDimWith(fallback, asDimOutput, forEach, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
+                return BnfSyntax.ForwardDim.NewFDimWith(expr, asDimOutput, forEach, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
             }
         }
 
@@ -422,9 +421,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
                 SourcePosition.PositionSpan leadingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
                 BnfSyntax.Expr expr = UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(2));
                 SourcePosition.PositionSpan trailingToken = UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-                BnfSyntax.Expr expr2 = expr;
                 Tuple<Position, Position> range = parseState.ResultRange;
-                return BnfSyntax.ForwardDim.NewFDim(expr2, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
+                return BnfSyntax.ForwardDim.NewFDim(expr, SourcePosition.parserSourcePosition(range.Item1, range.Item2));
             }
         }
 

@@ -82,10 +82,9 @@ public static partial class Parser
 
         public override object Invoke(IParseState parseState)
         {
-            BnfSyntax.OperatorExpr oe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorExpr>(parseState.GetInput(1));
+            BnfSyntax.OperatorExpr opExpr = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorExpr>(parseState.GetInput(1));
             // The lambda is kept as is; it carries no position, so the span of this production
             // is attached to it.
-            BnfSyntax.OperatorExpr opExpr = oe;
             Tuple<Position, Position> resultRange = parseState.ResultRange;
             return new BnfSyntax.OperatorExprWithSP(opExpr, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
         }
