@@ -116,8 +116,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         ScopeDefinition data = scope.Data;
         // The span starts at the keyword's position (input 1) and is merged with the rule's full
         // range so the result covers the whole declaration.
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.TestHarness(name, namespaces, data, fromFsharpList);
+        SourcePosition.PositionSpan overallSpan = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        return new BnfSyntax.TestHarness(name, namespaces, data, overallSpan);
       }
 
       internal static readonly TestHarnessRuleAction Instance = new TestHarnessRuleAction();
@@ -141,8 +141,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         FSharpList<string> namespaces = sourceId.Pragmas;
         // Input 4 is the closing position; it is already inside ResultRange, so it is unboxed but
         // not merged separately.
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.TestSource(name, namespaces, dataId, fromFsharpList);
+        SourcePosition.PositionSpan overallSpan = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        return new BnfSyntax.TestSource(name, namespaces, dataId, overallSpan);
       }
 
       internal static readonly TestSourceRuleAction Instance = new TestSourceRuleAction();
@@ -164,8 +164,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         SourcePosition.PositionSpan terminator = IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         SourcePosition.StringWithSourcePosition name = sourceId.Name;
         FSharpList<string> namespaces = sourceId.Pragmas;
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.TestSource(name, namespaces, dataId, fromFsharpList);
+        SourcePosition.PositionSpan overallSpan = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(keyword, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        return new BnfSyntax.TestSource(name, namespaces, dataId, overallSpan);
       }
 
       internal static readonly TestSensorRuleAction Instance = new TestSensorRuleAction();
@@ -222,8 +222,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         // The overall span merges the start position, which may include the leading keyword, with
         // the whole rule range. This keeps the span correct even when the start lies outside the
         // reduced symbols' range.
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(startPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeParams, inputs, outputs, where, specialization, namespaces, data, fromFsharpList);
+        SourcePosition.PositionSpan overallSpan = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(startPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeParams, inputs, outputs, where, specialization, namespaces, data, overallSpan);
       }
 
       internal static readonly UserOperatorRuleAction Instance = new UserOperatorRuleAction();
@@ -271,8 +271,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         // This rule has no scope body; input 10 is just a closing position, so the declaration is
         // given the empty scope instead of a parsed one.
         ScopeDefinition data = ScopeDefinition.SDEmpty;
-        SourcePosition.PositionSpan fromFsharpList = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(startPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
-        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeParams, inputs, outputs, where, specialization, namespaces, data, fromFsharpList);
+        SourcePosition.PositionSpan overallSpan = SourcePosition.merge(FSharpList<SourcePosition.PositionSpan>.Cons(startPosition, FSharpList<SourcePosition.PositionSpan>.Cons(SourcePosition.parserSourcePosition(parseState.ResultRange.Item1, parseState.ResultRange.Item2), FSharpList<SourcePosition.PositionSpan>.Empty)));
+        return new BnfSyntax.UserOperator(isFunction, overrideable, name, typeParams, inputs, outputs, where, specialization, namespaces, data, overallSpan);
       }
 
       internal static readonly EmptyScopeUserOperatorRuleAction Instance = new EmptyScopeUserOperatorRuleAction();

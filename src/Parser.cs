@@ -50,7 +50,7 @@ public static partial class Parser
     public static FSharpOption<FSharpFunc<ParseErrorContext<TToken>, Unit>> parse_error_rich<TToken>()
     {
         // Wrapped in Some so the parser uses this rich handler in place of its default.
-        return new FSharpOption<FSharpFunc<ParseErrorContext<TToken>, Unit>>(Parser.ParseErrorHandlers<TToken>.bbq);
+        return new FSharpOption<FSharpFunc<ParseErrorContext<TToken>, Unit>>(Parser.ParseErrorHandlers<TToken>.Instance);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ public static partial class Parser
     /// </summary>
     internal sealed class ParseErrorHandlers<TToken> : FSharpFunc<ParseErrorContext<TToken>, Unit>
     {
-        internal static readonly FSharpFunc<ParseErrorContext<TToken>, Unit> bbq = new ParseErrorHandlers<TToken>();
+        internal static readonly FSharpFunc<ParseErrorContext<TToken>, Unit> Instance = new ParseErrorHandlers<TToken>();
 
         public override Unit Invoke(ParseErrorContext<TToken> ctx)
         {
