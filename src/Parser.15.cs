@@ -446,7 +446,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         // All eight fields are set to -1 as a marker for a position with no source; code reading
         // spans must not treat it as a real location.
-        return new SourcePosition.PositionSpan(-1, -1, -1, -1, -1, -1, -1, -1);
+        return SourcePosition.PositionSpan.initial;
       }
 
       internal static readonly EmptyPositionAction Instance = new EmptyPositionAction();

@@ -299,7 +299,7 @@ public static partial class Parser
             // With no explicit index list, the transpose gets an empty list and a span of all
             // -1 fields. That span marks a position with no source text behind it. Code that reads
             // the span must not treat it as a real location.
-            return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSList(FSharpList<string>.Empty, new SourcePosition.PositionSpan(-1, -1, -1, -1, -1, -1, -1, -1)));
+            return BnfSyntax.PrefixPrimitive.NewTranspose(BnfSyntax.TransposeSpec.NewTSList(FSharpList<string>.Empty, SourcePosition.PositionSpan.initial));
         }
 
         internal static readonly DefaultTransposeRule Instance = new DefaultTransposeRule();

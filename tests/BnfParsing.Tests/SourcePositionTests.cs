@@ -18,7 +18,7 @@ public class SourcePositionTests
         Assert.Equal("-- note", x.comment());
         Assert.Equal("-- note\nx", x.fragment());
 
-        PositionSpan both = SourcePosition.merge(ListModule.OfArray(new[] { x, y, new PositionSpan(-1, -1, -1, -1, -1, -1, -1, -1) }));
+        PositionSpan both = SourcePosition.merge(ListModule.OfArray(new[] { x, y, PositionSpan.initial }));
         Assert.Equal("-- note\nx = 1;\ny = 2;", both.fragment());
         Assert.Equal(1, both.LineStart);
         Assert.Equal(3, both.LineEnd);
