@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BnfParsing.Tests;
 
-/// <summary>The grammar's rules that the jobs rest on, read through the Reader calls.</summary>
+/// <summary>The grammar's rules, read through the Reader calls.</summary>
 public class GrammarTests
 {
     [Fact]
