@@ -11,12 +11,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
   public static partial class Parser
   {
-    internal sealed partial class DefaultParseAction2 : FSharpFunc<IParseState,object>
+    internal sealed partial class DefLhsDescriptionAction : FSharpFunc<IParseState,object>
     {
       /// <summary>
       /// One shared instance is used, since the action keeps no state between calls.
       /// </summary>
-      internal static readonly DefaultParseAction2 DefaultParseActionInstance = new DefaultParseAction2();
+      internal static readonly DefLhsDescriptionAction DefLhsDescriptionActionInstance = new DefLhsDescriptionAction();
     }
 
     [Serializable]
@@ -31,7 +31,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         // The leading token's span is read but not used; the raw node carries no position of its
         // own.
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         Raw.MarkupToken description = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(2));
         // Raw content is stored as a markup token without any parsing of its own.
         return BnfSyntax.Description.NewBRawDef(description);
@@ -54,14 +54,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.OperatorBlock scp1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorBlock>(parseState.GetInput(2));
-        FSharpList<string> item1 = BnfSyntax.PragmaStoreGet(parseInfo);
-        BnfSyntax.OperatorBlock blk1 = new BnfSyntax.OperatorBlock(scp1.calledOperator, Operators.op_Append<string>(item1, scp1.pragmas));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.OperatorBlock block = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorBlock>(parseState.GetInput(2));
+        FSharpList<string> pragmas = BnfSyntax.PragmaStoreGet(keyword);
+        BnfSyntax.OperatorBlock blockWithPragmas = new BnfSyntax.OperatorBlock(block.calledOperator, Operators.op_Append<string>(pragmas, block.pragmas));
         // The block's position covers only the second symbol, not the leading token, so
         // diagnostics point at the block body.
         Tuple<Position,Position> tuple = parseState.InputRange(2);
-        return BnfSyntax.Description.NewBBlock(blk1, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
+        return BnfSyntax.Description.NewBBlock(blockWithPragmas, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
       }
 
       internal static readonly OperatorBlockAction OperatorBlockActionInstance = new OperatorBlockAction();
@@ -77,14 +77,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan first = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.Connection second = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Connection>(parseState.GetInput(2));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-        FSharpList<BnfSyntax.Connection> item1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(4));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.Connection source = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Connection>(parseState.GetInput(2));
+        SourcePosition.PositionSpan arrow = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        FSharpList<BnfSyntax.Connection> targets = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(4));
         // The list arrives newest-first because the connection-list actions cons each new
         // connection onto the head, so reversing restores source order; the first connection
         // (input 2) is kept separate and is not part of this list.
-        return BnfSyntax.Description.NewBWire(second, ListModule.Reverse<BnfSyntax.Connection>(item1));
+        return BnfSyntax.Description.NewBWire(source, ListModule.Reverse<BnfSyntax.Connection>(targets));
       }
 
       internal static readonly WireAction WireActionInstance = new WireAction();
@@ -100,13 +100,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        BnfSyntax.GroupOperation group1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.GroupOperation>(parseState.GetInput(2));
-        BnfSyntax.GroupOperation item1 = group1;
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        BnfSyntax.GroupOperation operation = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.GroupOperation>(parseState.GetInput(2));
         // Unlike the block and sensor actions, the group's position spans the whole rule,
         // including its leading token.
         Tuple<Position,Position> resultRange = parseState.ResultRange;
-        return BnfSyntax.Description.NewBGroup(item1, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
+        return BnfSyntax.Description.NewBGroup(operation, SourcePosition.parserSourcePosition(resultRange.Item1, resultRange.Item2));
       }
 
       internal static readonly GroupAction GroupActionInstance = new GroupAction();
@@ -122,12 +121,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan parseInfo = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        FSharpList<BnfSyntax.Identifier> item1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.Identifier> ids = item1;
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        FSharpList<BnfSyntax.Identifier> path = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(2));
         // The position covers only the identifier list, not the token before it.
         Tuple<Position,Position> tuple = parseState.InputRange(2);
-        return BnfSyntax.Description.NewBSensorLhs(ids, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
+        return BnfSyntax.Description.NewBSensorLhs(path, SourcePosition.parserSourcePosition(tuple.Item1, tuple.Item2));
       }
 
       internal static readonly SensorLhsAction SensorLhsActionInstance = new SensorLhsAction();
@@ -143,7 +141,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         Raw.MarkupToken description = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Raw.MarkupToken>(parseState.GetInput(2));
         // Like the raw definition action, the leading span is dropped and no position is kept.
         return BnfSyntax.Description.NewBRawSensorLhs(description);
@@ -153,10 +151,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class IdListAction : FSharpFunc<IParseState,object>
+    internal sealed class SensorPathAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal IdListAction()
+      internal SensorPathAction()
       {
       }
 
@@ -168,7 +166,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return ids;
       }
 
-      internal static readonly IdListAction IdListActionInstance = new IdListAction();
+      internal static readonly SensorPathAction SensorPathActionInstance = new SensorPathAction();
     }
 
     [Serializable]
@@ -199,12 +197,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        FSharpList<BnfSyntax.DiagramObject> l = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.DiagramObject> pl = l;
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        FSharpList<BnfSyntax.DiagramObject> objects = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.DiagramObject>>(parseState.GetInput(2));
         // The diagram list is built head-first during parsing, so it is reversed here to return
         // objects in source order; an empty list stays empty.
-        return ListModule.Reverse<BnfSyntax.DiagramObject>(pl);
+        return ListModule.Reverse<BnfSyntax.DiagramObject>(objects);
       }
 
       internal static readonly ReverseDiagramListAction ReverseDiagramListActionInstance = new ReverseDiagramListAction();
@@ -237,8 +234,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi0 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        SourcePosition.PositionSpan open = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan close = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
         // Both tokens of this rule are matched but only the case is returned.
         return BnfSyntax.GroupOperation.GNorm;
       }
@@ -256,7 +253,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // The keyword's span is dropped; only the case is kept.
         return BnfSyntax.GroupOperation.GByName;
       }
@@ -274,7 +271,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // The keyword's span is dropped; only the case is kept.
         return BnfSyntax.GroupOperation.GByPos;
       }
@@ -301,24 +298,24 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
     }
 
     [Serializable]
-    internal sealed class AppendConnectionListAction : FSharpFunc<IParseState,object>
+    internal sealed class PrependConnectionListAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal AppendConnectionListAction()
+      internal PrependConnectionListAction()
       {
       }
 
       public override object Invoke(IParseState parseState)
       {
-        FSharpList<BnfSyntax.Connection> _us = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        FSharpList<BnfSyntax.Connection> connections = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Connection>>(parseState.GetInput(1));
+        SourcePosition.PositionSpan comma = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
         BnfSyntax.Connection conn = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Connection>(parseState.GetInput(3));
         // Cons puts the newest connection at the head, so for source a, b, c the list is c :: b ::
         // a; consumers must reverse it to get source order, as the wire action does.
-        return FSharpList<BnfSyntax.Connection>.Cons(conn, _us);
+        return FSharpList<BnfSyntax.Connection>.Cons(conn, connections);
       }
 
-      internal static readonly AppendConnectionListAction AppendConnectionListActionInstance = new AppendConnectionListAction();
+      internal static readonly PrependConnectionListAction PrependConnectionListActionInstance = new PrependConnectionListAction();
     }
 
     [Serializable]
@@ -353,7 +350,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         BnfSyntax.InstanceId instanceName = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.InstanceId>(parseState.GetInput(1));
         // A null option is how F# represents None, so this port has no group adaptation.
-        return BnfSyntax.Connection.NewConnPort(instanceName, (FSharpOption<BnfSyntax.GroupAdaptation>) null);
+        return BnfSyntax.Connection.NewConnPort(instanceName, null);
       }
 
       internal static readonly ConnPortAction ConnPortActionInstance = new ConnPortAction();
@@ -441,19 +438,19 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
+        SourcePosition.PositionSpan keyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         // Self is the only instance id here that takes its position from the keyword span itself.
-        return BnfSyntax.InstanceId.NewInstanceIdSelf(pi);
+        return BnfSyntax.InstanceId.NewInstanceIdSelf(keyword);
       }
 
       internal static readonly SelfInstanceIdAction SelfInstanceIdActionInstance = new SelfInstanceIdAction();
     }
 
     [Serializable]
-    internal sealed class ExprPassthroughAction : FSharpFunc<IParseState,object>
+    internal sealed class SimpleExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprPassthroughAction()
+      internal SimpleExprPassAction()
       {
       }
 
@@ -464,14 +461,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprPassthroughAction ExprPassthroughActionInstance = new ExprPassthroughAction();
+      internal static readonly SimpleExprPassAction SimpleExprPassActionInstance = new SimpleExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprForwardAction : FSharpFunc<IParseState,object>
+    internal sealed class ForwardExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprForwardAction()
+      internal ForwardExprPassAction()
       {
       }
 
@@ -480,14 +477,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprForwardAction ExprForwardActionInstance = new ExprForwardAction();
+      internal static readonly ForwardExprPassAction ForwardExprPassActionInstance = new ForwardExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprRelayAction : FSharpFunc<IParseState,object>
+    internal sealed class OperatorExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprRelayAction()
+      internal OperatorExprPassAction()
       {
       }
 
@@ -496,14 +493,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprRelayAction ExprRelayActionInstance = new ExprRelayAction();
+      internal static readonly OperatorExprPassAction OperatorExprPassActionInstance = new OperatorExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprSelectAction : FSharpFunc<IParseState,object>
+    internal sealed class ControlExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprSelectAction()
+      internal ControlExprPassAction()
       {
       }
 
@@ -512,7 +509,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprSelectAction ExprSelectActionInstance = new ExprSelectAction();
+      internal static readonly ControlExprPassAction ControlExprPassActionInstance = new ControlExprPassAction();
     }
 
     [Serializable]
@@ -526,11 +523,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override object Invoke(IParseState parseState)
       {
         BnfSyntax.ExprOrRaw e = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        BnfSyntax.ClockExpr cc = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ClockExpr>(parseState.GetInput(3));
+        SourcePosition.PositionSpan whenKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        BnfSyntax.ClockExpr clock = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ClockExpr>(parseState.GetInput(3));
         // The clock keyword span in input 2 is dropped; only the expression and the clock are
         // kept.
-        return BnfSyntax.Expr.NewEWhenClock(e, cc);
+        return BnfSyntax.Expr.NewEWhenClock(e, clock);
       }
 
       internal static readonly WhenClockExprAction WhenClockExprActionInstance = new WhenClockExprAction();
@@ -547,8 +544,8 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       public override object Invoke(IParseState parseState)
       {
         BnfSyntax.ExprOrRaw e = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(1));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        SourcePosition.PositionSpan pi0 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        SourcePosition.PositionSpan whenKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
+        SourcePosition.PositionSpan matchKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
         FSharpList<BnfSyntax.Identifier> ids = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.Identifier>>(parseState.GetInput(4));
         // Inputs 2 and 3 are keyword spans that are dropped; the identifiers select the cases to
         // match.
@@ -570,22 +567,22 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
       {
         SourcePosition.PositionSpan ps = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(1));
         BnfSyntax.ExprOrRaw e = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(2));
-        SourcePosition.PositionSpan pi = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
-        BnfSyntax.TypeExprOrRaw tore1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExprOrRaw>(parseState.GetInput(4));
+        SourcePosition.PositionSpan castKeyword = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(3));
+        BnfSyntax.TypeExprOrRaw type = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.TypeExprOrRaw>(parseState.GetInput(4));
         SourcePosition.PositionSpan pe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(5));
         // The delimiter and keyword spans around the cast are dropped, so the node carries no
         // position.
-        return BnfSyntax.Expr.NewECast(e, tore1);
+        return BnfSyntax.Expr.NewECast(e, type);
       }
 
       internal static readonly CastExprAction CastExprActionInstance = new CastExprAction();
     }
 
     [Serializable]
-    internal sealed class ExprWrapAction : FSharpFunc<IParseState,object>
+    internal sealed class GroupExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprWrapAction()
+      internal GroupExprPassAction()
       {
       }
 
@@ -594,14 +591,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprWrapAction ExprWrapActionInstance = new ExprWrapAction();
+      internal static readonly GroupExprPassAction GroupExprPassActionInstance = new GroupExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprCarryAction : FSharpFunc<IParseState,object>
+    internal sealed class ArrayExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprCarryAction()
+      internal ArrayExprPassAction()
       {
       }
 
@@ -610,14 +607,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprCarryAction ExprCarryActionInstance = new ExprCarryAction();
+      internal static readonly ArrayExprPassAction ArrayExprPassActionInstance = new ArrayExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprHoldAction : FSharpFunc<IParseState,object>
+    internal sealed class StructExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprHoldAction()
+      internal StructExprPassAction()
       {
       }
 
@@ -626,14 +623,14 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprHoldAction ExprHoldActionInstance = new ExprHoldAction();
+      internal static readonly StructExprPassAction StructExprPassActionInstance = new StructExprPassAction();
     }
 
     [Serializable]
-    internal sealed class ExprKeepAction : FSharpFunc<IParseState,object>
+    internal sealed class StreamExprPassAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal ExprKeepAction()
+      internal StreamExprPassAction()
       {
       }
 
@@ -642,7 +639,7 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
         return LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Expr>(parseState.GetInput(1));
       }
 
-      internal static readonly ExprKeepAction ExprKeepActionInstance = new ExprKeepAction();
+      internal static readonly StreamExprPassAction StreamExprPassActionInstance = new StreamExprPassAction();
     }
 
     [Serializable]
@@ -655,30 +652,30 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.OperatorInstance op1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorInstance>(parseState.GetInput(1));
+        BnfSyntax.OperatorInstance instance = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.OperatorInstance>(parseState.GetInput(1));
         SourcePosition.PositionSpan ps = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-        FSharpList<BnfSyntax.GroupItem> ees = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.GroupItem>>(parseState.GetInput(3));
+        FSharpList<BnfSyntax.GroupItem> items = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<FSharpList<BnfSyntax.GroupItem>>(parseState.GetInput(3));
         SourcePosition.PositionSpan pe = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(4));
         // The items stay in the order the list rule produced; the bracket spans are not kept.
-        return BnfSyntax.Expr.NewEOpCall(op1, ees);
+        return BnfSyntax.Expr.NewEOpCall(instance, items);
       }
 
       internal static readonly OperatorCallExprAction OperatorCallExprActionInstance = new OperatorCallExprAction();
     }
 
     [Serializable]
-    internal sealed partial class NoopAction : FSharpFunc<IParseState,object>
+    internal sealed partial class PortExprAction : FSharpFunc<IParseState,object>
     {
       [DebuggerNonUserCode]
-      internal NoopAction()
+      internal PortExprAction()
       {
       }
 
       public override object Invoke(IParseState parseState)
       {
-        BnfSyntax.InstanceId p1 = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.InstanceId>(parseState.GetInput(1));
+        BnfSyntax.InstanceId port = LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.InstanceId>(parseState.GetInput(1));
         // A port used as an expression wraps the instance id without adding a position.
-        return BnfSyntax.Expr.NewEPort(p1);
+        return BnfSyntax.Expr.NewEPort(port);
       }
     }
   }

@@ -4,12 +4,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 {
 	public static partial class Parser
 	{
-		internal sealed partial class DefaultParseAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed partial class GreaterOrEqualRule : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
 			/// <summary>
 			/// Actions are stateless, so one shared instance serves every reduction of its rule.
 			/// </summary>
-			internal static readonly DefaultParseAction Instance = new DefaultParseAction();
+			internal static readonly GreaterOrEqualRule Instance = new GreaterOrEqualRule();
 
 			/// <summary>
 			/// expr_or_raw GEQ expr_or_raw, the rule after LEQ: for "a >= b", slot 1 is a and slot 3
@@ -99,12 +99,11 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 			{
 				Microsoft.FSharp.Collections.FSharpList<BnfSyntax.LabelOrIndex> _1 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<Microsoft.FSharp.Collections.FSharpList<BnfSyntax.LabelOrIndex>>(parseState.GetInput(1));
 				SourcePosition.PositionSpan _2 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<SourcePosition.PositionSpan>(parseState.GetInput(2));
-				BnfSyntax.ExprOrRaw _3 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(3));
+				BnfSyntax.ExprOrRaw eor = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.ExprOrRaw>(parseState.GetInput(3));
 				// The label and index list arrives last-first from LabelOrIndexPrependAction, so
 				// it is reversed here to restore source order. For a written path x, [i], y the
 				// input list is y, [i], x and loptlist becomes x, [i], y.
 				Microsoft.FSharp.Collections.FSharpList<BnfSyntax.LabelOrIndex> loptlist = Microsoft.FSharp.Collections.ListModule.Reverse(_1);
-				BnfSyntax.ExprOrRaw eor = _3;
 				// The source position covers only the first symbol, the label and index list, not
 				// the separator or the expression after it. Switching to ResultRange would widen
 				// the span to the whole rule.
@@ -368,19 +367,18 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 		}
 
 		[System.Serializable]
-		internal sealed class PatternModifierAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed class PatternWithPositionAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
-			internal static readonly PatternModifierAction Instance = new PatternModifierAction();
+			internal static readonly PatternWithPositionAction Instance = new PatternWithPositionAction();
 
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal PatternModifierAction()
+			internal PatternWithPositionAction()
 			{
 			}
 
 			public override object Invoke(global::FSharp.Text.Parsing.IParseState parseState)
 			{
-				BnfSyntax.Pattern _1 = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Pattern>(parseState.GetInput(1));
-				BnfSyntax.Pattern pattern = _1;
+				BnfSyntax.Pattern pattern = Microsoft.FSharp.Core.LanguagePrimitives.IntrinsicFunctions.UnboxGeneric<BnfSyntax.Pattern>(parseState.GetInput(1));
 				// ResultRange spans every symbol this rule reduced, so the position stored with
 				// the pattern covers the whole pattern text.
 				global::System.Tuple<global::FSharp.Text.Lexing.Position, global::FSharp.Text.Lexing.Position> tupledArg = parseState.ResultRange;
@@ -532,12 +530,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 		}
 
 		[System.Serializable]
-		internal sealed class IntLiteralPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed class TypedIntPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
-			internal static readonly IntLiteralPatternAction Instance = new IntLiteralPatternAction();
+			internal static readonly TypedIntPatternAction Instance = new TypedIntPatternAction();
 
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal IntLiteralPatternAction()
+			internal TypedIntPatternAction()
 			{
 			}
 
@@ -549,12 +547,12 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 		}
 
 		[System.Serializable]
-		internal sealed class NegativeIntLiteralPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed class NegativeTypedIntPatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
-			internal static readonly NegativeIntLiteralPatternAction Instance = new NegativeIntLiteralPatternAction();
+			internal static readonly NegativeTypedIntPatternAction Instance = new NegativeTypedIntPatternAction();
 
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal NegativeIntLiteralPatternAction()
+			internal NegativeTypedIntPatternAction()
 			{
 			}
 
@@ -664,10 +662,10 @@ namespace MELMEDEX.SONE.Infrastructure.Services.Serialization.BNF.Parsing
 			}
 		}
 		[System.Serializable]
-		internal sealed partial class EmptyParseAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
+		internal sealed partial class CapturePatternAction : Microsoft.FSharp.Core.FSharpFunc<global::FSharp.Text.Parsing.IParseState, object>
 		{
 			[System.Diagnostics.DebuggerNonUserCodeAttribute()]
-			internal EmptyParseAction()
+			internal CapturePatternAction()
 			{
 			}
 		}

@@ -84,36 +84,36 @@ public static partial class Parser
         P("start_expr", "expr EOF", ExprReducer.Instance),
 
         // Expressions: expr passes through one Expr-typed nonterminal per kind of expression.
-        P("expr", "simple_expr", ExprPassthroughAction.ExprPassthroughActionInstance),
-        P("expr", "forward_expr", ExprForwardAction.ExprForwardActionInstance),
-        P("expr", "operator_expr", ExprRelayAction.ExprRelayActionInstance),
-        P("expr", "control_expr", ExprSelectAction.ExprSelectActionInstance),
+        P("expr", "simple_expr", SimpleExprPassAction.SimpleExprPassActionInstance),
+        P("expr", "forward_expr", ForwardExprPassAction.ForwardExprPassActionInstance),
+        P("expr", "operator_expr", OperatorExprPassAction.OperatorExprPassActionInstance),
+        P("expr", "control_expr", ControlExprPassAction.ControlExprPassActionInstance),
         P("expr", "expr_or_raw WHEN clock_expr", WhenClockExprAction.WhenClockExprActionInstance),
         P("expr", "expr_or_raw WHEN MATCH path_id", WhenMatchExprAction.WhenMatchExprActionInstance), // path_id, not id_list: a comma would clash with group items
-        P("expr", "LP expr_or_raw CAST type_expr_or_raw RP", CastExprAction.CastExprActionInstance), // CAST between expression and type
-        P("expr", "group_expr", ExprWrapAction.ExprWrapActionInstance),
-        P("expr", "array_expr", ExprCarryAction.ExprCarryActionInstance),
-        P("expr", "struct_expr", ExprHoldAction.ExprHoldActionInstance),
-        P("expr", "stream_expr", ExprKeepAction.ExprKeepActionInstance),
+        P("expr", "LP expr_or_raw CAST type_expr_or_raw RP", CastExprAction.CastExprActionInstance),
+        P("expr", "group_expr", GroupExprPassAction.GroupExprPassActionInstance),
+        P("expr", "array_expr", ArrayExprPassAction.ArrayExprPassActionInstance),
+        P("expr", "struct_expr", StructExprPassAction.StructExprPassActionInstance),
+        P("expr", "stream_expr", StreamExprPassAction.StreamExprPassActionInstance),
         P("expr", "operator_instance LP group_items RP", OperatorCallExprAction.OperatorCallExprActionInstance),
-        P("expr", "instance_id", NoopAction.Instance),
+        P("expr", "instance_id", PortExprAction.Instance),
         P("simple_expr", "atom_expr", ExprValueRule.Instance),
         P("expr_or_raw", "expr", ExprWithPositionRule.Instance),
         P("expr_or_raw", "RAW", RawExprRule.Instance),
         P("atom_expr", "path_id", IdListExprRule.Instance),
         P("atom_expr", "LAST name", LastExprRule.Instance),
-        P("atom_expr", "TRUE", TrueLiteralRule2.Instance),
-        P("atom_expr", "FALSE", FalseLiteralRule2.Instance),
+        P("atom_expr", "TRUE", TrueLiteralRule.Instance),
+        P("atom_expr", "FALSE", FalseLiteralRule.Instance),
         P("atom_expr", "CHAR_LIT", CharLiteralRule.Instance),
-        P("atom_expr", "INTEGER_LIT", NumLiteralRule1.Instance), // the four numeric literal tokens in their tag order
-        P("atom_expr", "TYPED_INTEGER_LIT", NumLiteralRule2.Instance),
-        P("atom_expr", "FLOAT_LIT", NumLiteralRule3.Instance),
-        P("atom_expr", "TYPED_FLOAT_LIT", NumLiteralRule4.Instance),
+        P("atom_expr", "INTEGER_LIT", IntegerLiteralRule.Instance), // the four numeric literal tokens in their tag order
+        P("atom_expr", "TYPED_INTEGER_LIT", TypedIntegerLiteralRule.Instance),
+        P("atom_expr", "FLOAT_LIT", FloatLiteralRule.Instance),
+        P("atom_expr", "TYPED_FLOAT_LIT", TypedFloatLiteralRule.Instance),
         P("operator_expr", "MINUS expr_or_raw", NegateRule.Instance, "UMINUS"),
         P("operator_expr", "PLUS expr_or_raw", UnaryPlusRule.Instance, "UMINUS"),
         P("operator_expr", "LNOT expr_or_raw", LogicalNotRule.Instance),
         P("operator_expr", "NOT expr_or_raw", BitwiseNotRule.Instance),
-        P("operator_expr", "PRE expr_or_raw", PrefixRule.Instance),
+        P("operator_expr", "PRE expr_or_raw", PreRule.Instance),
         P("operator_expr", "expr_or_raw PLUS expr_or_raw", AddRule.Instance),
         P("operator_expr", "expr_or_raw MINUS expr_or_raw", SubtractRule.Instance),
         P("operator_expr", "expr_or_raw MULT expr_or_raw", MultiplyRule.Instance),
@@ -128,10 +128,10 @@ public static partial class Parser
         P("operator_expr", "expr_or_raw DIFF expr_or_raw", NotEqualRule.Instance),
         P("operator_expr", "expr_or_raw LT expr_or_raw", LessThanRule.Instance),
         P("operator_expr", "expr_or_raw GT expr_or_raw", GreaterThanRule.Instance),
-        P("operator_expr", "expr_or_raw LEQ expr_or_raw", PlaceholderRule.Instance),
-        P("operator_expr", "expr_or_raw GEQ expr_or_raw", DefaultParseAction.Instance),
+        P("operator_expr", "expr_or_raw LEQ expr_or_raw", LessOrEqualRule.Instance),
+        P("operator_expr", "expr_or_raw GEQ expr_or_raw", GreaterOrEqualRule.Instance),
         P("modifiers", "modifier", ModifierSingletonAction.Instance),
-        P("modifiers", "modifiers SC modifier", ModifierPrependAction.Instance), // SC between modifiers
+        P("modifiers", "modifiers SC modifier", ModifierPrependAction.Instance),
         P("modifier", "label_or_index_list EQUAL expr_or_raw", ModifierListAction.Instance),
         P("modifier", "RAW EQUAL expr_or_raw", RawModifierAction.Instance),
         P("labelled_item", "identifier COLON expr_or_raw", IdExprPairAction.Instance),
@@ -140,13 +140,13 @@ public static partial class Parser
         P("label_or_index_list", "label_or_index", LabelOrIndexSingletonAction.Instance),
         P("label_or_index_list", "label_or_index_list label_or_index", LabelOrIndexPrependAction.Instance),
         P("control_expr", "IF expr_or_raw THEN expr_or_raw ELSE expr_or_raw", IfThenElseAction.Instance),
-        P("control_expr", "LP CASE expr_or_raw OF case_clauses RP", CaseExprAction.Instance), // LP CASE ... OF ... RP
+        P("control_expr", "LP CASE expr_or_raw OF case_clauses RP", CaseExprAction.Instance),
         P("case_clauses", "case_clause", CaseClauseSingletonAction.Instance),
         P("case_clauses", "case_clauses case_clause", CaseClausePrependAction.Instance),
-        P("case_clause", "PIPE pattern_or_raw COLON expr_or_raw", CaseClauseAction.Instance), // PIPE and COLON as in a when clause
+        P("case_clause", "PIPE pattern_or_raw COLON expr_or_raw", CaseClauseAction.Instance),
 
         // Patterns.
-        P("pattern_or_raw", "pattern", PatternModifierAction.Instance),
+        P("pattern_or_raw", "pattern", PatternWithPositionAction.Instance),
         P("pattern_or_raw", "RAW", RawPatternAction.Instance),
         P("pattern", "path_id", IdPatternAction.Instance),
         P("pattern", "path_id USCORE", VariantPatternAction.Instance), // USCORE: the variant with any value
@@ -154,22 +154,22 @@ public static partial class Parser
         P("pattern", "CHAR_LIT", CharPatternAction.Instance),
         P("pattern", "INTEGER_LIT", IntPatternAction.Instance),
         P("pattern", "MINUS INTEGER_LIT", NegativeIntPatternAction.Instance),
-        P("pattern", "TYPED_INTEGER_LIT", IntLiteralPatternAction.Instance),
-        P("pattern", "MINUS TYPED_INTEGER_LIT", NegativeIntLiteralPatternAction.Instance),
+        P("pattern", "TYPED_INTEGER_LIT", TypedIntPatternAction.Instance),
+        P("pattern", "MINUS TYPED_INTEGER_LIT", NegativeTypedIntPatternAction.Instance),
         P("pattern", "TRUE", TruePatternAction.Instance),
         P("pattern", "FALSE", FalsePatternAction.Instance),
         P("pattern", "USCORE", WildcardPatternAction.Instance),
         P("pattern", "DEFAULT", DefaultPatternAction.Instance),
         P("pattern_or_raw", "capture_pattern", PatternOrRawPassThroughAction.Instance),
-        P("capture_pattern", "path_id LCRLB identifier RCRLB", EmptyParseAction.Instance),
+        P("capture_pattern", "path_id LCRLB identifier RCRLB", CapturePatternAction.Instance),
 
         // Forward expressions.
-        P("forward_expr", "FORWARD opt_luid forward_state forward_dims forward_body RETURNS LP returns_opt RP", ForwardExprRule.Instance), // RETURNS LP ... RP
+        P("forward_expr", "FORWARD opt_luid forward_state forward_dims forward_body RETURNS LP returns_opt RP", ForwardExprRule.Instance),
         P("forward_body", "unless_opt scope_sections until_opt", ForwardBodyRule.Instance),
-        P("unless_opt", "", NullRule.Instance),
-        P("unless_opt", "UNLESS expr_or_raw", SomeExprRule.Instance),
-        P("until_opt", "", EmptyOptionRule.Instance),
-        P("until_opt", "UNTIL expr_or_raw", SomeExprOrRawRule.Instance),
+        P("unless_opt", "", NoUnlessRule.Instance),
+        P("unless_opt", "UNLESS expr_or_raw", UnlessExprRule.Instance),
+        P("until_opt", "", NoUntilRule.Instance),
+        P("until_opt", "UNTIL expr_or_raw", UntilExprRule.Instance),
         P("forward_state", "", NoneStateRule.Instance),
         P("forward_state", "RESTART", RestartStateRule.Instance),
         P("forward_state", "RESUME", ResumeStateRule.Instance),
@@ -177,16 +177,16 @@ public static partial class Parser
         P("forward_dims", "RAW", RawDimListRule.Instance), // RAW for all dimensions; RAW_DIM here would clash with the one-dimension RAW_DIM
         P("forward_dims1", "forward_dim", SingleDimListRule.Instance),
         P("forward_dims1", "forward_dims1 forward_dim", PrependDimRule.Instance),
-        P("forward_dim", "LTLT expr GTGT with_clause", ForwardDimWithRule.Instance), // LTLT ... GTGT as for sizes
+        P("forward_dim", "LTLT expr GTGT with_clause", ForwardDimWithRule.Instance),
         P("forward_dim", "LTLT expr GTGT", ForwardDimRule.Instance),
         P("forward_dim", "RAW_DIM", RawDimRule.Instance),
-        P("with_clause", "WITH LTLT identifier GTGT lhs_pairs_opt", NamedLhsTupleRule.Instance), // WITH LTLT id GTGT
+        P("with_clause", "WITH LTLT identifier GTGT lhs_pairs_opt", NamedLhsTupleRule.Instance),
         P("with_clause", "WITH lhs_pairs_opt", AnonLhsTupleRule.Instance),
         P("lhs_pairs", "lhs_pair", SingleLhsPairRule.Instance),
         P("lhs_pairs", "lhs_pairs lhs_pair", PrependLhsPairRule.Instance),
         P("lhs_pairs_opt", "", EmptyLhsPairsRule.Instance, "NO_LHS_PAIRS"),
         P("lhs_pairs_opt", "lhs_pairs", LhsPairsRule.Instance),
-        P("lhs_pair", "forward_lhs EQUAL expr SC", LhsPairRule.Instance), // EQUAL ... SC as an equation
+        P("lhs_pair", "forward_lhs EQUAL expr SC", LhsPairRule.Instance),
         P("forward_lhs", "identifier", IdLhsRule.Instance),
         P("forward_lhs", "LSQB forward_lhs RSQB", ArrayLhsRule.Instance),
         P("returns_opt", "", EmptyReturnsRule.Instance),
@@ -195,10 +195,10 @@ public static partial class Parser
         P("returns", "returns COMMA returns_item", ReturnsItemPrepender.Instance),
         P("returns_item", "item_clause", ReturnsClauseItemParser.Instance),
         P("returns_item", "array_clause", ReturnsArrayItemParser.Instance),
-        P("returns_item", "identifier EQUAL array_clause", ReturnsArrayWithIdParser.Instance), // EQUAL before the array clause
+        P("returns_item", "identifier EQUAL array_clause", ReturnsArrayWithIdParser.Instance),
         P("returns_item", "RAW", ReturnsRawParser.Instance),
         P("item_clause", "identifier", IdWithoutDefaultParser.Instance),
-        P("item_clause", "identifier COLON last_default", IdWithDefaultParser.Instance), // COLON before last/default
+        P("item_clause", "identifier COLON last_default", IdWithDefaultParser.Instance),
         P("array_clause", "LSQB item_clause RSQB", ItemClauseParser.Instance),
         P("array_clause", "LSQB array_clause RSQB", ArrayClauseParser.Instance),
         P("last_default", "LAST EQUAL expr", LastDefaultParser.Instance),
@@ -224,23 +224,23 @@ public static partial class Parser
         P("op_expr_sp", "ACTIVATE operator EVERY clock_expr", ActivateClockParser.Instance),
         P("op_expr_sp", "ACTIVATE operator EVERY expr_or_raw default_flag expr_or_raw", ActivateConditionRule.Instance),
         P("op_expr_sp", "RESTART operator EVERY expr_or_raw", RestartRule.Instance),
-        P("op_expr_sp", "op_expr", ParenthesizedExprRule.Instance),
+        P("op_expr_sp", "op_expr", LambdaRule.Instance),
         P("op_expr_sp", "operator BACKSLASH opt_group_items", PartialRule.Instance),
         P("op_expr_sp", "binary_op", NaryRule.Instance),
         P("op_expr_sp", "TEST_SOURCE identifier", SourceRule.Instance),
         P("op_expr_sp", "TEST_ORACLE identifier", OracleRule.Instance),
-        P("default_flag", "LAST", TrueLiteralRule.Instance), // LAST: the condition keeps the last values
-        P("default_flag", "DEFAULT", FalseLiteralRule.Instance),
+        P("default_flag", "LAST", LastFlagRule.Instance), // LAST: the condition keeps the last values
+        P("default_flag", "DEFAULT", DefaultFlagRule.Instance),
         P("op_expr", "op_kind var_params RETURNS var_params scope_def", LambdaDataRule.Instance),
-        P("op_expr", "op_kind id_list scope_sections RARROW expr_or_raw", LambdaScopesRule.Instance), // RARROW before the result
+        P("op_expr", "op_kind id_list scope_sections RARROW expr_or_raw", LambdaScopesRule.Instance),
         P("prefix_primitive", "REVERSE", ReversePrefixRule.Instance),
         P("prefix_primitive", "TRANSPOSE", DefaultTransposeRule.Instance),
         P("prefix_primitive", "TRANSPOSE LCRLB int_list RCRLB", TransposeListRule.Instance),
         P("prefix_primitive", "TRANSPOSE RAW", TransposeRawRule.Instance),
         P("prefix_primitive", "PACK", PackRule.Instance),
         P("prefix_primitive", "FLATTEN", FlattenRule.Instance),
-        P("int_list", "INTEGER_LIT", SingleStringListRule.Instance),
-        P("int_list", "int_list COMMA INTEGER_LIT", PrependStringListRule.Instance),
+        P("int_list", "INTEGER_LIT", SingleIntListRule.Instance),
+        P("int_list", "int_list COMMA INTEGER_LIT", PrependIntListRule.Instance),
         P("iterator", "MAP", MapIteratorRule.Instance),
         P("iterator", "FOLD", FoldIteratorRule.Instance),
         P("iterator", "MAPFOLD", MapFoldIteratorRule.Instance),
@@ -252,7 +252,7 @@ public static partial class Parser
         P("opt_group_item", "USCORE", UnderscoreOptGroupRule.Instance),
         P("opt_group_item", "group_item", GroupOptGroupItemRule.Instance),
 
-        // The rules below had no action left; their actions are in Parser.26.cs.
+        // The actions of the rules below are in Parser.26.cs.
         P("binary_op", "PLUS", NaryPlusRule.Instance),
         P("binary_op", "MULT", NaryMultRule.Instance),
         P("binary_op", "LAND", NaryLandRule.Instance),
@@ -281,12 +281,12 @@ public static partial class Parser
         P("stream_expr", "MERGE merge_groups", MergeExprRule.Instance),
         P("merge_groups", "LP group_items RP", SingleMergeGroupRule.Instance),
         P("merge_groups", "merge_groups LP group_items RP", PrependMergeGroupRule.Instance),
-        P("struct_expr", "LP expr_or_raw WITH modifiers RP", MkCopyExprRule.Instance), // WITH between the expression and its modifiers
-        P("group_expr", "GROUP LP group_items RP", MkGroupExprRule.Instance), // GROUP before the items
-        P("group_adaptation", "DOT LP renamings RP", GroupAdaptationRule.Instance), // DOT LP ... RP after the expression
+        P("struct_expr", "LP expr_or_raw WITH modifiers RP", MkCopyExprRule.Instance),
+        P("group_expr", "GROUP LP group_items RP", MkGroupExprRule.Instance),
+        P("group_adaptation", "DOT LP renamings RP", GroupAdaptationRule.Instance),
         P("renamings", "renaming", SingleRenamingRule.Instance),
         P("renamings", "renamings COMMA renaming", PrependRenamingRule.Instance),
         P("renaming", "label_or_index", KeepRenamingRule.Instance),
-        P("renaming", "label_or_index COLON identifier", NewLabelRenamingRule.Instance), // COLON before the new label
+        P("renaming", "label_or_index COLON identifier", NewLabelRenamingRule.Instance),
     };
 }
