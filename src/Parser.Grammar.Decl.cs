@@ -262,7 +262,7 @@ public static partial class Parser
         new Production("port_id", "LUNUM", LunumInstanceIdAction.LunumInstanceIdActionInstance),
         new Production("port_id", "SELF", SelfInstanceIdAction.SelfInstanceIdActionInstance),
 
-        // lost rules (Parser.27.cs): const, sensor, group and type declarations
+        // lost rules (Parser.Reductions.Types.cs): const, sensor, group and type declarations
         new Production("block_declaration", "const_block", ConstDeclarationRule.Instance),
         new Production("block_declaration", "sensor_block", SensorDeclarationRule.Instance),
         new Production("block_declaration", "group_block", GroupDeclarationRule.Instance),
@@ -283,7 +283,7 @@ public static partial class Parser
         new Production("struct_fields", "struct_fields COMMA struct_field", PrependStructFieldRule.Instance),
         new Production("struct_field", "identifier COLON type_expr", StructFieldRule.Instance),
 
-        // lost rules (Parser.27.cs): type expressions, numeric kinds, group types
+        // lost rules (Parser.Reductions.Types.cs): type expressions, numeric kinds, group types
         new Production("type_expr", "predef_type", PredefTypeExprRule.Instance),
         new Production("type_expr", "SIGNED LTLT expr GTGT", SizedSignedTypeRule.Instance),
         new Production("type_expr", "UNSIGNED LTLT expr GTGT", SizedUnsignedTypeRule.Instance),

@@ -252,7 +252,7 @@ public static partial class Parser
         P("opt_group_item", "USCORE", UnderscoreOptGroupRule.Instance),
         P("opt_group_item", "group_item", GroupOptGroupItemRule.Instance),
 
-        // The rules below had no action left; their actions are in Parser.26.cs.
+        // The rules below had no action left; their actions are in Parser.Reductions.Groups.cs.
         P("binary_op", "PLUS", NaryPlusRule.Instance),
         P("binary_op", "MULT", NaryMultRule.Instance),
         P("binary_op", "LAND", NaryLandRule.Instance),
